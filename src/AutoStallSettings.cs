@@ -48,7 +48,7 @@ namespace Peldevio.ApplicationFramework.Generated
       // //////////////////////////////////////////////////////////////////////////
       // Warning! This file is software generated. Do not edit! Any changes will be overwritten.
       // //////////////////////////////////////////////////////////////////////////
-      private void btnZero_Click(object sender, EventArgs e)
+      internal static void btnZero_Click(object sender, EventArgs e)
       {
          if(SerialCom.SendQuery(PacketType.AINPACKET,(byte)0x04,(byte)0x0000))
          {

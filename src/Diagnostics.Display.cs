@@ -34,7 +34,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// borderless and cacheable, so one instance can be reused across visits.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class Diagnostics : Peldevio.ApplicationFramework.Controls.Background
+    public class Diagnostics : Background
     {
         // Control declarations
 		private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text1;

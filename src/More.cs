@@ -1003,7 +1003,7 @@ namespace Peldevio.ApplicationFramework.Generated
         private void m_Text5_Action_MouseUp(object sender, System.EventArgs e)
         {
             Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Text5", "MouseUp", "Show Screen", "GaugePanel4", "Default", "");
-            Globals.GaugePanel4.Show();
+            this.btnLocal_Click(sender, e);
         }
         
         private void m_Button5_Action_PreviewMouseUp(object sender, System.EventArgs e)
