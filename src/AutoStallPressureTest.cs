@@ -54,7 +54,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Double dblPlungerStroke = (Double)Globals.Tags.PumpChar_PlungerStroke.Value;
             Double dblNumberOfPlungers = (Double)Globals.Tags.PumpChar_NumberOf_Plungers.Value;
             Double dblGearRatio = (Double)Globals.Tags.PumpChar_GearRatio.Value;
-            Double dblEfficiency = (Double)Globals.Tags.PumpChar_Efficiency.Value;
+            Double dblEfficiency = (Double)Globals.Tags.StallTestEfficiency.Value;
 
             // Any value above zero selects metric. The plunger dimensions are then stored in
             // centimetres and converted to inches to suit the formula constants.
@@ -109,9 +109,9 @@ namespace Peldevio.ApplicationFramework.Generated
             {
                 dblPlungerDiameter = UnitConverter.CentimetersToInches((Single)dblPlungerDiameter);
                 dblPlungerStroke = UnitConverter.CentimetersToInches((Single)dblPlungerStroke);
-                // In metric mode the stored target is treated as MPa and turned into psi, so the
+                // In metric mode the target is the MPa entry turned into psi, so the
                 // torque formula always works in psi and inches.
-                Target = UnitConverter.MegaPascalsToPsi((Single)Target);
+                Target = UnitConverter.MegaPascalsToPsi((Single)Globals.Tags.StallReferencePressureMPa.Value);
             }
 
             //
@@ -179,8 +179,7 @@ namespace Peldevio.ApplicationFramework.Generated
             else
             {
                 // Same minimum-pressure formula as in Pressure_Test_Opened, and it must stay in
-                // step with it. It uses StallTestEfficiency here, while the opened handler uses
-                // PumpChar_Efficiency, so the two MIN labels can differ when those tags differ.
+                // step with it.
                 Double minPressure = (2373 * dblGearRatio * dblEfficiency * 70.806) / (dblPlungerDiameter * dblPlungerDiameter * dblPlungerStroke * dblNumberOfPlungers);
 
                 // set the units based upon the current setting

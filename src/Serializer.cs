@@ -1273,7 +1273,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 Globals.Tags.RpmRequest.Value = pump.throttleCmd;
                 // The percent-throttle calculation runs only after RpmRequest holds the
                 // controller's throttle command.
-                ControlModule.CalculatePercentThrottle();
+                new ControlModule().CalculatePercentThrottle();
 
             }
 
