@@ -13,7 +13,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Drawing;
     
     
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public partial class Control : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         

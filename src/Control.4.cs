@@ -90,7 +90,7 @@ namespace Peldevio.ApplicationFramework.Generated
             intervalCf5.Start = -1000;
             intervalCf5.Value = new BrushCF(Color.Black, Color.Empty, FillDirection.BottomToTop);
             intervalCf6.End = 1169.112;
-            intervalCf6.Start = 85.057;
+            intervalCf6.Start = 84.057;
             intervalCf6.Value = new BrushCF(Color.FromArgb(10, 255, 17), Color.Empty, FillDirection.BottomToTop);
             this.brushdynamicsconvertercf60.BrushIntervalMapper.Intervals.Add(intervalCf5);
             this.brushdynamicsconvertercf60.BrushIntervalMapper.Intervals.Add(intervalCf6);

@@ -3,7 +3,6 @@ namespace Peldevio.ApplicationFramework.Generated
     #region
     #pragma warning disable 1591
     #endregion
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Control: Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         //controls declaration is missing from this file, please refer to the Control.Designer.Partial.cs
@@ -96,7 +95,7 @@ namespace Peldevio.ApplicationFramework.Generated
             brushCFInterval5.Start = -1000D;
             brushCFInterval5.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             brushCFInterval6.End = 1137.228D;
-            brushCFInterval6.Start = 69.115;
+            brushCFInterval6.Start = 68.115;
             brushCFInterval6.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(255)))), ((int)(((byte)(17))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.brushdynamicsconvertercf49.BrushIntervalMapper.Intervals.Add(brushCFInterval5);
             this.brushdynamicsconvertercf49.BrushIntervalMapper.Intervals.Add(brushCFInterval6);

@@ -15,12 +15,9 @@ using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Controls.BarCodeReaderProvider;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
-using Peldevio.ApplicationFramework.Generated.Controls;
-using Peldevio.ApplicationFramework.Generated.DataSource;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Controls.Symbol;
-using Peldevio.ApplicationFramework.Generated.MacroCF;
 using Peldevio.ApplicationFramework.Common.Graphics.Drawing;
 using Peldevio.ApplicationFramework.Controls.DataChart;
 #endregion
@@ -30,7 +27,7 @@ namespace Peldevio.ApplicationFramework.Generated
     public partial class Control : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
     /// <summary>
-    /// Interval bounds are quotients: rectangle 69 is green from 99.55 to 1198.098 and rectangle 70
+    /// Interval bounds are quotients: rectangle 69 is green from 98.55 to 1198.098 and rectangle 70
     /// from 99.991 to 1200.98, black by default; m_Text15 shows LOCK UP from 1 to 9999, TORQ CONV
     /// by default.
     /// </summary>
@@ -62,7 +59,7 @@ namespace Peldevio.ApplicationFramework.Generated
       m_Rectangle69_brushdynamicsconvertercf70_brushintervalmapper_interval0.Start = -10000000000000000000d / 10000000000000000d;
       m_Rectangle69_brushdynamicsconvertercf70_brushintervalmapper_interval0.Value = new BrushCF(Color.Black);
       m_Rectangle69_brushdynamicsconvertercf70_brushintervalmapper_interval1.End = 119809800000000000d / 100000000000000d;
-      m_Rectangle69_brushdynamicsconvertercf70_brushintervalmapper_interval1.Start = 99550000000000000d / 1000000000000000d;
+      m_Rectangle69_brushdynamicsconvertercf70_brushintervalmapper_interval1.Start = 98550000000000000d / 1000000000000000d;
       m_Rectangle69_brushdynamicsconvertercf70_brushintervalmapper_interval1.Value = new BrushCF(Color.FromArgb(10, 255, 17));
       this.brushdynamicsconvertercf70.BrushIntervalMapper.Intervals.Add(m_Rectangle69_brushdynamicsconvertercf70_brushintervalmapper_interval0);
       this.brushdynamicsconvertercf70.BrushIntervalMapper.Intervals.Add(m_Rectangle69_brushdynamicsconvertercf70_brushintervalmapper_interval1);

@@ -11,7 +11,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools.ScriptModule;
 
-    using User;
     
     public partial class Control : Peldevio.ApplicationFramework.Controls.Controls.Form
 {

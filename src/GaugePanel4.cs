@@ -9,7 +9,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Drawing;
     
     
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class GaugePanel4 : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         

@@ -44,37 +44,8 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
     using Peldevio.ApplicationFramework.Tools.Symbol;
     using System.Windows.Forms;
-    using log4net;
-    using AlarmSummaryCF = Peldevio.ApplicationFramework.Controls.Controls.AlarmSummaryCF;
-    using AlarmWatchConfiguration = Peldevio.ApplicationFramework.Controls.Controls.AlarmWatchConfiguration;
-    using ApplicationFrameworkSymbolLibraryServiceCF = Peldevio.ApplicationFramework.Common.Symbol.ApplicationFrameworkSymbolLibraryServiceCF;
     // Resolve conflicts by explicitly declaring aliases to CF classes
-    using Color = Peldevio.ApplicationFramework.Common.Drawing.Color;
-    using Control = Peldevio.ApplicationFramework.Controls.Controls.Control;
     using Form = Peldevio.ApplicationFramework.Controls.Controls.Form;
-    using FormDisplayScalingConverter = Peldevio.ApplicationFramework.Common.Converter.FormDisplayScalingConverter;
-    using FormInitializationCF = Peldevio.ApplicationFramework.Controls.Controls.FormInitializationCF;
-    using FormLocationCF = Peldevio.ApplicationFramework.Controls.Controls.FormLocationCF;
-    using FormMessageFilterCF = Peldevio.ApplicationFramework.Controls.Controls.FormMessageFilterCF;
-    using FormPropertiesCF = Peldevio.ApplicationFramework.Controls.Controls.FormPropertiesCF;
-    using FormSizeCF = Peldevio.ApplicationFramework.Controls.Controls.FormSizeCF;
-    using FormStringInitializerCF = Peldevio.ApplicationFramework.Controls.Controls.FormStringInitializerCF;
-    using ITagStateExtenderCF = Peldevio.ApplicationFramework.Interfaces.ITagStateExtenderCF;
-    using LocalizationSettingsCF = Peldevio.ApplicationFramework.Controls.Controls.LocalizationSettingsCF;
-    using TagStateExtenderCF = Peldevio.ApplicationFramework.Common.Alias.Extender.TagStateExtenderCF;
-    using TemplateCF = Peldevio.ApplicationFramework.Controls.Controls.TemplateCF;
-    using TemplateStateCollectionCF = Peldevio.ApplicationFramework.Controls.Controls.TemplateStateCollectionCF;
-    using TextBase = Peldevio.ApplicationFramework.Controls.Controls.TextBase;
-    using ToolTipCF = Peldevio.ApplicationFramework.Controls.Controls.ToolTipCF;
-    using TrendWatchConfiguration = Peldevio.ApplicationFramework.Controls.Controls.TrendWatchConfiguration;
-    using Timer = Peldevio.ApplicationFramework.Controls.Controls.Timer;
-    using StringTableCF = Peldevio.ApplicationFramework.Controls.Controls.StringTableCF;
-    using StringTableStringCF = Peldevio.ApplicationFramework.Controls.Controls.StringTableStringCF;
-    using StringTableManagerCF = Peldevio.ApplicationFramework.Controls.Controls.StringTableManagerCF;
-    using LoginCF = Peldevio.ApplicationFramework.Controls.Controls.LoginCF;
-    using CreateFromStringCF = Peldevio.ApplicationFramework.Controls.Controls.CreateFromStringCF;
-    using CultureSettingsCF = Peldevio.ApplicationFramework.Controls.Controls.CultureSettingsCF;
-    using FontCF = Peldevio.ApplicationFramework.Controls.Controls.FontCF;
     
     public partial class GaugePanel4_Metric : Form
     {

@@ -8,7 +8,6 @@ using System.ComponentModel;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class GaugePanel4_Metric : Form
 	{
 		private void GaugePanel4_Opened(object sender, EventArgs e)

@@ -59,7 +59,6 @@ namespace Peldevio.ApplicationFramework.Generated
         private Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture4;
         private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text12;
         private Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture3;
-        private bool m_Initialized_GaugePanel4_Metric;
 
         public GaugePanel4_Metric()
         {

@@ -14,7 +14,6 @@ namespace Peldevio.ApplicationFramework.Generated
    /// <summary>
    /// Contains definition of the screen GaugePanel4_Metric.
    /// </summary>
-   [EditorBrowsable(EditorBrowsableState.Never)]
    public partial class GaugePanel4_Metric : Peldevio.ApplicationFramework.Controls.Controls.Form
    {
       #region Instance Data

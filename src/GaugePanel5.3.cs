@@ -1,6 +1,5 @@
 namespace Peldevio.ApplicationFramework.Generated
 {
-	using log4net;
 	using Peldevio.ApplicationFramework.Common;
 	using Peldevio.ApplicationFramework.Controls;
 	using Peldevio.ApplicationFramework.Controls.Controls;

@@ -588,6 +588,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			((IntervalCF<BrushCF>)brushcfinterval39).Value = new BrushCF(Color.Black, Color.Empty, FillDirection.LeftToRight);
 			((Collection<BrushCFInterval>)((IntervalMapperBase<BrushCF, BrushCFInterval, BrushCFIntervalList, IntervalProvider<BrushCFInterval, BrushCF>>)this.brushdynamicsconvertercf17.BrushIntervalMapper).Intervals).Add(brushcfinterval38);
 			((Collection<BrushCFInterval>)((IntervalMapperBase<BrushCF, BrushCFInterval, BrushCFIntervalList, IntervalProvider<BrushCFInterval, BrushCF>>)this.brushdynamicsconvertercf17.BrushIntervalMapper).Intervals).Add(brushcfinterval39);
+			((ConverterBaseCF)this.brushdynamicsconvertercf17).ExpressionName = "PumpOilPressureLow";
 			((BaseObject)this.m_Text3).EnabledDynamicsValue = true;
 			((FontObject)this.m_Text3).FontFamily = "Arial Unicode MS";
 			((FontObject)this.m_Text3).FontSizePixels = 11;

@@ -6,7 +6,6 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// DO NOT CHANGE THIS CLASS!
     /// </summary>
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Main_Screen : Background
     {
         #region - Generated Code -

@@ -4,7 +4,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Diagnostics.CodeAnalysis;
     using System.Drawing;
     using System.Windows.Forms;
-    using log4net;
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Common.Dynamics;

@@ -7,8 +7,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// Class Main_Screen.
     /// </summary>
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class @Main_Screen : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public partial class @Main_Screen : Background
     {
         
         /// <summary>

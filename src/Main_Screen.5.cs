@@ -5,7 +5,7 @@ namespace Peldevio.ApplicationFramework.Generated {
     using Peldevio.ApplicationFramework.Interfaces;
     
     
-    public partial class Main_Screen : Peldevio.ApplicationFramework.Controls.Background {
+    public partial class Main_Screen : Background {
         /// <summary>
         /// Final setup step: adds controls and resumes layout, so those calls stay last.
         /// </summary>

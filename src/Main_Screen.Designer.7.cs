@@ -1,8 +1,7 @@
 namespace Peldevio.ApplicationFramework.Generated {
     
     
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class Main_Screen : global::Peldevio.ApplicationFramework.Controls.Background {
+    public partial class Main_Screen : Background {
         
         /// <summary>
         /// Bars stack 4 px apart upward; green thresholds rise by about 1.4286 each.

@@ -4,7 +4,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// Main_Screen
 	/// </summary>
 	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public partial class Main_Screen : global::Peldevio.ApplicationFramework.Controls.Background
+	public partial class Main_Screen : Background
 	{
 		#region Component Designer generated code
 		/// <summary>

@@ -13,7 +13,6 @@ namespace Peldevio.ApplicationFramework.Generated
     
     using Peldevio.ApplicationFramework.Common.Dynamics;
     
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Main_Screen: Background
     {
         /// <summary>
@@ -164,12 +163,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_T1.BlinkDynamicsValue = false;
 			this.brushdynamicsconvertercf3.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf373 = new BrushCFInterval();
-			intervalcf373.End = (PeldevioDouble)1.4491;
-			intervalcf373.Start = (PeldevioDouble)-1000;
+			intervalcf373.End = (double)1.4491;
+			intervalcf373.Start = (double)-1000;
 			intervalcf373.Value = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf374 = new BrushCFInterval();
-			intervalcf374.End = (PeldevioDouble)1003898200000 / (PeldevioDouble)1000000000;
-			intervalcf374.Start = (PeldevioDouble)1428500000 / (PeldevioDouble)1000000000;
+			intervalcf374.End = (double)1003898200000 / (double)1000000000;
+			intervalcf374.Start = (double)1428500000 / (double)1000000000;
 			intervalcf374.Value = new BrushCF(System.Drawing.Color.FromArgb(10, 255, 17));
 			this.brushdynamicsconvertercf3.BrushIntervalMapper.Intervals.Add(intervalcf373);
 			this.brushdynamicsconvertercf3.BrushIntervalMapper.Intervals.Add(intervalcf374);
@@ -187,12 +186,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_T2.BlinkDynamicsValue = false;
 			this.brushdynamicsconvertercf4.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf375 = new BrushCFInterval();
-			intervalcf375.End = (PeldevioDouble)2.8984;
-			intervalcf375.Start = (PeldevioDouble)-1000;
+			intervalcf375.End = (double)2.8984;
+			intervalcf375.Start = (double)-1000;
 			intervalcf375.Value = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf376 = new BrushCFInterval();
-			intervalcf376.End = (PeldevioDouble)1006796800000 / (PeldevioDouble)1000000000;
-			intervalcf376.Start = (PeldevioDouble)2857100000 / (PeldevioDouble)1000000000;
+			intervalcf376.End = (double)1006796800000 / (double)1000000000;
+			intervalcf376.Start = (double)2857100000 / (double)1000000000;
 			intervalcf376.Value = new BrushCF(System.Drawing.Color.FromArgb(10, 255, 17));
 			this.brushdynamicsconvertercf4.BrushIntervalMapper.Intervals.Add(intervalcf375);
 			this.brushdynamicsconvertercf4.BrushIntervalMapper.Intervals.Add(intervalcf376);
@@ -210,12 +209,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_T3.BlinkDynamicsValue = false;
 			this.brushdynamicsconvertercf5.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf377 = new BrushCFInterval();
-			intervalcf377.End = (PeldevioDouble)4.3477;
-			intervalcf377.Start = (PeldevioDouble)-1000;
+			intervalcf377.End = (double)4.3477;
+			intervalcf377.Start = (double)-1000;
 			intervalcf377.Value = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf378 = new BrushCFInterval();
-			intervalcf378.End = (PeldevioDouble)1009695400000 / (PeldevioDouble)1000000000;
-			intervalcf378.Start = (PeldevioDouble)4285700000 / (PeldevioDouble)1000000000;
+			intervalcf378.End = (double)1009695400000 / (double)1000000000;
+			intervalcf378.Start = (double)4285700000 / (double)1000000000;
 			intervalcf378.Value = new BrushCF(System.Drawing.Color.FromArgb(10, 255, 17));
 			this.brushdynamicsconvertercf5.BrushIntervalMapper.Intervals.Add(intervalcf377);
 			this.brushdynamicsconvertercf5.BrushIntervalMapper.Intervals.Add(intervalcf378);
@@ -233,12 +232,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_T4.BlinkDynamicsValue = false;
 			this.brushdynamicsconvertercf6.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf379 = new BrushCFInterval();
-			intervalcf379.End = (PeldevioDouble)5.797;
-			intervalcf379.Start = (PeldevioDouble)-1000;
+			intervalcf379.End = (double)5.797;
+			intervalcf379.Start = (double)-1000;
 			intervalcf379.Value = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf380 = new BrushCFInterval();
-			intervalcf380.End = (PeldevioDouble)1012594000000 / (PeldevioDouble)1000000000;
-			intervalcf380.Start = (PeldevioDouble)5714200000 / (PeldevioDouble)1000000000;
+			intervalcf380.End = (double)1012594000000 / (double)1000000000;
+			intervalcf380.Start = (double)5714200000 / (double)1000000000;
 			intervalcf380.Value = new BrushCF(System.Drawing.Color.FromArgb(10, 255, 17));
 			this.brushdynamicsconvertercf6.BrushIntervalMapper.Intervals.Add(intervalcf379);
 			this.brushdynamicsconvertercf6.BrushIntervalMapper.Intervals.Add(intervalcf380);
@@ -256,12 +255,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_T5.BlinkDynamicsValue = false;
 			this.brushdynamicsconvertercf7.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf381 = new BrushCFInterval();
-			intervalcf381.End = (PeldevioDouble)7.2462;
-			intervalcf381.Start = (PeldevioDouble)-1000;
+			intervalcf381.End = (double)7.2462;
+			intervalcf381.Start = (double)-1000;
 			intervalcf381.Value = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf382 = new BrushCFInterval();
-			intervalcf382.End = (PeldevioDouble)1015492400000 / (PeldevioDouble)1000000000;
-			intervalcf382.Start = (PeldevioDouble)7142800000 / (PeldevioDouble)1000000000;
+			intervalcf382.End = (double)1015492400000 / (double)1000000000;
+			intervalcf382.Start = (double)7142800000 / (double)1000000000;
 			intervalcf382.Value = new BrushCF(System.Drawing.Color.FromArgb(10, 255, 17));
 			this.brushdynamicsconvertercf7.BrushIntervalMapper.Intervals.Add(intervalcf381);
 			this.brushdynamicsconvertercf7.BrushIntervalMapper.Intervals.Add(intervalcf382);
@@ -279,12 +278,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_T6.BlinkDynamicsValue = false;
 			this.brushdynamicsconvertercf8.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf383 = new BrushCFInterval();
-			intervalcf383.End = (PeldevioDouble)8.6955;
-			intervalcf383.Start = (PeldevioDouble)-1000;
+			intervalcf383.End = (double)8.6955;
+			intervalcf383.Start = (double)-1000;
 			intervalcf383.Value = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf384 = new BrushCFInterval();
-			intervalcf384.End = (PeldevioDouble)1018000000000 / (PeldevioDouble)1000000000;
-			intervalcf384.Start = (PeldevioDouble)8571400000 / (PeldevioDouble)1000000000;
+			intervalcf384.End = (double)1018000000000 / (double)1000000000;
+			intervalcf384.Start = (double)8571400000 / (double)1000000000;
 			intervalcf384.Value = new BrushCF(System.Drawing.Color.FromArgb(10, 255, 17));
 			this.brushdynamicsconvertercf8.BrushIntervalMapper.Intervals.Add(intervalcf383);
 			this.brushdynamicsconvertercf8.BrushIntervalMapper.Intervals.Add(intervalcf384);
@@ -302,12 +301,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_T7.BlinkDynamicsValue = false;
 			this.brushdynamicsconvertercf9.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf385 = new BrushCFInterval();
-			intervalcf385.End = (PeldevioDouble)10.143;
-			intervalcf385.Start = (PeldevioDouble)-1000;
+			intervalcf385.End = (double)10.143;
+			intervalcf385.Start = (double)-1000;
 			intervalcf385.Value = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf386 = new BrushCFInterval();
-			intervalcf386.End = (PeldevioDouble)1021286000000 / (PeldevioDouble)1000000000;
-			intervalcf386.Start = (PeldevioDouble)10000000000 / (PeldevioDouble)1000000000;
+			intervalcf386.End = (double)1021286000000 / (double)1000000000;
+			intervalcf386.Start = (double)10000000000 / (double)1000000000;
 			intervalcf386.Value = new BrushCF(System.Drawing.Color.FromArgb(10, 255, 17));
 			this.brushdynamicsconvertercf9.BrushIntervalMapper.Intervals.Add(intervalcf385);
 			this.brushdynamicsconvertercf9.BrushIntervalMapper.Intervals.Add(intervalcf386);
@@ -325,12 +324,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_T8.BlinkDynamicsValue = false;
 			this.brushdynamicsconvertercf10.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf387 = new BrushCFInterval();
-			intervalcf387.End = (PeldevioDouble)11.593;
-			intervalcf387.Start = (PeldevioDouble)-1000;
+			intervalcf387.End = (double)11.593;
+			intervalcf387.Start = (double)-1000;
 			intervalcf387.Value = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0));
 			BrushCFInterval intervalcf388 = new BrushCFInterval();
-			intervalcf388.End = (PeldevioDouble)1024186000000 / (PeldevioDouble)1000000000;
-			intervalcf388.Start = (PeldevioDouble)11428500000 / (PeldevioDouble)1000000000;
+			intervalcf388.End = (double)1024186000000 / (double)1000000000;
+			intervalcf388.Start = (double)11428500000 / (double)1000000000;
 			intervalcf388.Value = new BrushCF(System.Drawing.Color.FromArgb(10, 255, 17));
 			this.brushdynamicsconvertercf10.BrushIntervalMapper.Intervals.Add(intervalcf387);
 			this.brushdynamicsconvertercf10.BrushIntervalMapper.Intervals.Add(intervalcf388);

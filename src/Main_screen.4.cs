@@ -29,7 +29,6 @@ namespace Peldevio.ApplicationFramework.Generated
    /// <remarks>
    /// This file is generated. Do not modify.
    /// </remarks>
-   [EditorBrowsable(EditorBrowsableState.Never)]
    public partial class Main_Screen : Background
    {
 
