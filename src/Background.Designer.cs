@@ -20,7 +20,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.Dynamics.Collections;
     
     
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         private void InitializeComponent()

@@ -8,7 +8,6 @@ using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Controls.Script;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Common.Dynamics;
-using Peldevio.ApplicationFramework.Generated1;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
@@ -135,7 +134,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// This is created as a field initializer, so it exists before InitializeComponent runs.
         /// btnIdle_Click depends on it.
         /// </summary>
-        ControlModule ctrl = new ControlModule();
+        protected ControlModule ctrl = new ControlModule();
 
         public Background() 
         {        

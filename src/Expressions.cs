@@ -96,21 +96,21 @@ namespace Peldevio.ApplicationFramework.Generated
 		public VariantValue Both_Lamps_Off(VariantValue value) { return ((VariantValue)(Globals.Tags.LampStatus.Value == ((VariantValue)0))); }
 		public VariantValue Amber_Lamp_On(VariantValue value) { return ((VariantValue)(Globals.Tags.LampStatus.Value == ((VariantValue)1))); }
 		/// <summary>
-		/// True only while EngineRPMs is at least 500, so a stopped or cranking engine raises no
+		/// True only while EngineRPMsFullResolution is at least 500, so a stopped or cranking engine raises no
 		/// alarm. It then trips when engine oil pressure is outside 70 to 130, high as well as low:
 		/// 60 or 140 at 800 rpm gives true, 100 gives false. The RPM value is cast to int, so 499.9
 		/// counts as below 500.
 		/// </summary>
-		public VariantValue OilPressureLow(VariantValue value) { return (((VariantValue)((int)Globals.Tags.EngineRPMs.Value >= 500)) && ((Globals.Tags.EngineOilPressure.Value < ((VariantValue)70)) || (Globals.Tags.EngineOilPressure.Value > ((VariantValue)130)))); }
+		public VariantValue OilPressureLow(VariantValue value) { return (((VariantValue)((int)Globals.Tags.EngineRPMsFullResolution.Value >= 500)) && ((Globals.Tags.EngineOilPressure.Value < ((VariantValue)70)) || (Globals.Tags.EngineOilPressure.Value > ((VariantValue)130)))); }
 		/// <summary>
 		/// Same running-engine gate as the engine check, with a transmission pressure band of 100
 		/// to 500. Both ends are exclusive, so exactly 100 or 500 does not alarm.
 		/// </summary>
-		public VariantValue TransOilPressureLow(VariantValue value) { return (((VariantValue)((int)Globals.Tags.EngineRPMs.Value >= 500)) && ((Globals.Tags.TransmissionOilPressure.Value < ((VariantValue)100)) || (Globals.Tags.TransmissionOilPressure.Value > ((VariantValue)500)))); }
+		public VariantValue TransOilPressureLow(VariantValue value) { return (((VariantValue)((int)Globals.Tags.EngineRPMsFullResolution.Value >= 500)) && ((Globals.Tags.TransmissionOilPressure.Value < ((VariantValue)100)) || (Globals.Tags.TransmissionOilPressure.Value > ((VariantValue)500)))); }
 		/// <summary>
 		/// Same gate, with a pump pressure band of 50 to 200.
 		/// </summary>
-		public VariantValue PumpOilPressureLow(VariantValue value) { return (((VariantValue)((int)Globals.Tags.EngineRPMs.Value >= 500)) && ((Globals.Tags.PumpOilPressure.Value < ((VariantValue)50)) || (Globals.Tags.PumpOilPressure.Value > ((VariantValue)200)))); }
+		public VariantValue PumpOilPressureLow(VariantValue value) { return (((VariantValue)((int)Globals.Tags.EngineRPMsFullResolution.Value >= 500)) && ((Globals.Tags.PumpOilPressure.Value < ((VariantValue)50)) || (Globals.Tags.PumpOilPressure.Value > ((VariantValue)200)))); }
 		/// <summary>
 		/// Any LampStatus above 1 counts as the stop lamp, so 2, 3 or higher all light it. 0 is
 		/// both lamps off and 1 is amber only.

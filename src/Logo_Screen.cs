@@ -25,7 +25,6 @@ using Peldevio.ApplicationFramework.Tools.DAServer;
 using Peldevio.ApplicationFramework.Tools.UserAccounts;
 using Peldevio.ApplicationFramework.Controls.PeldevioTreeView;
 using CommonCF.Entities;
-using System.Windows.Forms.ThirdParty.Controls;
 using Peldevio.ApplicationFramework.Common.MultiLanguage;
 using Peldevio.ApplicationFramework.Controls.Trending;
 using Peldevio.ApplicationFramework.Tools.CCTV;
@@ -682,6 +681,8 @@ namespace Peldevio.ApplicationFramework.Generated
             Globals.Tags.MB_EngineFuelPressureAlarm.Value = Globals.Tags.AL_User_EngineFuelPressure.Value;
             Globals.Tags.MB_EngineFuelTempAlarm.Value = Globals.Tags.AL_User_EngineFuelTemp.Value;
             Globals.Tags.MB_TransOilPressureAlarm.Value = Globals.Tags.AL_User_TransOilPressure.Value;
+            Globals.Tags.MB_TransFilterAlarm.Value = Globals.Tags.AL_User_TransFilter.Value;
+            Globals.Tags.MB_TransOilTempAlarm.Value = Globals.Tags.AL_User_TransOilTemp.Value;
             Globals.Tags.MB_PumpDischargePressureAlarm.Value = Globals.Tags.AL_User_PumpDischargePressure.Value;
             Globals.Tags.MB_PumpSpeedAlarm.Value = Globals.Tags.AL_User_PumpSpeed.Value;
             Globals.Tags.MB_PumpOilPressureAlarm.Value = Globals.Tags.AL_User_PumpOilPressure.Value;

@@ -2,7 +2,6 @@
 
 using System.ComponentModel.Design;
 using System.Windows.Forms;
-using System.Windows.Controls;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Common.Collections;
 using Peldevio.ApplicationFramework.Common.Data;

@@ -29,6 +29,27 @@ namespace Peldevio.ApplicationFramework.Generated
     public partial class Tags : GlobalController
     {
 		bool firstTime = true;
+
+        /// <summary>
+        /// Creates every declared tag item, named after its field, and attaches the handlers below.
+        /// </summary>
+        public Tags()
+        {
+            foreach (System.Reflection.FieldInfo field in GetType().GetFields())
+            {
+                object item = Activator.CreateInstance(field.FieldType);
+                field.FieldType.GetProperty("Name").SetValue(item, field.Name, null);
+                field.SetValue(this, item);
+            }
+            SystemTagCommunicationErrors.ValueChange += SystemTagCommunicationErrors_ValueChange;
+            SystemTagCurrentUser.ValueChange += SystemTagCurrentUser_ValueChange;
+            EngineOilPressure.ValueChange += EngineOilPressure_ValueChange;
+            DischargePressure.ValueChange += DischargePressure_ValueChange;
+            DischargeRate.ValueChange += DischargeRate_ValueChange;
+            EngineHours.ValueChange += EngineHours_ValueChange;
+            PumpHours.ValueChange += PumpHours_ValueChange;
+            ApplyLanguageInternal();
+        }
 		
         /// <summary>
         /// This function applies language on the class
@@ -50,7 +71,7 @@ namespace Peldevio.ApplicationFramework.Generated
             base.ApplyLanguage();
         }
 		
-        ControlModule ctrl;
+        ControlModule ctrl = new ControlModule();
         /// <summary>
         /// Joins the user's group names with ", ", e.g. groups Operators and Supervisors give
         /// "Operators, Supervisors"; a user with no groups gives an empty string.

@@ -1205,6 +1205,189 @@ namespace Peldevio.ApplicationFramework.Generated
 		
 		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem EnableScreenSaver;
 		
+		
+		/// <summary>
+		/// Tags of the serial link to the pump controller (sensor and throttle calibration, pump
+		/// rate input, stall test) that the serial screens and Serializer use.
+		/// </summary>
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem ChPress_AverageSum;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem ChPress_Coeff0;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem ChPress_Coeff1;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem ChPress_Coeff2;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem ChPress_Coeff3;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem ChPress_Feu;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem ChPress_HighLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem ChPress_LowLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem ChPress_Status;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem DisPress_AverageSum;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem DisPress_Coeff0;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem DisPress_Coeff1;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem DisPress_Coeff2;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem DisPress_Coeff3;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem DisPress_Feu;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem DisPress_HighLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem DisPress_LowLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem DisPress_Status;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem DischargePressureKpsi;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem EngineCoolantLevelAlarm;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem FuelLevel;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem LockUpStatus;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem MinimumPressureMessage;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpLubeOilLevelAlarm;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilPress_AverageSum;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilPress_Coeff0;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilPress_Coeff1;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilPress_Coeff2;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilPress_Coeff3;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilPress_Feu;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilPress_HighLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilPress_LowLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilPress_Status;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilTemp_AverageSum;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilTemp_Coeff0;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilTemp_Coeff1;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilTemp_Coeff2;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilTemp_Coeff3;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilTemp_Feu;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilTemp_HighLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilTemp_LowLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpOilTemp_Status;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpRpm_Average;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpRpm_AverageCounter;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpRpm_AverageSum;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpRpm_Count;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpRpm_CountsPerSecond;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpRpm_HighLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpRpm_LowLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpRpm_RatePerMinute;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpRpm_Status;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpRpm_Total;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem PumpRpm_TotalCounts;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem StallReferencePressureMPa;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem StallReferencePressurePsi;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem StallReferenceTorque;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem StallRpmRampRate;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem StallTestActive;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem StallTestEfficiency;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem StallTestReady;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Throt_AverageCounts;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Throt_AverageSum;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Throt_Coeff2;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Throt_Coeff3;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Throt_EuMax;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Throt_EuMin;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Throt_Feu;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Throt_Max;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Throt_Min;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem Throt_Status;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransFilter_Counts;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilPress_AverageSum;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilPress_Coeff0;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilPress_Coeff1;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilPress_Coeff2;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilPress_Coeff3;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilPress_Feu;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilPress_HighLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilPress_LowLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilPress_Status;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilTemp_AverageSum;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilTemp_Coeff0;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilTemp_Coeff1;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilTemp_Coeff2;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilTemp_Coeff3;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilTemp_Feu;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilTemp_HighLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilTemp_LowLimit;
+		
+		public Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem TransOilTemp_Status;
+		
 		/// <summary>
 		/// PollGroup1 through PollGroup5 are declared as PollGroup, not as data items. Like every
 		/// other field here, each is null until assigned.
