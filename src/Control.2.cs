@@ -66,7 +66,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Controls.Controls.AlarmSummary;
 	using Peldevio.ApplicationFramework.Controls.Controls.Window;
 	using Peldevio.ApplicationFramework.Controls.Controls.SystemBitButton;
-	using Peldevio.ApplicationFramework.Controls.Controls.ButtonCF;
 	using System.ComponentModel;
 	using Peldevio.ApplicationFramework.Controls.PropertyProviders;
 	using Peldevio.ApplicationFramework.Controls.Design;

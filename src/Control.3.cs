@@ -20,10 +20,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Drivers;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using ControlTemplate = Peldevio.ApplicationFramework.Controls.Controls.ControlTemplate;
-    using Dynamics = Peldevio.ApplicationFramework.Common.Logic.Dynamics;
-    using Popup = Peldevio.ApplicationFramework.Controls.Controls.Popup;
-    using Screen = Peldevio.ApplicationFramework.Controls.Controls.Screen;
     
     
     /// <summary>

@@ -43,6 +43,9 @@ namespace Peldevio.ApplicationFramework.Generated
         static Main_Screen m_Main_Screen;
         public static Main_Screen Main_Screen { get { return Create(ref m_Main_Screen); } }
 
+        static Control m_Control;
+        public static Control Control { get { return Create(ref m_Control); } }
+
         static GaugePanel4 m_GaugePanel4;
         public static GaugePanel4 GaugePanel4 { get { return Create(ref m_GaugePanel4); } }
 

@@ -17,15 +17,24 @@ using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public enum FillDirection { None, NotSet, Solid, Horizontal, Vertical, ToRight, ToLeft, TopToBottom, BottomToTop, Top, Bottom, Left, Right, ForwardDiagonal, BackwardDiagonal, TopLeftToBottomRight, BottomRightToTopLeft, Center }
+    public enum FillDirection { None, NotSet, Solid, Horizontal, Vertical, ToRight, ToLeft, TopToBottom, BottomToTop, Top, Bottom, Left, Right, ForwardDiagonal, BackwardDiagonal, TopLeftToBottomRight, BottomRightToTopLeft, Center, Circular, Diagonal, Diagonal135, DiagonalRight, DiagonalToLeft, DiagonalToRight, Down, ExponentialLeftToRight, FillAll, FillNone, FromTopLeft, FromTopLeftToLowerRight, GammaToDark, Gradient, Horizontally, LeftToRight, NoFill, Normal, Radial, SingleColorFill, SoftHorizontal, SolidColor, SolidFill, ToBottom, TopBottom, TopDown, ULBR, UpperRightToLowerLeft, VerticalCenter, VerticalFromBottom, toDown }
 
-    public enum ScreenBorderStyle { None, TypicalBorder, NotScaled, Fixed, Fixed3D, FixedSingle }
+    public enum ScreenBorderStyle { None, TypicalBorder, NotScaled, Fixed, Fixed3D, FixedSingle, Custom, FixedDialog, Inline3D, Normal, Raised, SimpleBorder, SizableToolWindow, StickyBorder, ThinLine, ThreeDFaceThin, ThreeDThick, User, VisibleBorder }
 
     public enum DateTimeDisplayFormat { ShortTime, LongTime, ShortDate, LongDate, ShortDateTime, LongDateTime }
 
     public interface IScreen
     {
         bool IsCachedDeactivated { get; }
+    }
+
+    public enum AnalogNumericDisplayFormat { Binary, Custom, Dec, Decimal, DecimalPoint, DecimalValue, Fixed, FixedPoint, N4, NumberOfDecimals, RealTime, Scientific, StringTable_DynamicDecimals }
+
+    public interface IInterval<T>
+    {
+        double Start { get; set; }
+        double End { get; set; }
+        T Value { get; set; }
     }
 }
 
@@ -52,12 +61,15 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
         public static implicit operator BrushCF(Color color) { return new BrushCF(color); }
     }
 
-    public enum LightAngle { DegreesCCW315, Top, Bottom, Left, Right, LeftTop, RightTop, LeftBottom, RightBottom, TopLeft, TopRight, BottomLeft, BottomRight, Ang315 }
+    public enum LightAngle { DegreesCCW315, Top, Bottom, Left, Right, LeftTop, RightTop, LeftBottom, RightBottom, TopLeft, TopRight, BottomLeft, BottomRight, Ang315, Degree315, DiagonalBottomRight, N45_315, OneThirty, SW, Up, UpperLeft, UpperRight }
+
+    public enum BitmapEffectType { None, DropShadow }
 
     public class BitmapEffectCF
     {
         public BitmapEffectCF() { }
         public BitmapEffectCF(int depth, int softness, LightAngle angle) { }
+        public BitmapEffectCF(BitmapEffectType type, int softness, LightAngle angle) { }
     }
 
     public class ThicknessCF
@@ -105,10 +117,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             base.Add(binding);
             binding.Attach(m_Owner);
         }
+
+        public void Add(System.Windows.Forms.Binding binding) { Add((DynamicBinding)binding); }
     }
 
     /// <summary>The base of every control and drawing primitive: placed, drawn and clicked.</summary>
-    public class BaseObject : ISupportInitialize
+    public class BaseObject : BindableObject, ISupportInitialize
     {
         bool m_Visible = true;
         bool m_Enabled = true;
@@ -125,7 +139,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public string Name { get; set; }
         public string ScreenOwnerName { get; set; }
-        public BindingsCF DataBindings { get; private set; }
         public int Left { get; set; }
         public int Top { get; set; }
         public int Width { get; set; }
@@ -166,7 +179,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool Transparent { get; set; }
         public bool ForceTransparency { get; set; }
         public bool RequiresTransparency { get; set; }
-        public int VisualPropertiesHashCode { get; set; }
+        public object VisualPropertiesHashCode { get; set; }
         public BitmapEffectCF BitmapEffect { get; set; }
         public string SymbolName { get; set; }
         public int SymbolWidth { get; set; }
@@ -243,7 +256,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             }
         }
 
-        protected void PaintText(System.Drawing.Graphics g, string text, Color color)
+        protected void PaintText(System.Drawing.Graphics g, string text, Color color, int indent = 0)
         {
             if (string.IsNullOrEmpty(text)) return;
             StringFormat format = new StringFormat();
@@ -252,7 +265,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             using (Font font = CreateFont())
             using (SolidBrush b = new SolidBrush(color.A == 0 ? Color.Black : color))
             {
-                g.DrawString(text, font, b, new RectangleF(Left, Top, Math.Max(Width, 1), Math.Max(Height, 1)), format);
+                g.DrawString(text, font, b, new RectangleF(Left + indent, Top, Math.Max(Width - indent, 1), Math.Max(Height, 1)), format);
             }
         }
 
@@ -296,7 +309,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// <summary>A text.</summary>
     public class Label : TextBase
     {
-        public StringIntervalMapper TextIntervalMapper { get; set; }
+        public StringIntervalMapperCF TextIntervalMapper { get; set; }
 
         VariantValue m_Value;
 
@@ -340,12 +353,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     }
 
     /// <summary>A push button with a text and a symbol (the symbol is absent).</summary>
-    public class Button : BaseObject
+    public class Button : TextBase
     {
         VariantValue m_Value;
 
         public SymbolIntervalMapper SymbolIntervalMapper { get; set; }
-        public StringIntervalMapper TextIntervalMapper { get; set; }
+        public StringIntervalMapperCF TextIntervalMapper { get; set; }
         public object TextValue { get; set; }
         public object TextWidth { get; set; }
         public object TextHeight { get; set; }
@@ -445,6 +458,99 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
     }
 
+    /// <summary>A check box: a click toggles Checked.</summary>
+    public class CheckBox : BaseObject
+    {
+        bool m_Checked;
+
+        public bool Checked { get { return m_Checked; } set { m_Checked = value; Invalidate(); } }
+
+        public override bool IsClickTarget { get { return true; } }
+
+        public override void PerformClick()
+        {
+            base.PerformClick();
+            Checked = !Checked;
+            OnUserChanged("Checked");
+        }
+
+        public override void Paint(System.Drawing.Graphics g)
+        {
+            PaintBox(g, Background, null);
+            int y = Top + Math.Max(0, (Height - 14) / 2);
+            g.DrawRectangle(Pens.Black, Left + 2, y, 14, 14);
+            if (Checked) g.FillRectangle(Brushes.Black, Left + 5, y + 3, 9, 9);
+            PaintText(g, Text, Foreground, 20);
+        }
+    }
+
+    /// <summary>A radio button: shows Checked; a click raises Click (the screen sets Checked).</summary>
+    public class RadioButton : BaseObject
+    {
+        bool m_Checked;
+
+        public bool Checked { get { return m_Checked; } set { m_Checked = value; Invalidate(); } }
+
+        public override void Paint(System.Drawing.Graphics g)
+        {
+            PaintBox(g, Background, null);
+            int y = Top + Math.Max(0, (Height - 14) / 2);
+            g.DrawEllipse(Pens.Black, Left + 2, y, 14, 14);
+            if (Checked) g.FillEllipse(Brushes.Black, Left + 5, y + 3, 9, 9);
+            PaintText(g, Text, Foreground, 20);
+        }
+    }
+
+    /// <summary>A drop-down list of the intervals of IntervalMapper; choosing one sets Value to its Start.</summary>
+    public class ComboBox : BaseObject
+    {
+        VariantValue m_Value;
+
+        public StringIntervalMapperCF IntervalMapper { get; set; }
+        public string[] Texts { get; set; }
+        public VariantValue Value { get { return m_Value; } set { m_Value = value; Invalidate(); } }
+
+        public override bool IsClickTarget { get { return true; } }
+
+        string Caption(int index)
+        {
+            return Texts != null && index < Texts.Length ? Texts[index] : new List<IInterval<string>>(IntervalMapper.Intervals)[index].Value;
+        }
+
+        /// <summary>The operator's choice of the entry at that index.</summary>
+        public void Select(int index)
+        {
+            Value = new List<IInterval<string>>(IntervalMapper.Intervals)[index].Start;
+            OnUserChanged("Value");
+        }
+
+        public override void PerformClick()
+        {
+            base.PerformClick();
+            if (!Enabled || IntervalMapper == null || Screen == null) return;
+            ContextMenuStrip menu = new ContextMenuStrip();
+            for (int i = 0; i < IntervalMapper.Intervals.Count; i++)
+            {
+                int index = i;
+                menu.Items.Add(Caption(i), null, delegate { Select(index); });
+            }
+            menu.Show(Screen, new Point(Left, Top + Height));
+        }
+
+        public override void Paint(System.Drawing.Graphics g)
+        {
+            PaintBox(g, new BrushCF(Color.White), new BrushCF(Color.DimGray));
+            string text = IntervalMapper == null ? "" : IntervalMapper.Map(Value);
+            int i = 0;
+            foreach (IInterval<string> interval in IntervalMapper == null ? new StringIntervalListCF() : IntervalMapper.Intervals)
+            {
+                if (Value.Double >= interval.Start && Value.Double <= interval.End) { text = Caption(i); break; }
+                i++;
+            }
+            PaintText(g, text + "  \u25BE", Foreground);
+        }
+    }
+
     /// <summary>A plain text input dialog.</summary>
     public static class InputBox
     {
@@ -518,6 +624,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         bool m_Connected;
         bool m_Open;
         readonly FormAdapter m_Adapter;
+        readonly SecurityExtenderCF m_SecurityExtender = new SecurityExtenderCF();
 
         protected List<DynamicBinding> m_DynamicBindings = new List<DynamicBinding>();
 
@@ -545,6 +652,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public ushort? ScreenID { get; set; }
         public BrushCF Background { get; set; }
         public AdapterServiceCF AdapterService { get { return AdapterServiceCF.Instance; } }
+        public SecurityExtenderCF SecurityExtender { get { return m_SecurityExtender; } }
         public string ScreenTitle { get; set; }
         public string StyleName { get; set; }
         public bool IsOpen { get { return m_Open; } }
@@ -559,6 +667,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected virtual AliasInstancesCF CreateInstanceData() { return new AliasInstancesCF(); }
         protected virtual void BindAliases() { }
         public void ApplyResourcesOnForm() { Invalidate(); }
+
+        /// <summary>Logs the closing of this screen to the audit trail.</summary>
+        protected void LogClose(string controlName, string action, string description, string message)
+        {
+            Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction(controlName, action, description, Name, "Default", message);
+        }
 
         /// <summary>Shows the screen: in place of the current one, or over it for a popup.</summary>
         public new void Show()
@@ -711,7 +825,10 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
     using Peldevio.ApplicationFramework.Controls.Controls;
 
     /// <summary>A picture: a blank placeholder of its size.</summary>
-    public class PictureCF : PictureBase { }
+    public class SymbolBaseCF : PictureBase { }
+
+    /// <summary>A picture: a blank placeholder of its size.</summary>
+    public class PictureCF : SymbolBaseCF { }
 
     /// <summary>A multi-picture chosen by value: a blank placeholder of its size.</summary>
     public class SymbolCF : SymbolViewboxCF { }
