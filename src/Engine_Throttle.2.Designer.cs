@@ -3,7 +3,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// C# representation of Engine_Throttle object
     /// </summary>
-    public partial class Engine_Throttle : Peldevio.ApplicationFramework.Controls.Background
+    public partial class Engine_Throttle : Background
     {
         /// <summary>
         /// Initialize the component

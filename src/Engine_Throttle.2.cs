@@ -11,7 +11,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Common.Dynamics;
 	
 
-	public partial class Engine_Throttle : Peldevio.ApplicationFramework.Controls.Controls.Background 
+	public partial class Engine_Throttle : Background 
 	{
 		/// <summary>
 		/// Each segment sits 4 px above the previous one and turns green about 1.4286 higher, e.g.

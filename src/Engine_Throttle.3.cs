@@ -17,7 +17,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Controls.Screens;
     using Peldevio.ApplicationFramework.Engine;
     using Peldevio.ApplicationFramework.Generated;
-    using Peldevio.ApplicationFramework.Generated.Actions;
     using Peldevio.ApplicationFramework.Interfaces;
     
     public partial class Engine_Throttle : Background

@@ -9,7 +9,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Controls.Controls;
     
-    public partial class Engine_Throttle : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public partial class Engine_Throttle : Background
     {
         /// <summary>
         /// Each 4-px segment has a green interval from its own threshold: 95.7142 at Top 168,

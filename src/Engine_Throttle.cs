@@ -17,7 +17,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// Represents the &quot; Engine_Throttle&quot; Background
     /// </summary>
-    public partial class Engine_Throttle : Peldevio.ApplicationFramework.Controls.Background
+    public partial class Engine_Throttle : Background
     {
         #region Control Definitions
 		

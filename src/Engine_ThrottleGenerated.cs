@@ -34,7 +34,6 @@ namespace Peldevio.ApplicationFramework.Generated
 
     #endregion
     
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Engine_Throttle : Background
     {
         #region Methods

@@ -2,7 +2,7 @@
 #pragma warning restore
 namespace Peldevio.ApplicationFramework.Generated
 {
-    public partial class Pressure_Test : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public partial class Pressure_Test : Background
     {
         
         /// <summary>

@@ -16,7 +16,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Interfaces;
 
 
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public partial class Pressure_Test : Peldevio.ApplicationFramework.Generated.Background
     {
 		/// <summary>

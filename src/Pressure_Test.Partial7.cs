@@ -15,7 +15,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Controls.Symbol.Constants;
     using Peldevio.ApplicationFramework.Common.Graphics.Geometry;
     
-    public partial class Pressure_Test : Peldevio.ApplicationFramework.Controls.Background
+    public partial class Pressure_Test : Background
     {
         
         /// <summary>
