@@ -70,6 +70,9 @@ namespace Peldevio.ApplicationFramework.Generated
 
         #region Pressure_Test and Engine_Throttle
 
+        static Pressure_Test m_Pressure_Test;
+        public static Pressure_Test Pressure_Test { get { return Create(ref m_Pressure_Test); } }
+
         #endregion
 
         #region Setup and sensor screens

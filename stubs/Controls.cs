@@ -17,7 +17,7 @@ using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public enum FillDirection { None, NotSet, Solid, Horizontal, Vertical, ToRight, ToLeft, TopToBottom, BottomToTop, Top, Bottom, Left, Right, ForwardDiagonal, BackwardDiagonal, TopLeftToBottomRight, BottomRightToTopLeft, Center }
+    public enum FillDirection { None, NotSet, Solid, Horizontal, Vertical, ToRight, ToLeft, TopToBottom, BottomToTop, Top, Bottom, Left, Right, ForwardDiagonal, BackwardDiagonal, TopLeftToBottomRight, BottomRightToTopLeft, Center, Diagonal, Horizontally }
 
     public enum ScreenBorderStyle { None, TypicalBorder, NotScaled, Fixed, Fixed3D, FixedSingle }
 
@@ -52,7 +52,7 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
         public static implicit operator BrushCF(Color color) { return new BrushCF(color); }
     }
 
-    public enum LightAngle { DegreesCCW315, Top, Bottom, Left, Right, LeftTop, RightTop, LeftBottom, RightBottom, TopLeft, TopRight, BottomLeft, BottomRight, Ang315 }
+    public enum LightAngle { DegreesCCW315, Top, Bottom, Left, Right, LeftTop, RightTop, LeftBottom, RightBottom, TopLeft, TopRight, BottomLeft, BottomRight, Ang315, N45_315 }
 
     public class BitmapEffectCF
     {
@@ -296,7 +296,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// <summary>A text.</summary>
     public class Label : TextBase
     {
-        public StringIntervalMapper TextIntervalMapper { get; set; }
+        public StringIntervalMapperCF TextIntervalMapper { get; set; }
 
         VariantValue m_Value;
 

@@ -2,6 +2,7 @@
 // message-library texts, the expression and script module bases and the multi-language manager.
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
@@ -117,9 +118,9 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     /// <summary>Maps a value to the value of the first interval that holds it, else DefaultValue.</summary>
     public class IntervalMapperCF<TInterval, T> where TInterval : IntervalCF<T>
     {
-        public IntervalMapperCF() { Intervals = new List<TInterval>(); }
+        public IntervalMapperCF() { Intervals = new Collection<TInterval>(); }
 
-        public List<TInterval> Intervals { get; private set; }
+        public Collection<TInterval> Intervals { get; private set; }
         public T DefaultValue { get; set; }
 
         public T Map(VariantValue value)
@@ -135,7 +136,9 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
 
     public class BrushCFInterval : IntervalCF<BrushCF> { }
     public class BrushCFIntervalList : List<BrushCFInterval> { }
-    public class BrushIntervalMapperCF : IntervalMapperCF<BrushCFInterval, BrushCF> { }
+    public class IntervalProvider<TInterval, T> { }
+    public class IntervalMapperBase<T, TInterval, TList, TProvider> : IntervalMapperCF<TInterval, T> where TInterval : IntervalCF<T> { }
+    public class BrushIntervalMapperCF : IntervalMapperBase<BrushCF, BrushCFInterval, BrushCFIntervalList, IntervalProvider<BrushCFInterval, BrushCF>> { }
     public class StringIntervalCF : IntervalCF<string> { }
     public class StringIntervalMapperCF : IntervalMapperCF<StringIntervalCF, string> { }
     public class StringIntervalMapper : StringIntervalMapperCF { }
