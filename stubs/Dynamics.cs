@@ -2,6 +2,7 @@
 // message-library texts, the expression and script module bases and the multi-language manager.
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
