@@ -439,10 +439,10 @@ namespace Peldevio.ApplicationFramework.Generated
             DynamicBinding dynamicBinding5 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.RpmRequest"), "Value", true, DataSourceUpdateMode.OnValidation, VariantValueConverterCF.Default);
             this.m_numRpmRequest.DataBindings.Add(dynamicBinding5);
             m_DynamicBindings.Add(dynamicBinding5);
-            DynamicBinding dynamicBinding6 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.RpmRequest"), "Value", true, DataSourceUpdateMode.Never, VariantValueConverterCF.Default);
+            DynamicBinding dynamicBinding6 = new DynamicBinding("Text", DataItemProxyFactory.CreateProxy("Tags.RpmRequest"), "Value", true, DataSourceUpdateMode.Never, VariantValueConverterCF.Default);
             this.m_Text10.DataBindings.Add(dynamicBinding6);
             m_DynamicBindings.Add(dynamicBinding6);
-            DynamicBinding dynamicBinding7 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Throt_CurrentDAC"), "Value", true, DataSourceUpdateMode.Never, VariantValueConverterCF.Default);
+            DynamicBinding dynamicBinding7 = new DynamicBinding("Text", DataItemProxyFactory.CreateProxy("Tags.Throt_CurrentDAC"), "Value", true, DataSourceUpdateMode.Never, VariantValueConverterCF.Default);
             this.m_Text11.DataBindings.Add(dynamicBinding7);
             m_DynamicBindings.Add(dynamicBinding7);
             DynamicBinding dynamicBinding8 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeBackgroundTitle"), "Value", true, DataSourceUpdateMode.Never, RawConverterCF.Default);

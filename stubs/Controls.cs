@@ -17,9 +17,11 @@ using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public enum FillDirection { None, NotSet, Solid, Horizontal, Vertical, ToRight, ToLeft, TopToBottom, BottomToTop, Top, Bottom, Left, Right, ForwardDiagonal, BackwardDiagonal, TopLeftToBottomRight, BottomRightToTopLeft, Center, Diagonal, Horizontally }
+    public enum FillDirection { None, NotSet, Solid, Horizontal, Vertical, ToRight, ToLeft, TopToBottom, BottomToTop, Top, Bottom, Left, Right, ForwardDiagonal, BackwardDiagonal, TopLeftToBottomRight, BottomRightToTopLeft, Center, Diagonal, Horizontally, ULBR, Gradient }
 
     public enum ScreenBorderStyle { None, TypicalBorder, NotScaled, Fixed, Fixed3D, FixedSingle }
+
+    public enum AnalogNumericDisplayFormat { DecimalPoint }
 
     public enum DateTimeDisplayFormat { ShortTime, LongTime, ShortDate, LongDate, ShortDateTime, LongDateTime }
 
@@ -52,7 +54,7 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
         public static implicit operator BrushCF(Color color) { return new BrushCF(color); }
     }
 
-    public enum LightAngle { DegreesCCW315, Top, Bottom, Left, Right, LeftTop, RightTop, LeftBottom, RightBottom, TopLeft, TopRight, BottomLeft, BottomRight, Ang315, N45_315 }
+    public enum LightAngle { DegreesCCW315, Top, Bottom, Left, Right, LeftTop, RightTop, LeftBottom, RightBottom, TopLeft, TopRight, BottomLeft, BottomRight, Ang315, N45_315, Up }
 
     public class BitmapEffectCF
     {
@@ -415,13 +417,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             if (!ReadOnly && Enabled) EnterValue();
         }
 
-        /// <summary>Asks the operator for a value, checks it against MinValue and MaxValue and writes it back.</summary>
+        /// <summary>Asks the operator for a value, checks it against MinValue and MaxValue (when ValidateValueOnInput) and writes it back.</summary>
         public void EnterValue()
         {
             string text = InputBox.Show(Name, Value.ToString());
             if (text == null) return;
             double d;
-            if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out d) || d < MinValue || d > MaxValue)
+            if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out d) || ValidateValueOnInput && (d < MinValue || d > MaxValue))
             {
                 MessageBox.Show("Enter a number from " + MinValue + " to " + MaxValue + ".", Name);
                 return;
