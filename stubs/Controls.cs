@@ -428,13 +428,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             if (!ReadOnly && Enabled) EnterValue();
         }
 
-        /// <summary>Asks the operator for a value, checks it against MinValue and MaxValue and writes it back.</summary>
+        /// <summary>Asks the operator for a value, checks it against MinValue and MaxValue (when ValidateValueOnInput) and writes it back.</summary>
         public void EnterValue()
         {
             string text = InputBox.Show(Name, Value.ToString());
             if (text == null) return;
             double d;
-            if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out d) || d < MinValue || d > MaxValue)
+            if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out d) || ValidateValueOnInput && (d < MinValue || d > MaxValue))
             {
                 MessageBox.Show("Enter a number from " + MinValue + " to " + MaxValue + ".", Name);
                 return;
