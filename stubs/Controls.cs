@@ -326,7 +326,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public override void Paint(System.Drawing.Graphics g) { PaintBox(g, Fill, Stroke); }
     }
 
-    /// <summary>A straight line from (Left, Top) to (Left + Width, Top + Height).</summary>
+    /// <summary>A straight line from (X1, Y1) to (X2, Y2).</summary>
     public class Line : ShapeCF
     {
         public int X1 { get; set; }
@@ -337,7 +337,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public override void Paint(System.Drawing.Graphics g)
         {
             Color color = Stroke == null ? Color.Black : Stroke.StartColor;
-            using (Pen p = new Pen(color, (float)Math.Max(1, StrokeThickness))) g.DrawLine(p, Left, Top, Left + Width, Top + Height);
+            using (Pen p = new Pen(color, (float)Math.Max(1, StrokeThickness))) g.DrawLine(p, X1, Y1, X2, Y2);
         }
     }
 
