@@ -223,7 +223,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // An entry in the psi field also overwrites the trip setpoint and sends it in a PCP
             // packet. Test pressure and trip setpoint are kept as one value.
-            Globals.Tags.OP_OverPressureTripSetpoint.Value = System.Convert.ToSingle(e.Value);
+            Globals.Tags.OP_OverPressureTripSetpoint.Value = System.Convert.ToSingle((double)e.Value);
             SerialCom.SendCommand(PacketType.PCPPACKET);
         }
 

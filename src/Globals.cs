@@ -69,6 +69,18 @@ namespace Peldevio.ApplicationFramework.Generated
 
         #region Serial link and stall test
 
+        static AutoStallPressureTest m_AutoStallPressureTest;
+        public static AutoStallPressureTest AutoStallPressureTest { get { return Create(ref m_AutoStallPressureTest); } }
+
+        static AutoStallSettings m_AutoStallSettings;
+        public static AutoStallSettings AutoStallSettings { get { return Create(ref m_AutoStallSettings); } }
+
+        static StallMessage m_StallMessage;
+        public static StallMessage StallMessage { get { return Create(ref m_StallMessage); } }
+
+        static PressureTestMode m_PressureTestMode;
+        public static PressureTestMode PressureTestMode { get { return Create(ref m_PressureTestMode); } }
+
         #endregion
 
         #region Pressure_Test and Engine_Throttle

@@ -264,7 +264,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // ScreenID
             // 
-            this.ScreenID = ((System.Nullable<ushort>)(global::System.Convert.ChangeType(null, typeof(System.Nullable<ushort>))));
+            this.ScreenID = null;
             // 
             // ScreenTitle
             // 

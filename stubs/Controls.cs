@@ -313,7 +313,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         VariantValue m_Value;
 
-        /// <summary>A value shown through TextIntervalMapper.</summary>
+        /// <summary>A value shown through TextIntervalMapper, or as it is without one (once it has one).</summary>
         public VariantValue Value
         {
             get { return m_Value; }
@@ -321,6 +321,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             {
                 m_Value = value;
                 if (TextIntervalMapper != null) Text = (string)TextIntervalMapper.Map(value);
+                else if (value.Value != null) Text = value.ToString();
             }
         }
 

@@ -344,5 +344,6 @@ namespace Peldevio.ApplicationFramework.Common.MultiLanguage
     public static class MultiLanguageCFExtension
     {
         public static void ApplyResourcesOnForm(this Peldevio.ApplicationFramework.Controls.Controls.Form form) { form.ApplyResourcesOnForm(); }
+        public static void ApplyResourcesOnForm(this System.Windows.Forms.Form form) { form.Invalidate(); }
     }
 }

@@ -357,6 +357,11 @@ namespace Peldevio.ApplicationFramework.Controls.Script.Enums.Converters { }
 namespace Peldevio.ApplicationFramework.Controls.Script.Logging { }
 namespace Peldevio.ApplicationFramework.Controls.Script.Objects { }
 namespace Peldevio.ApplicationFramework.Controls.Script.StyleEditor.Repository { }
+namespace Peldevio.ApplicationFramework.Controls.Script2 { }
+namespace Peldevio.ApplicationFramework.Controls.Script2.Enums { }
+namespace Peldevio.ApplicationFramework.Controls.Script2.Logging { }
+namespace Peldevio.ApplicationFramework.Controls.Script2.Objects { }
+namespace Peldevio.ApplicationFramework.Controls.Script2.StyleEditor.Repository { }
 namespace Peldevio.ApplicationFramework.Controls.Security { }
 namespace Peldevio.ApplicationFramework.Controls.ServerToHost { }
 namespace Peldevio.ApplicationFramework.Controls.ShapeControl { }
