@@ -274,8 +274,6 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_Default_AlarmItem231.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem231.StaticText", "TCM power input signal low");
             this.m_Default_AlarmItem232.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem232.StaticText", "TCM power input signal high");
             this.m_Default_AlarmItem233.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem233.StaticText", "Transmission component slipping");
-            // Item 296 carries the same English text as this item. Because each has its own key,
-            // the two can be given different translations and are tracked as separate alarms.
             this.m_Default_AlarmItem234.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem234.StaticText", "Transmission fluid at limit");
             this.m_Default_AlarmItem235.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem235.StaticText", "Pressure control solenoid main mod control open");
             this.m_Default_AlarmItem236.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem236.StaticText", "Pressure control solenoid main mod control low");
@@ -343,9 +341,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_Default_AlarmItem293.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem293.StaticText", "Lost communication with ECM");
             this.m_Default_AlarmItem294.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem294.StaticText", "Incompatible gear shift module 1 (shift selector ID)");
             this.m_Default_AlarmItem295.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem295.StaticText", "Incompatible gear shift module 2 (shift selector ID)");
-            // The English text here matches item 224. Its key is separate, so the two translations
-            // are independent.
-            this.m_Default_AlarmItem296.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem296.StaticText", "Transmission fluid at limit");
+            this.m_Default_AlarmItem296.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem296.StaticText", "Lost communication with shift selector 2");
             this.m_Default_AlarmItem297.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem297.StaticText", "Invalid data received from shift selector 1");
             this.m_Default_AlarmItem298.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem298.StaticText", "Invalid data received from shift selector 2");
             this.m_Default_AlarmItem299.StaticText = mlrm.GetText("AlarmServer.Default_AlarmItem299.StaticText", "Pedal position sensor performance");

@@ -13,7 +13,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <summary>
         /// Sets the alarm colours and every alarm item of the "Default" group. Each item is
         /// configured the same way: acknowledgement required, history on, distribution off, the
-        /// Equal comparer with TriggerValue 0. Only the number in the names and the alarm text
+        /// IsNotEqualTo comparer with TriggerValue 0. Only the number in the names and the alarm text
         /// change from block to block. A new item should copy a whole block and change just those
         /// parts.
         /// </summary>
@@ -37,7 +37,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // The comparer and TriggerValue (set at the end of the block) are the same on every
             // item. A change to how the alarm source signals a state has to be repeated in every
             // block, or items will react differently.
-            this.Default_AlarmItem0.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem0.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             // Contacts and OutputDevices are null and EnableDistribution is false on every item.
             // These three settings belong together, so keep them consistent when changing one of
             // them.
@@ -71,13 +71,13 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem0.OutputDevices = null;
             // RepeatCount is false on every item in this group.
             this.Default_AlarmItem0.RepeatCount = false;
-            // The trigger is 0 compared with Equal, the same pairing used by every item below.
+            // The trigger is 0 compared with IsNotEqualTo, the same pairing used by every item below.
             this.Default_AlarmItem0.TriggerValue = 0;
             // Temperature and level alarms for charge air, intercooler coolant and lube oil are
             // spread over items 1 to 12 rather than grouped. Their order here follows the item
             // numbers, not the kind of measurement.
             this.Default_AlarmItem1.AcknowledgeRequired = true;
-            this.Default_AlarmItem1.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem1.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem1.Contacts = null;
             this.Default_AlarmItem1.DefaultText = "Charge air temperature high";
             this.Default_AlarmItem1.DisplayName = @"AlarmItem1";
@@ -97,7 +97,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Intercooler coolant temperature is item 2. The intercooler coolant level is item 11
             // and its pressure is item 115, so the three intercooler alarms are not adjacent.
             this.Default_AlarmItem2.AcknowledgeRequired = true;
-            this.Default_AlarmItem2.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem2.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem2.Contacts = null;
             this.Default_AlarmItem2.DefaultText = "Intercooler coolant temperature high";
             this.Default_AlarmItem2.DisplayName = @"AlarmItem2";
@@ -116,7 +116,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Lube oil pressure low is item 3. The pressure differential is item 5, oil
             // temperature is item 12 and pressure before the filter is item 53.
             this.Default_AlarmItem3.AcknowledgeRequired = true;
-            this.Default_AlarmItem3.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem3.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem3.Contacts = null;
             this.Default_AlarmItem3.DefaultText = "Lube oil pressure low";
             this.Default_AlarmItem3.DisplayName = @"AlarmItem3";
@@ -135,7 +135,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Coolant level low is item 4. Coolant pressure low is item 13 and coolant temperature
             // high is item 16.
             this.Default_AlarmItem4.AcknowledgeRequired = true;
-            this.Default_AlarmItem4.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem4.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem4.Contacts = null;
             this.Default_AlarmItem4.DefaultText = "Coolant level low";
             this.Default_AlarmItem4.DisplayName = @"AlarmItem4";
@@ -154,7 +154,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // The differential-pressure alarm for lube oil is item 5. The one for fuel is item 9,
             // with a separate text so the two are not confused in the list.
             this.Default_AlarmItem5.AcknowledgeRequired = true;
-            this.Default_AlarmItem5.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem5.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem5.Contacts = null;
             this.Default_AlarmItem5.DefaultText = "Lube oil pressure differential high";
             this.Default_AlarmItem5.DisplayName = @"AlarmItem5";
@@ -172,7 +172,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem5.TriggerValue = 0;
             // Item 6 is the last of the first contiguous run 0 to 6. The next block is item 8.
             this.Default_AlarmItem6.AcknowledgeRequired = true;
-            this.Default_AlarmItem6.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem6.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem6.Contacts = null;
             this.Default_AlarmItem6.DefaultText = "High leak fuel level";
             this.Default_AlarmItem6.DisplayName = @"AlarmItem6";
@@ -191,7 +191,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // ETC1 speed high is item 8 and ETC2 speed high is item 10. ETC3 appears as an
             // overspeed alarm at item 125, and item 139 carries "ETC1 + ETC2".
             this.Default_AlarmItem8.AcknowledgeRequired = true;
-            this.Default_AlarmItem8.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem8.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem8.Contacts = null;
             this.Default_AlarmItem8.DefaultText = "ETC1 speed high";
             this.Default_AlarmItem8.DisplayName = @"AlarmItem8";
@@ -209,7 +209,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem8.TriggerValue = 0;
             // Fuel differential pressure high sits between the two ETC speed alarms, at item 9.
             this.Default_AlarmItem9.AcknowledgeRequired = true;
-            this.Default_AlarmItem9.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem9.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem9.Contacts = null;
             this.Default_AlarmItem9.DefaultText = "Fuel differential pressure high";
             this.Default_AlarmItem9.DisplayName = @"AlarmItem9";
@@ -227,7 +227,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem9.TriggerValue = 0;
             // ETC2 follows the ETC1 alarm at item 8 with the same wording pattern.
             this.Default_AlarmItem10.AcknowledgeRequired = true;
-            this.Default_AlarmItem10.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem10.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem10.Contacts = null;
             this.Default_AlarmItem10.DefaultText = "ETC2 speed high";
             this.Default_AlarmItem10.DisplayName = @"AlarmItem10";
@@ -245,7 +245,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem10.TriggerValue = 0;
             // Intercooler coolant level low is item 11; compare the coolant level alarm at item 4.
             this.Default_AlarmItem11.AcknowledgeRequired = true;
-            this.Default_AlarmItem11.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem11.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem11.Contacts = null;
             this.Default_AlarmItem11.DefaultText = "Intercooler coolant level low";
             this.Default_AlarmItem11.DisplayName = @"AlarmItem11";
@@ -263,7 +263,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem11.TriggerValue = 0;
             // Lube oil temperature high is item 12.
             this.Default_AlarmItem12.AcknowledgeRequired = true;
-            this.Default_AlarmItem12.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem12.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem12.Contacts = null;
             this.Default_AlarmItem12.DefaultText = "Lube oil temperature high";
             this.Default_AlarmItem12.DisplayName = @"AlarmItem12";
@@ -281,7 +281,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem12.TriggerValue = 0;
             // Coolant pressure low is item 13.
             this.Default_AlarmItem13.AcknowledgeRequired = true;
-            this.Default_AlarmItem13.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem13.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem13.Contacts = null;
             this.Default_AlarmItem13.DefaultText = "Coolant pressure low";
             this.Default_AlarmItem13.DisplayName = @"AlarmItem13";
@@ -299,7 +299,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem13.TriggerValue = 0;
             // Crankcase pressure high is item 14.
             this.Default_AlarmItem14.AcknowledgeRequired = true;
-            this.Default_AlarmItem14.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem14.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem14.Contacts = null;
             this.Default_AlarmItem14.DefaultText = "Crankcase pressure high";
             this.Default_AlarmItem14.DisplayName = @"AlarmItem14";
@@ -319,7 +319,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // pressure". The two wordings must stay distinct so the operator can tell the items
             // apart.
             this.Default_AlarmItem15.AcknowledgeRequired = true;
-            this.Default_AlarmItem15.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem15.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem15.Contacts = null;
             this.Default_AlarmItem15.DefaultText = "Fuel pressure low";
             this.Default_AlarmItem15.DisplayName = @"AlarmItem15";
@@ -337,7 +337,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem15.TriggerValue = 0;
             // Coolant temperature high is item 16.
             this.Default_AlarmItem16.AcknowledgeRequired = true;
-            this.Default_AlarmItem16.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem16.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem16.Contacts = null;
             this.Default_AlarmItem16.DefaultText = "Coolant temperature high";
             this.Default_AlarmItem16.DisplayName = @"AlarmItem16";
@@ -356,7 +356,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Fuel rail leakage (item 17) and fuel rail pressure (item 18) are consecutive but
             // separate alarms.
             this.Default_AlarmItem17.AcknowledgeRequired = true;
-            this.Default_AlarmItem17.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem17.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem17.Contacts = null;
             this.Default_AlarmItem17.DefaultText = "Fuel rail leakage";
             this.Default_AlarmItem17.DisplayName = @"AlarmItem17";
@@ -374,7 +374,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem17.TriggerValue = 0;
             // The text carries no "high" or "low"; it stays as written.
             this.Default_AlarmItem18.AcknowledgeRequired = true;
-            this.Default_AlarmItem18.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem18.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem18.Contacts = null;
             this.Default_AlarmItem18.DefaultText = "Fuel rail pressure";
             this.Default_AlarmItem18.DisplayName = @"AlarmItem18";
@@ -393,7 +393,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Items 19 to 22 are the speed-related start and run alarms: too low, no idling, no
             // runup and no starter speed.
             this.Default_AlarmItem19.AcknowledgeRequired = true;
-            this.Default_AlarmItem19.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem19.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem19.Contacts = null;
             this.Default_AlarmItem19.DefaultText = "Engine speed too low";
             this.Default_AlarmItem19.DisplayName = @"AlarmItem19";
@@ -411,7 +411,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem19.TriggerValue = 0;
             // Item 20, second of the speed alarms that run from 19 to 22.
             this.Default_AlarmItem20.AcknowledgeRequired = true;
-            this.Default_AlarmItem20.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem20.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem20.Contacts = null;
             this.Default_AlarmItem20.DefaultText = "No idling speed";
             this.Default_AlarmItem20.DisplayName = @"AlarmItem20";
@@ -429,7 +429,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem20.TriggerValue = 0;
             // Item 21, third of the speed alarms.
             this.Default_AlarmItem21.AcknowledgeRequired = true;
-            this.Default_AlarmItem21.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem21.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem21.Contacts = null;
             this.Default_AlarmItem21.DefaultText = "No runup speed";
             this.Default_AlarmItem21.DisplayName = @"AlarmItem21";
@@ -447,7 +447,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem21.TriggerValue = 0;
             // Item 22 closes the run of speed alarms that starts at item 19.
             this.Default_AlarmItem22.AcknowledgeRequired = true;
-            this.Default_AlarmItem22.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem22.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem22.Contacts = null;
             this.Default_AlarmItem22.DefaultText = "No starter speed";
             this.Default_AlarmItem22.DisplayName = @"AlarmItem22";
@@ -465,7 +465,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem22.TriggerValue = 0;
             // Preheat temperature low is item 23.
             this.Default_AlarmItem23.AcknowledgeRequired = true;
-            this.Default_AlarmItem23.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem23.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem23.Contacts = null;
             this.Default_AlarmItem23.DefaultText = "Preheat temperature low";
             this.Default_AlarmItem23.DisplayName = @"AlarmItem23";
@@ -483,7 +483,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem23.TriggerValue = 0;
             // Items 24 and 25 report faults of the consumption meter and the engine hours counter.
             this.Default_AlarmItem24.AcknowledgeRequired = true;
-            this.Default_AlarmItem24.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem24.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem24.Contacts = null;
             this.Default_AlarmItem24.DefaultText = "Consumption meter faulty";
             this.Default_AlarmItem24.DisplayName = @"AlarmItem24";
@@ -501,7 +501,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem24.TriggerValue = 0;
             // Item 25, the engine hours counter.
             this.Default_AlarmItem25.AcknowledgeRequired = true;
-            this.Default_AlarmItem25.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem25.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem25.Contacts = null;
             this.Default_AlarmItem25.DefaultText = "Engine hours counter defect";
             this.Default_AlarmItem25.DisplayName = @"AlarmItem25";
@@ -519,7 +519,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem25.TriggerValue = 0;
             // Items 26 and 27 concern the ECU: supply voltage and temperature.
             this.Default_AlarmItem26.AcknowledgeRequired = true;
-            this.Default_AlarmItem26.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem26.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem26.Contacts = null;
             this.Default_AlarmItem26.DefaultText = "ECU supply voltage";
             this.Default_AlarmItem26.DisplayName = @"AlarmItem26";
@@ -537,7 +537,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem26.TriggerValue = 0;
             // ECU temperature high is item 27.
             this.Default_AlarmItem27.AcknowledgeRequired = true;
-            this.Default_AlarmItem27.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem27.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem27.Contacts = null;
             this.Default_AlarmItem27.DefaultText = "ECU temperature high";
             this.Default_AlarmItem27.DisplayName = @"AlarmItem27";
@@ -557,7 +557,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // is 33 and 35, error passive is 34 and 36. A change to one bus's text usually needs
             // the matching change on the other.
             this.Default_AlarmItem28.AcknowledgeRequired = true;
-            this.Default_AlarmItem28.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem28.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem28.Contacts = null;
             this.Default_AlarmItem28.DefaultText = "CAN1 node lost";
             this.Default_AlarmItem28.DisplayName = @"AlarmItem28";
@@ -575,7 +575,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem28.TriggerValue = 0;
             // CAN2 counterpart of item 28.
             this.Default_AlarmItem29.AcknowledgeRequired = true;
-            this.Default_AlarmItem29.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem29.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem29.Contacts = null;
             this.Default_AlarmItem29.DefaultText = "CAN2 node lost";
             this.Default_AlarmItem29.DisplayName = @"AlarmItem29";
@@ -593,7 +593,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem29.TriggerValue = 0;
             // Items 30 to 32 carry no bus number and apply to CAN as a whole.
             this.Default_AlarmItem30.AcknowledgeRequired = true;
-            this.Default_AlarmItem30.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem30.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem30.Contacts = null;
             this.Default_AlarmItem30.DefaultText = "CAN wrong parameters";
             this.Default_AlarmItem30.DisplayName = @"AlarmItem30";
@@ -611,7 +611,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem30.TriggerValue = 0;
             // The text "CAN no PU-Data" is kept exactly as it stands.
             this.Default_AlarmItem31.AcknowledgeRequired = true;
-            this.Default_AlarmItem31.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem31.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem31.Contacts = null;
             this.Default_AlarmItem31.DefaultText = "CAN no PU-Data";
             this.Default_AlarmItem31.DisplayName = @"AlarmItem31";
@@ -629,7 +629,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem31.TriggerValue = 0;
             // Item 32 is the flash error for the same PU-Data that item 31 reports as missing.
             this.Default_AlarmItem32.AcknowledgeRequired = true;
-            this.Default_AlarmItem32.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem32.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem32.Contacts = null;
             this.Default_AlarmItem32.DefaultText = "CAN PU-Data flash error";
             this.Default_AlarmItem32.DisplayName = @"AlarmItem32";
@@ -648,7 +648,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // For CAN1, bus off is item 33 and error passive is item 34. For CAN2 the pair is
             // items 35 and 36, so each bus keeps the same order.
             this.Default_AlarmItem33.AcknowledgeRequired = true;
-            this.Default_AlarmItem33.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem33.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem33.Contacts = null;
             this.Default_AlarmItem33.DefaultText = "CAN1 bus off";
             this.Default_AlarmItem33.DisplayName = @"AlarmItem33";
@@ -666,7 +666,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem33.TriggerValue = 0;
             // CAN1 error passive; its CAN2 counterpart is item 36.
             this.Default_AlarmItem34.AcknowledgeRequired = true;
-            this.Default_AlarmItem34.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem34.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem34.Contacts = null;
             this.Default_AlarmItem34.DefaultText = "CAN1 error passive";
             this.Default_AlarmItem34.DisplayName = @"AlarmItem34";
@@ -684,7 +684,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem34.TriggerValue = 0;
             // CAN2 bus off; its CAN1 counterpart is item 33.
             this.Default_AlarmItem35.AcknowledgeRequired = true;
-            this.Default_AlarmItem35.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem35.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem35.Contacts = null;
             this.Default_AlarmItem35.DefaultText = "CAN2 bus off";
             this.Default_AlarmItem35.DisplayName = @"AlarmItem35";
@@ -702,7 +702,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem35.TriggerValue = 0;
             // CAN2 error passive closes the bus pairs. The next block jumps to item 48.
             this.Default_AlarmItem36.AcknowledgeRequired = true;
-            this.Default_AlarmItem36.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem36.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem36.Contacts = null;
             this.Default_AlarmItem36.DefaultText = "CAN2 error passive";
             this.Default_AlarmItem36.DisplayName = @"AlarmItem36";
@@ -721,7 +721,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Items 48, 53, 55, 56, 57, 61, 63 and 64 name a signal with no "high" or "low". Their
             // texts are kept short and must stay as written.
             this.Default_AlarmItem48.AcknowledgeRequired = true;
-            this.Default_AlarmItem48.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem48.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem48.Contacts = null;
             this.Default_AlarmItem48.DefaultText = "Intake air temperature";
             this.Default_AlarmItem48.DisplayName = @"AlarmItem48";
@@ -740,7 +740,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Oil pressure before the filter is item 53; the lube oil pressure alarms are items 3
             // and 5.
             this.Default_AlarmItem53.AcknowledgeRequired = true;
-            this.Default_AlarmItem53.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem53.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem53.Contacts = null;
             this.Default_AlarmItem53.DefaultText = "Oil pressure before filter";
             this.Default_AlarmItem53.DisplayName = @"AlarmItem53";
@@ -759,7 +759,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // The camshaft sensor defect is item 55 and camshaft speed is item 57, with crankshaft
             // speed at 56 between them.
             this.Default_AlarmItem55.AcknowledgeRequired = true;
-            this.Default_AlarmItem55.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem55.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem55.Contacts = null;
             this.Default_AlarmItem55.DefaultText = "Camshaft sensor defect";
             this.Default_AlarmItem55.DisplayName = @"AlarmItem55";
@@ -777,7 +777,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem55.TriggerValue = 0;
             // Crankshaft speed is item 56.
             this.Default_AlarmItem56.AcknowledgeRequired = true;
-            this.Default_AlarmItem56.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem56.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem56.Contacts = null;
             this.Default_AlarmItem56.DefaultText = "Crankshaft speed";
             this.Default_AlarmItem56.DisplayName = @"AlarmItem56";
@@ -795,7 +795,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem56.TriggerValue = 0;
             // Camshaft speed is item 57.
             this.Default_AlarmItem57.AcknowledgeRequired = true;
-            this.Default_AlarmItem57.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem57.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem57.Contacts = null;
             this.Default_AlarmItem57.DefaultText = "Camshaft speed";
             this.Default_AlarmItem57.DisplayName = @"AlarmItem57";
@@ -813,7 +813,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem57.TriggerValue = 0;
             // Item 61 is "Fuel pressure"; item 15 is "Fuel pressure low". Keep the texts distinct.
             this.Default_AlarmItem61.AcknowledgeRequired = true;
-            this.Default_AlarmItem61.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem61.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem61.Contacts = null;
             this.Default_AlarmItem61.DefaultText = "Fuel pressure";
             this.Default_AlarmItem61.DisplayName = @"AlarmItem61";
@@ -831,7 +831,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem61.TriggerValue = 0;
             // Speed demand is item 63.
             this.Default_AlarmItem63.AcknowledgeRequired = true;
-            this.Default_AlarmItem63.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem63.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem63.Contacts = null;
             this.Default_AlarmItem63.DefaultText = "Speed demand";
             this.Default_AlarmItem63.DisplayName = @"AlarmItem63";
@@ -849,7 +849,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem63.TriggerValue = 0;
             // Frequency Input is item 64; its capital "I" is part of the text as written.
             this.Default_AlarmItem64.AcknowledgeRequired = true;
-            this.Default_AlarmItem64.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem64.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem64.Contacts = null;
             this.Default_AlarmItem64.DefaultText = "Frequency Input";
             this.Default_AlarmItem64.DisplayName = @"AlarmItem64";
@@ -868,7 +868,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Cylinder wiring alarms run from 65 to 80: A1 to A8 are 64 + n and B1 to B8 are 72 +
             // n. For example, A1 is 65 and B3 is 75.
             this.Default_AlarmItem65.AcknowledgeRequired = true;
-            this.Default_AlarmItem65.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem65.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem65.Contacts = null;
             this.Default_AlarmItem65.DefaultText = "Cylinder A1 wiring";
             this.Default_AlarmItem65.DisplayName = @"AlarmItem65";
@@ -886,7 +886,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem65.TriggerValue = 0;
             // A2 wiring is 64 + 2 = 66.
             this.Default_AlarmItem66.AcknowledgeRequired = true;
-            this.Default_AlarmItem66.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem66.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem66.Contacts = null;
             this.Default_AlarmItem66.DefaultText = "Cylinder A2 wiring";
             this.Default_AlarmItem66.DisplayName = @"AlarmItem66";
@@ -904,7 +904,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem66.TriggerValue = 0;
             // A3 wiring is 64 + 3 = 67.
             this.Default_AlarmItem67.AcknowledgeRequired = true;
-            this.Default_AlarmItem67.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem67.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem67.Contacts = null;
             this.Default_AlarmItem67.DefaultText = "Cylinder A3 wiring";
             this.Default_AlarmItem67.DisplayName = @"AlarmItem67";
@@ -922,7 +922,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem67.TriggerValue = 0;
             // A4 wiring is 64 + 4 = 68.
             this.Default_AlarmItem68.AcknowledgeRequired = true;
-            this.Default_AlarmItem68.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem68.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem68.Contacts = null;
             this.Default_AlarmItem68.DefaultText = "Cylinder A4 wiring";
             this.Default_AlarmItem68.DisplayName = @"AlarmItem68";
@@ -940,7 +940,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem68.TriggerValue = 0;
             // A5 wiring is 64 + 5 = 69.
             this.Default_AlarmItem69.AcknowledgeRequired = true;
-            this.Default_AlarmItem69.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem69.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem69.Contacts = null;
             this.Default_AlarmItem69.DefaultText = "Cylinder A5 wiring";
             this.Default_AlarmItem69.DisplayName = @"AlarmItem69";
@@ -958,7 +958,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem69.TriggerValue = 0;
             // A6 wiring is 64 + 6 = 70.
             this.Default_AlarmItem70.AcknowledgeRequired = true;
-            this.Default_AlarmItem70.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem70.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem70.Contacts = null;
             this.Default_AlarmItem70.DefaultText = "Cylinder A6 wiring";
             this.Default_AlarmItem70.DisplayName = @"AlarmItem70";
@@ -976,7 +976,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem70.TriggerValue = 0;
             // A7 wiring is 64 + 7 = 71.
             this.Default_AlarmItem71.AcknowledgeRequired = true;
-            this.Default_AlarmItem71.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem71.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem71.Contacts = null;
             this.Default_AlarmItem71.DefaultText = "Cylinder A7 wiring";
             this.Default_AlarmItem71.DisplayName = @"AlarmItem71";
@@ -994,7 +994,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem71.TriggerValue = 0;
             // A8 wiring is 64 + 8 = 72, the last of bank A.
             this.Default_AlarmItem72.AcknowledgeRequired = true;
-            this.Default_AlarmItem72.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem72.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem72.Contacts = null;
             this.Default_AlarmItem72.DefaultText = "Cylinder A8 wiring";
             this.Default_AlarmItem72.DisplayName = @"AlarmItem72";
@@ -1012,7 +1012,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem72.TriggerValue = 0;
             // Bank B starts here. B1 wiring is 72 + 1 = 73.
             this.Default_AlarmItem73.AcknowledgeRequired = true;
-            this.Default_AlarmItem73.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem73.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem73.Contacts = null;
             this.Default_AlarmItem73.DefaultText = "Cylinder B1 wiring";
             this.Default_AlarmItem73.DisplayName = @"AlarmItem73";
@@ -1030,7 +1030,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem73.TriggerValue = 0;
             // B2 wiring is 72 + 2 = 74.
             this.Default_AlarmItem74.AcknowledgeRequired = true;
-            this.Default_AlarmItem74.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem74.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem74.Contacts = null;
             this.Default_AlarmItem74.DefaultText = "Cylinder B2 wiring";
             this.Default_AlarmItem74.DisplayName = @"AlarmItem74";
@@ -1048,7 +1048,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem74.TriggerValue = 0;
             // B3 wiring is 72 + 3 = 75.
             this.Default_AlarmItem75.AcknowledgeRequired = true;
-            this.Default_AlarmItem75.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem75.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem75.Contacts = null;
             this.Default_AlarmItem75.DefaultText = "Cylinder B3 wiring";
             this.Default_AlarmItem75.DisplayName = @"AlarmItem75";
@@ -1066,7 +1066,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem75.TriggerValue = 0;
             // B4 wiring is 72 + 4 = 76.
             this.Default_AlarmItem76.AcknowledgeRequired = true;
-            this.Default_AlarmItem76.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem76.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem76.Contacts = null;
             this.Default_AlarmItem76.DefaultText = "Cylinder B4 wiring";
             this.Default_AlarmItem76.DisplayName = @"AlarmItem76";
@@ -1084,7 +1084,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem76.TriggerValue = 0;
             // B5 wiring is 72 + 5 = 77.
             this.Default_AlarmItem77.AcknowledgeRequired = true;
-            this.Default_AlarmItem77.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem77.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem77.Contacts = null;
             this.Default_AlarmItem77.DefaultText = "Cylinder B5 wiring";
             this.Default_AlarmItem77.DisplayName = @"AlarmItem77";
@@ -1102,7 +1102,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem77.TriggerValue = 0;
             // B6 wiring is 72 + 6 = 78.
             this.Default_AlarmItem78.AcknowledgeRequired = true;
-            this.Default_AlarmItem78.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem78.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem78.Contacts = null;
             this.Default_AlarmItem78.DefaultText = "Cylinder B6 wiring";
             this.Default_AlarmItem78.DisplayName = @"AlarmItem78";
@@ -1120,7 +1120,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem78.TriggerValue = 0;
             // B7 wiring is 72 + 7 = 79.
             this.Default_AlarmItem79.AcknowledgeRequired = true;
-            this.Default_AlarmItem79.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem79.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem79.Contacts = null;
             this.Default_AlarmItem79.DefaultText = "Cylinder B7 wiring";
             this.Default_AlarmItem79.DisplayName = @"AlarmItem79";
@@ -1138,7 +1138,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem79.TriggerValue = 0;
             // B8 wiring is 72 + 8 = 80, the last wiring item.
             this.Default_AlarmItem80.AcknowledgeRequired = true;
-            this.Default_AlarmItem80.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem80.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem80.Contacts = null;
             this.Default_AlarmItem80.DefaultText = "Cylinder B8 wiring";
             this.Default_AlarmItem80.DisplayName = @"AlarmItem80";
@@ -1158,7 +1158,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // wiring is 65 and A1 open load is 65 + 16 = 81; B3 wiring is 75 and B3 open load is
             // 91. A new cylinder needs an entry in both ranges.
             this.Default_AlarmItem81.AcknowledgeRequired = true;
-            this.Default_AlarmItem81.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem81.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem81.Contacts = null;
             this.Default_AlarmItem81.DefaultText = "Cylinder A1 open load";
             this.Default_AlarmItem81.DisplayName = @"AlarmItem81";
@@ -1176,7 +1176,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem81.TriggerValue = 0;
             // A2 open load is 66 + 16 = 82.
             this.Default_AlarmItem82.AcknowledgeRequired = true;
-            this.Default_AlarmItem82.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem82.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem82.Contacts = null;
             this.Default_AlarmItem82.DefaultText = "Cylinder A2 open load";
             this.Default_AlarmItem82.DisplayName = @"AlarmItem82";
@@ -1194,7 +1194,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem82.TriggerValue = 0;
             // A3 open load is 67 + 16 = 83.
             this.Default_AlarmItem83.AcknowledgeRequired = true;
-            this.Default_AlarmItem83.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem83.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem83.Contacts = null;
             this.Default_AlarmItem83.DefaultText = "Cylinder A3 open load";
             this.Default_AlarmItem83.DisplayName = @"AlarmItem83";
@@ -1212,7 +1212,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem83.TriggerValue = 0;
             // A4 open load is 68 + 16 = 84.
             this.Default_AlarmItem84.AcknowledgeRequired = true;
-            this.Default_AlarmItem84.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem84.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem84.Contacts = null;
             this.Default_AlarmItem84.DefaultText = "Cylinder A4 open load";
             this.Default_AlarmItem84.DisplayName = @"AlarmItem84";
@@ -1230,7 +1230,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem84.TriggerValue = 0;
             // A5 open load is 69 + 16 = 85.
             this.Default_AlarmItem85.AcknowledgeRequired = true;
-            this.Default_AlarmItem85.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem85.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem85.Contacts = null;
             this.Default_AlarmItem85.DefaultText = "Cylinder A5 open load";
             this.Default_AlarmItem85.DisplayName = @"AlarmItem85";
@@ -1248,7 +1248,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem85.TriggerValue = 0;
             // A6 open load is 70 + 16 = 86.
             this.Default_AlarmItem86.AcknowledgeRequired = true;
-            this.Default_AlarmItem86.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem86.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem86.Contacts = null;
             this.Default_AlarmItem86.DefaultText = "Cylinder A6 open load";
             this.Default_AlarmItem86.DisplayName = @"AlarmItem86";
@@ -1266,7 +1266,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem86.TriggerValue = 0;
             // A7 open load is 71 + 16 = 87.
             this.Default_AlarmItem87.AcknowledgeRequired = true;
-            this.Default_AlarmItem87.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem87.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem87.Contacts = null;
             this.Default_AlarmItem87.DefaultText = "Cylinder A7 open load";
             this.Default_AlarmItem87.DisplayName = @"AlarmItem87";
@@ -1284,7 +1284,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem87.TriggerValue = 0;
             // A8 open load is 72 + 16 = 88, the last of bank A.
             this.Default_AlarmItem88.AcknowledgeRequired = true;
-            this.Default_AlarmItem88.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem88.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem88.Contacts = null;
             this.Default_AlarmItem88.DefaultText = "Cylinder A8 open load";
             this.Default_AlarmItem88.DisplayName = @"AlarmItem88";
@@ -1302,7 +1302,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem88.TriggerValue = 0;
             // B1 open load is 73 + 16 = 89.
             this.Default_AlarmItem89.AcknowledgeRequired = true;
-            this.Default_AlarmItem89.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem89.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem89.Contacts = null;
             this.Default_AlarmItem89.DefaultText = "Cylinder B1 open load";
             this.Default_AlarmItem89.DisplayName = @"AlarmItem89";
@@ -1320,7 +1320,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem89.TriggerValue = 0;
             // B2 open load is 74 + 16 = 90.
             this.Default_AlarmItem90.AcknowledgeRequired = true;
-            this.Default_AlarmItem90.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem90.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem90.Contacts = null;
             this.Default_AlarmItem90.DefaultText = "Cylinder B2 open load";
             this.Default_AlarmItem90.DisplayName = @"AlarmItem90";
@@ -1338,7 +1338,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem90.TriggerValue = 0;
             // B3 open load is 75 + 16 = 91.
             this.Default_AlarmItem91.AcknowledgeRequired = true;
-            this.Default_AlarmItem91.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem91.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem91.Contacts = null;
             this.Default_AlarmItem91.DefaultText = "Cylinder B3 open load";
             this.Default_AlarmItem91.DisplayName = @"AlarmItem91";
@@ -1356,7 +1356,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem91.TriggerValue = 0;
             // B4 open load is 76 + 16 = 92.
             this.Default_AlarmItem92.AcknowledgeRequired = true;
-            this.Default_AlarmItem92.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem92.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem92.Contacts = null;
             this.Default_AlarmItem92.DefaultText = "Cylinder B4 open load";
             this.Default_AlarmItem92.DisplayName = @"AlarmItem92";
@@ -1374,7 +1374,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem92.TriggerValue = 0;
             // B5 open load is 77 + 16 = 93.
             this.Default_AlarmItem93.AcknowledgeRequired = true;
-            this.Default_AlarmItem93.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem93.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem93.Contacts = null;
             this.Default_AlarmItem93.DefaultText = "Cylinder B5 open load";
             this.Default_AlarmItem93.DisplayName = @"AlarmItem93";
@@ -1392,7 +1392,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem93.TriggerValue = 0;
             // B6 open load is 78 + 16 = 94.
             this.Default_AlarmItem94.AcknowledgeRequired = true;
-            this.Default_AlarmItem94.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem94.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem94.Contacts = null;
             this.Default_AlarmItem94.DefaultText = "Cylinder B6 open load";
             this.Default_AlarmItem94.DisplayName = @"AlarmItem94";
@@ -1410,7 +1410,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem94.TriggerValue = 0;
             // B7 open load is 79 + 16 = 95.
             this.Default_AlarmItem95.AcknowledgeRequired = true;
-            this.Default_AlarmItem95.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem95.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem95.Contacts = null;
             this.Default_AlarmItem95.DefaultText = "Cylinder B7 open load";
             this.Default_AlarmItem95.DisplayName = @"AlarmItem95";
@@ -1428,7 +1428,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem95.TriggerValue = 0;
             // B8 open load is 80 + 16 = 96, closing the open-load range.
             this.Default_AlarmItem96.AcknowledgeRequired = true;
-            this.Default_AlarmItem96.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem96.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem96.Contacts = null;
             this.Default_AlarmItem96.DefaultText = "Cylinder B8 open load";
             this.Default_AlarmItem96.DisplayName = @"AlarmItem96";
@@ -1447,7 +1447,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Items 97 to 99 report on the injector power stage; item 97's text omits the word
             // "Injector" and is kept as written.
             this.Default_AlarmItem97.AcknowledgeRequired = true;
-            this.Default_AlarmItem97.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem97.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem97.Contacts = null;
             this.Default_AlarmItem97.DefaultText = "Power stage low";
             this.Default_AlarmItem97.DisplayName = @"AlarmItem97";
@@ -1465,7 +1465,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem97.TriggerValue = 0;
             // Injector power stage high is item 98.
             this.Default_AlarmItem98.AcknowledgeRequired = true;
-            this.Default_AlarmItem98.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem98.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem98.Contacts = null;
             this.Default_AlarmItem98.DefaultText = "Injector power stage high";
             this.Default_AlarmItem98.DisplayName = @"AlarmItem98";
@@ -1483,7 +1483,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem98.TriggerValue = 0;
             // Stop injector power stage is item 99.
             this.Default_AlarmItem99.AcknowledgeRequired = true;
-            this.Default_AlarmItem99.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem99.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem99.Contacts = null;
             this.Default_AlarmItem99.DefaultText = "Stop injector power stage";
             this.Default_AlarmItem99.DisplayName = @"AlarmItem99";
@@ -1501,7 +1501,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem99.TriggerValue = 0;
             // The text "Stop MV - Wiring ground" is kept exactly as it stands.
             this.Default_AlarmItem100.AcknowledgeRequired = true;
-            this.Default_AlarmItem100.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem100.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem100.Contacts = null;
             this.Default_AlarmItem100.DefaultText = "Stop MV - Wiring ground";
             this.Default_AlarmItem100.DisplayName = @"AlarmItem100";
@@ -1519,7 +1519,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem100.TriggerValue = 0;
             // TOP wiring alarms use item 100 + n: TOP 1 is 101 and TOP 4 is 104.
             this.Default_AlarmItem101.AcknowledgeRequired = true;
-            this.Default_AlarmItem101.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem101.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem101.Contacts = null;
             this.Default_AlarmItem101.DefaultText = "TOP 1 wiring";
             this.Default_AlarmItem101.DisplayName = @"AlarmItem101";
@@ -1537,7 +1537,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem101.TriggerValue = 0;
             // TOP 2 wiring is 100 + 2 = 102.
             this.Default_AlarmItem102.AcknowledgeRequired = true;
-            this.Default_AlarmItem102.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem102.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem102.Contacts = null;
             this.Default_AlarmItem102.DefaultText = "TOP 2 wiring";
             this.Default_AlarmItem102.DisplayName = @"AlarmItem102";
@@ -1555,7 +1555,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem102.TriggerValue = 0;
             // TOP 3 wiring is 100 + 3 = 103.
             this.Default_AlarmItem103.AcknowledgeRequired = true;
-            this.Default_AlarmItem103.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem103.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem103.Contacts = null;
             this.Default_AlarmItem103.DefaultText = "TOP 3 wiring";
             this.Default_AlarmItem103.DisplayName = @"AlarmItem103";
@@ -1573,7 +1573,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem103.TriggerValue = 0;
             // TOP 4 wiring is 100 + 4 = 104, the last TOP item.
             this.Default_AlarmItem104.AcknowledgeRequired = true;
-            this.Default_AlarmItem104.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem104.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem104.Contacts = null;
             this.Default_AlarmItem104.DefaultText = "TOP 4 wiring";
             this.Default_AlarmItem104.DisplayName = @"AlarmItem104";
@@ -1591,7 +1591,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem104.TriggerValue = 0;
             // Digital input open-load alarms use item 104 + n: input 1 is 105 and input 8 is 112.
             this.Default_AlarmItem105.AcknowledgeRequired = true;
-            this.Default_AlarmItem105.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem105.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem105.Contacts = null;
             this.Default_AlarmItem105.DefaultText = "Digital input 1 open load";
             this.Default_AlarmItem105.DisplayName = @"AlarmItem105";
@@ -1609,7 +1609,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem105.TriggerValue = 0;
             // Input 2 is 104 + 2 = 106.
             this.Default_AlarmItem106.AcknowledgeRequired = true;
-            this.Default_AlarmItem106.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem106.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem106.Contacts = null;
             this.Default_AlarmItem106.DefaultText = "Digital input 2 open load";
             this.Default_AlarmItem106.DisplayName = @"AlarmItem106";
@@ -1627,7 +1627,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem106.TriggerValue = 0;
             // Input 3 is 104 + 3 = 107.
             this.Default_AlarmItem107.AcknowledgeRequired = true;
-            this.Default_AlarmItem107.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem107.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem107.Contacts = null;
             this.Default_AlarmItem107.DefaultText = "Digital input 3 open load";
             this.Default_AlarmItem107.DisplayName = @"AlarmItem107";
@@ -1645,7 +1645,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem107.TriggerValue = 0;
             // Input 4 is 104 + 4 = 108.
             this.Default_AlarmItem108.AcknowledgeRequired = true;
-            this.Default_AlarmItem108.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem108.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem108.Contacts = null;
             this.Default_AlarmItem108.DefaultText = "Digital input 4 open load";
             this.Default_AlarmItem108.DisplayName = @"AlarmItem108";
@@ -1663,7 +1663,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem108.TriggerValue = 0;
             // Input 5 is 104 + 5 = 109.
             this.Default_AlarmItem109.AcknowledgeRequired = true;
-            this.Default_AlarmItem109.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem109.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem109.Contacts = null;
             this.Default_AlarmItem109.DefaultText = "Digital input 5 open load";
             this.Default_AlarmItem109.DisplayName = @"AlarmItem109";
@@ -1681,7 +1681,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem109.TriggerValue = 0;
             // Input 6 is 104 + 6 = 110.
             this.Default_AlarmItem110.AcknowledgeRequired = true;
-            this.Default_AlarmItem110.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem110.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem110.Contacts = null;
             this.Default_AlarmItem110.DefaultText = "Digital input 6 open load";
             this.Default_AlarmItem110.DisplayName = @"AlarmItem110";
@@ -1699,7 +1699,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem110.TriggerValue = 0;
             // Input 7 is 104 + 7 = 111.
             this.Default_AlarmItem111.AcknowledgeRequired = true;
-            this.Default_AlarmItem111.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem111.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem111.Contacts = null;
             this.Default_AlarmItem111.DefaultText = "Digital input 7 open load";
             this.Default_AlarmItem111.DisplayName = @"AlarmItem111";
@@ -1717,7 +1717,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem111.TriggerValue = 0;
             // Input 8 is 104 + 8 = 112, the last digital input.
             this.Default_AlarmItem112.AcknowledgeRequired = true;
-            this.Default_AlarmItem112.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem112.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem112.Contacts = null;
             this.Default_AlarmItem112.DefaultText = "Digital input 8 open load";
             this.Default_AlarmItem112.DisplayName = @"AlarmItem112";
@@ -1736,7 +1736,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // The emergency stop input has its own open-load item, 113, right after the eight
             // digital inputs. Item 133 reports a failed emergency stop.
             this.Default_AlarmItem113.AcknowledgeRequired = true;
-            this.Default_AlarmItem113.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem113.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem113.Contacts = null;
             this.Default_AlarmItem113.DefaultText = "Emergency stop input ESI open load";
             this.Default_AlarmItem113.DisplayName = @"AlarmItem113";
@@ -1754,7 +1754,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem113.TriggerValue = 0;
             // The text "U-PDU" is kept exactly as it stands.
             this.Default_AlarmItem114.AcknowledgeRequired = true;
-            this.Default_AlarmItem114.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem114.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem114.Contacts = null;
             this.Default_AlarmItem114.DefaultText = "U-PDU";
             this.Default_AlarmItem114.DisplayName = @"AlarmItem114";
@@ -1773,7 +1773,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Intercooler coolant pressure low is item 115, beside the other intercooler alarms at
             // items 2 and 11.
             this.Default_AlarmItem115.AcknowledgeRequired = true;
-            this.Default_AlarmItem115.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem115.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem115.Contacts = null;
             this.Default_AlarmItem115.DefaultText = "Intercooler coolant pressure low";
             this.Default_AlarmItem115.DisplayName = @"AlarmItem115";
@@ -1791,7 +1791,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem115.TriggerValue = 0;
             // Ambient air pressure is item 117.
             this.Default_AlarmItem117.AcknowledgeRequired = true;
-            this.Default_AlarmItem117.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem117.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem117.Contacts = null;
             this.Default_AlarmItem117.DefaultText = "Ambient air pressure";
             this.Default_AlarmItem117.DisplayName = @"AlarmItem117";
@@ -1809,7 +1809,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem117.TriggerValue = 0;
             // Charge air pressure high is item 118; charge air temperature high is item 1.
             this.Default_AlarmItem118.AcknowledgeRequired = true;
-            this.Default_AlarmItem118.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem118.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem118.Contacts = null;
             this.Default_AlarmItem118.DefaultText = "Charge air pressure high";
             this.Default_AlarmItem118.DisplayName = @"AlarmItem118";
@@ -1828,7 +1828,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // The text contains "/" and "[%]". Both strings are literals with no escape sequences,
             // so they display exactly as written.
             this.Default_AlarmItem119.AcknowledgeRequired = true;
-            this.Default_AlarmItem119.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem119.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem119.Contacts = null;
             this.Default_AlarmItem119.DefaultText = "Idle/End - Torque input [%]";
             this.Default_AlarmItem119.DisplayName = @"AlarmItem119";
@@ -1846,7 +1846,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem119.TriggerValue = 0;
             // Power reduction active is item 120.
             this.Default_AlarmItem120.AcknowledgeRequired = true;
-            this.Default_AlarmItem120.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem120.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem120.Contacts = null;
             this.Default_AlarmItem120.DefaultText = "Power reduction active";
             this.Default_AlarmItem120.DisplayName = @"AlarmItem120";
@@ -1864,7 +1864,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem120.TriggerValue = 0;
             // The text "Stop SD" is kept exactly as it stands.
             this.Default_AlarmItem122.AcknowledgeRequired = true;
-            this.Default_AlarmItem122.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem122.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem122.Contacts = null;
             this.Default_AlarmItem122.DefaultText = "Stop SD";
             this.Default_AlarmItem122.DisplayName = @"AlarmItem122";
@@ -1882,7 +1882,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem122.TriggerValue = 0;
             // The text "Wiring FO" is kept exactly as it stands.
             this.Default_AlarmItem123.AcknowledgeRequired = true;
-            this.Default_AlarmItem123.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem123.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem123.Contacts = null;
             this.Default_AlarmItem123.DefaultText = "Wiring FO";
             this.Default_AlarmItem123.DisplayName = @"AlarmItem123";
@@ -1900,7 +1900,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem123.TriggerValue = 0;
             // External engine protection is item 124.
             this.Default_AlarmItem124.AcknowledgeRequired = true;
-            this.Default_AlarmItem124.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem124.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem124.Contacts = null;
             this.Default_AlarmItem124.DefaultText = "External engine protection";
             this.Default_AlarmItem124.DisplayName = @"AlarmItem124";
@@ -1918,7 +1918,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem124.TriggerValue = 0;
             // ETC3 uses "overspeed" where ETC1 and ETC2 (items 8 and 10) use "speed high".
             this.Default_AlarmItem125.AcknowledgeRequired = true;
-            this.Default_AlarmItem125.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem125.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem125.Contacts = null;
             this.Default_AlarmItem125.DefaultText = "ETC3 overspeed";
             this.Default_AlarmItem125.DisplayName = @"AlarmItem125";
@@ -1936,7 +1936,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem125.TriggerValue = 0;
             // Override applied is item 126; item 131 is a separate override alarm.
             this.Default_AlarmItem126.AcknowledgeRequired = true;
-            this.Default_AlarmItem126.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem126.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem126.Contacts = null;
             this.Default_AlarmItem126.DefaultText = "Override applied";
             this.Default_AlarmItem126.DisplayName = @"AlarmItem126";
@@ -1954,7 +1954,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem126.TriggerValue = 0;
             // Starter not engaged is item 127.
             this.Default_AlarmItem127.AcknowledgeRequired = true;
-            this.Default_AlarmItem127.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem127.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem127.Contacts = null;
             this.Default_AlarmItem127.DefaultText = "Starter not engaged";
             this.Default_AlarmItem127.DisplayName = @"AlarmItem127";
@@ -1973,7 +1973,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // PWM CM wiring alarms take every second item, 126 + 2n: CM1 is 128, CM3 is 132 and
             // CM5 is 136. Other alarms fill the odd numbers between them.
             this.Default_AlarmItem128.AcknowledgeRequired = true;
-            this.Default_AlarmItem128.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem128.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem128.Contacts = null;
             this.Default_AlarmItem128.DefaultText = "PWM CM1 wiring";
             this.Default_AlarmItem128.DisplayName = @"AlarmItem128";
@@ -1991,7 +1991,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem128.TriggerValue = 0;
             // Item 129 sits between PWM CM1 (128) and PWM CM2 (130).
             this.Default_AlarmItem129.AcknowledgeRequired = true;
-            this.Default_AlarmItem129.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem129.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem129.Contacts = null;
             this.Default_AlarmItem129.DefaultText = "Power cut-off detected";
             this.Default_AlarmItem129.DisplayName = @"AlarmItem129";
@@ -2009,7 +2009,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem129.TriggerValue = 0;
             // CM2 is 126 + 4 = 130.
             this.Default_AlarmItem130.AcknowledgeRequired = true;
-            this.Default_AlarmItem130.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem130.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem130.Contacts = null;
             this.Default_AlarmItem130.DefaultText = "PWM CM2 wiring";
             this.Default_AlarmItem130.DisplayName = @"AlarmItem130";
@@ -2027,7 +2027,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem130.TriggerValue = 0;
             // Item 131 sits between PWM CM2 (130) and PWM CM3 (132).
             this.Default_AlarmItem131.AcknowledgeRequired = true;
-            this.Default_AlarmItem131.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem131.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem131.Contacts = null;
             this.Default_AlarmItem131.DefaultText = "ESCM override";
             this.Default_AlarmItem131.DisplayName = @"AlarmItem131";
@@ -2045,7 +2045,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem131.TriggerValue = 0;
             // CM3 is 126 + 6 = 132.
             this.Default_AlarmItem132.AcknowledgeRequired = true;
-            this.Default_AlarmItem132.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem132.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem132.Contacts = null;
             this.Default_AlarmItem132.DefaultText = "PWM CM3 wiring";
             this.Default_AlarmItem132.DisplayName = @"AlarmItem132";
@@ -2063,7 +2063,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem132.TriggerValue = 0;
             // Item 133 is a separate alarm from the emergency stop input open load at item 113.
             this.Default_AlarmItem133.AcknowledgeRequired = true;
-            this.Default_AlarmItem133.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem133.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem133.Contacts = null;
             this.Default_AlarmItem133.DefaultText = "Emergency stop failed";
             this.Default_AlarmItem133.DisplayName = @"AlarmItem133";
@@ -2081,7 +2081,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem133.TriggerValue = 0;
             // CM4 is 126 + 8 = 134.
             this.Default_AlarmItem134.AcknowledgeRequired = true;
-            this.Default_AlarmItem134.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem134.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem134.Contacts = null;
             this.Default_AlarmItem134.DefaultText = "PWM CM4 wiring";
             this.Default_AlarmItem134.DisplayName = @"AlarmItem134";
@@ -2100,7 +2100,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // "L1 PRV defect" (135) and "L1 PRV defect 2" (137) differ only by the trailing "2".
             // That digit is what tells them apart in the list, so it must not be dropped.
             this.Default_AlarmItem135.AcknowledgeRequired = true;
-            this.Default_AlarmItem135.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem135.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem135.Contacts = null;
             this.Default_AlarmItem135.DefaultText = "L1 PRV defect";
             this.Default_AlarmItem135.DisplayName = @"AlarmItem135";
@@ -2118,7 +2118,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem135.TriggerValue = 0;
             // CM5 is 126 + 10 = 136, the last PWM CM item.
             this.Default_AlarmItem136.AcknowledgeRequired = true;
-            this.Default_AlarmItem136.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem136.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem136.Contacts = null;
             this.Default_AlarmItem136.DefaultText = "PWM CM5 wiring";
             this.Default_AlarmItem136.DisplayName = @"AlarmItem136";
@@ -2136,7 +2136,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem136.TriggerValue = 0;
             // Second L1 PRV item; see item 135.
             this.Default_AlarmItem137.AcknowledgeRequired = true;
-            this.Default_AlarmItem137.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem137.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem137.Contacts = null;
             this.Default_AlarmItem137.DefaultText = "L1 PRV defect 2";
             this.Default_AlarmItem137.DisplayName = @"AlarmItem137";
@@ -2154,7 +2154,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem137.TriggerValue = 0;
             // L2 has only the "defect 2" item among the PRV alarms.
             this.Default_AlarmItem138.AcknowledgeRequired = true;
-            this.Default_AlarmItem138.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem138.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem138.Contacts = null;
             this.Default_AlarmItem138.DefaultText = "L2 PRV defect 2";
             this.Default_AlarmItem138.DisplayName = @"AlarmItem138";
@@ -2172,7 +2172,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem138.TriggerValue = 0;
             // The text "ETC1 + ETC2" names both chargers of items 8 and 10 and is kept as written.
             this.Default_AlarmItem139.AcknowledgeRequired = true;
-            this.Default_AlarmItem139.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem139.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem139.Contacts = null;
             this.Default_AlarmItem139.DefaultText = "ETC1 + ETC2";
             this.Default_AlarmItem139.DisplayName = @"AlarmItem139";
@@ -2190,7 +2190,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Default_AlarmItem139.TriggerValue = 0;
             // CAN engine start lock is item 140, the last item in this method.
             this.Default_AlarmItem140.AcknowledgeRequired = true;
-            this.Default_AlarmItem140.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            this.Default_AlarmItem140.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             this.Default_AlarmItem140.Contacts = null;
             this.Default_AlarmItem140.DefaultText = "CAN engine start lock";
             this.Default_AlarmItem140.DisplayName = @"AlarmItem140";

@@ -56,16 +56,16 @@ namespace Peldevio.ApplicationFramework.Generated {
             // RepeatCount and EnableDistribution are both false for every item in this method.
             Default_AlarmItem259.RepeatCount = false;
             // The cast to object boxes an Int32, so TriggerValue holds the int 0, not a double or
-            // a bool. This matches the group rule that an alarm fires when its value equals zero.
+            // a bool. This matches the group rule that an alarm fires when its value differs from zero.
             Default_AlarmItem259.TriggerValue = ((object)(0));
             // 
             // Default_AlarmItem260
             // 
             Default_AlarmItem260.AcknowledgeRequired = true;
-            // With Equal and a TriggerValue of 0, a value of 0 raises "Actuator supply voltage 3
-            // (HSD3) low", while 1 or any other nonzero value leaves it inactive.
+            // With IsNotEqualTo and a TriggerValue of 0, 1 or any other nonzero value raises
+            // "Actuator supply voltage 3 (HSD3) low", while a value of 0 leaves it inactive.
             // AcknowledgeRequired, set just above, means the alarm has to be acknowledged.
-            Default_AlarmItem260.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem260.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem260.Contacts = ((string)(null));
             // This wording is repeated in dynamicString361.Text. Apart from its name and this
             // text, item 260 is set exactly like every other item in this method.
@@ -84,16 +84,16 @@ namespace Peldevio.ApplicationFramework.Generated {
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem260)).Name = "Default_AlarmItem260";
             Default_AlarmItem260.OutputDevices = ((string)(null));
             Default_AlarmItem260.RepeatCount = false;
-            // The same boxed Int32 zero as every item here. A value of 0 matches Equal, and any
-            // other value does not.
+            // The same boxed Int32 zero as every item here. Any other value matches IsNotEqualTo,
+            // and 0 does not.
             Default_AlarmItem260.TriggerValue = ((object)(0));
             // 
             // Default_AlarmItem261
             // 
             Default_AlarmItem261.AcknowledgeRequired = true;
-            // The value 0 raises "Actuator supply voltage 3 (HSD3) high". This item and item 260
+            // A nonzero value raises "Actuator supply voltage 3 (HSD3) high". This item and item 260
             // differ only in the last word of their text.
-            Default_AlarmItem261.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem261.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem261.Contacts = ((string)(null));
             // Keep this in step with dynamicString362.Text (261 + 101 = 362).
             Default_AlarmItem261.DefaultText = "Actuator supply voltage 3 (HSD3) high";
@@ -114,9 +114,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem262
             // 
             Default_AlarmItem262.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 4 stuck off", and a nonzero value
+            // A nonzero value raises "Pressure control solenoid 4 stuck off", and the value 0
             // clears the condition. DefaultText and dynamicString363.Text carry the same wording.
-            Default_AlarmItem262.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem262.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem262.Contacts = ((string)(null));
             Default_AlarmItem262.DefaultText = "Pressure control solenoid 4 stuck off";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem262)).DisplayName = "AlarmItem262";
@@ -136,9 +136,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem263
             // 
             Default_AlarmItem263.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 4 stuck on". Only the text and the
+            // A nonzero value raises "Pressure control solenoid 4 stuck on". Only the text and the
             // names set this item apart from item 262.
-            Default_AlarmItem263.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem263.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem263.Contacts = ((string)(null));
             Default_AlarmItem263.DefaultText = "Pressure control solenoid 4 stuck on";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem263)).DisplayName = "AlarmItem263";
@@ -158,9 +158,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem264
             // 
             Default_AlarmItem264.AcknowledgeRequired = true;
-            // A value equal to 0 raises "Pressure control solenoid 4 control open".
+            // A value other than 0 raises "Pressure control solenoid 4 control open".
             // Acknowledgement is required, and the occurrence is kept in history.
-            Default_AlarmItem264.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem264.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem264.Contacts = ((string)(null));
             Default_AlarmItem264.DefaultText = "Pressure control solenoid 4 control open";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem264)).DisplayName = "AlarmItem264";
@@ -180,9 +180,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem265
             // 
             Default_AlarmItem265.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 4 control low". The wording is held
+            // A nonzero value raises "Pressure control solenoid 4 control low". The wording is held
             // twice, in DefaultText and in dynamicString366.Text.
-            Default_AlarmItem265.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem265.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem265.Contacts = ((string)(null));
             Default_AlarmItem265.DefaultText = "Pressure control solenoid 4 control low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem265)).DisplayName = "AlarmItem265";
@@ -202,9 +202,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem266
             // 
             Default_AlarmItem266.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 4 control high". Its DynamicString is
+            // A nonzero value raises "Pressure control solenoid 4 control high". Its DynamicString is
             // a separate instance, dynamicString367.
-            Default_AlarmItem266.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem266.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem266.Contacts = ((string)(null));
             Default_AlarmItem266.DefaultText = "Pressure control solenoid 4 control high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem266)).DisplayName = "AlarmItem266";
@@ -224,9 +224,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem267
             // 
             Default_AlarmItem267.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 1 stuck off". Except for its name and
+            // A nonzero value raises "Pressure control solenoid 1 stuck off". Except for its name and
             // its text, this block matches the solenoid 4 blocks above.
-            Default_AlarmItem267.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem267.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem267.Contacts = ((string)(null));
             Default_AlarmItem267.DefaultText = "Pressure control solenoid 1 stuck off";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem267)).DisplayName = "AlarmItem267";
@@ -246,9 +246,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem268
             // 
             Default_AlarmItem268.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 1 stuck on". DefaultText and
+            // A nonzero value raises "Pressure control solenoid 1 stuck on". DefaultText and
             // dynamicString369.Text carry the same wording.
-            Default_AlarmItem268.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem268.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem268.Contacts = ((string)(null));
             Default_AlarmItem268.DefaultText = "Pressure control solenoid 1 stuck on";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem268)).DisplayName = "AlarmItem268";
@@ -268,9 +268,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem269
             // 
             Default_AlarmItem269.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 1 control open". The trigger is the
+            // A nonzero value raises "Pressure control solenoid 1 control open". The trigger is the
             // boxed int 0, as in every block.
-            Default_AlarmItem269.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem269.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem269.Contacts = ((string)(null));
             Default_AlarmItem269.DefaultText = "Pressure control solenoid 1 control open";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem269)).DisplayName = "AlarmItem269";
@@ -290,9 +290,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem270
             // 
             Default_AlarmItem270.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 1 control low". The Name and
+            // A nonzero value raises "Pressure control solenoid 1 control low". The Name and
             // DisplayName casts follow the rule noted at item 259.
-            Default_AlarmItem270.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem270.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem270.Contacts = ((string)(null));
             Default_AlarmItem270.DefaultText = "Pressure control solenoid 1 control low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem270)).DisplayName = "AlarmItem270";
@@ -312,9 +312,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem271
             // 
             Default_AlarmItem271.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 1 control high". Keep
+            // A nonzero value raises "Pressure control solenoid 1 control high". Keep
             // dynamicString372.Text in step with DefaultText.
-            Default_AlarmItem271.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem271.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem271.Contacts = ((string)(null));
             Default_AlarmItem271.DefaultText = "Pressure control solenoid 1 control high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem271)).DisplayName = "AlarmItem271";
@@ -334,9 +334,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem272
             // 
             Default_AlarmItem272.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 5 control open". Solenoid 5 has only
+            // A nonzero value raises "Pressure control solenoid 5 control open". Solenoid 5 has only
             // control open, low and high items here, with no stuck off or stuck on items.
-            Default_AlarmItem272.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem272.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem272.Contacts = ((string)(null));
             Default_AlarmItem272.DefaultText = "Pressure control solenoid 5 control open";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem272)).DisplayName = "AlarmItem272";
@@ -356,9 +356,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem273
             // 
             Default_AlarmItem273.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 5 control low". This block uses the
+            // A nonzero value raises "Pressure control solenoid 5 control low". This block uses the
             // same group Guid and name as all the others.
-            Default_AlarmItem273.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem273.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem273.Contacts = ((string)(null));
             Default_AlarmItem273.DefaultText = "Pressure control solenoid 5 control low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem273)).DisplayName = "AlarmItem273";
@@ -378,9 +378,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem274
             // 
             Default_AlarmItem274.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 5 control high". This is the last item
+            // A nonzero value raises "Pressure control solenoid 5 control high". This is the last item
             // whose Add call appears in this method.
-            Default_AlarmItem274.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem274.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem274.Contacts = ((string)(null));
             Default_AlarmItem274.DefaultText = "Pressure control solenoid 5 control high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem274)).DisplayName = "AlarmItem274";
@@ -400,9 +400,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem275
             // 
             Default_AlarmItem275.AcknowledgeRequired = true;
-            // The value 0 raises "Retarder oil temperature hot". The condition is an equality test
+            // A nonzero value raises "Retarder oil temperature hot". The condition is an inequality test
             // against 0, not a temperature threshold.
-            Default_AlarmItem275.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem275.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem275.Contacts = ((string)(null));
             Default_AlarmItem275.DefaultText = "Retarder oil temperature hot";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem275)).DisplayName = "AlarmItem275";
@@ -422,9 +422,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem276
             // 
             Default_AlarmItem276.AcknowledgeRequired = true;
-            // The value 0 raises "Retarder oil temperature sensor low". DefaultText and
+            // A nonzero value raises "Retarder oil temperature sensor low". DefaultText and
             // dynamicString377.Text carry the same wording.
-            Default_AlarmItem276.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem276.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem276.Contacts = ((string)(null));
             Default_AlarmItem276.DefaultText = "Retarder oil temperature sensor low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem276)).DisplayName = "AlarmItem276";
@@ -444,9 +444,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem277
             // 
             Default_AlarmItem277.AcknowledgeRequired = true;
-            // The value 0 raises "Retarder oil temperature sensor high". Only the text separates
+            // A nonzero value raises "Retarder oil temperature sensor high". Only the text separates
             // this item from item 276.
-            Default_AlarmItem277.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem277.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem277.Contacts = ((string)(null));
             Default_AlarmItem277.DefaultText = "Retarder oil temperature sensor high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem277)).DisplayName = "AlarmItem277";
@@ -466,9 +466,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem278
             // 
             Default_AlarmItem278.AcknowledgeRequired = true;
-            // The value 0 raises "TCC PCS control open". dynamicString379 (278 + 101) holds the
+            // A nonzero value raises "TCC PCS control open". dynamicString379 (278 + 101) holds the
             // same wording.
-            Default_AlarmItem278.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem278.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem278.Contacts = ((string)(null));
             Default_AlarmItem278.DefaultText = "TCC PCS control open";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem278)).DisplayName = "AlarmItem278";
@@ -488,10 +488,10 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem279
             // 
             Default_AlarmItem279.AcknowledgeRequired = true;
-            // The value 0 raises "TCC PCS control high". The high item comes before the low one
+            // A nonzero value raises "TCC PCS control high". The high item comes before the low one
             // here. Order in this method does not tie an item to its text, because each text is
             // set by name.
-            Default_AlarmItem279.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem279.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem279.Contacts = ((string)(null));
             Default_AlarmItem279.DefaultText = "TCC PCS control high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem279)).DisplayName = "AlarmItem279";
@@ -511,9 +511,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem280
             // 
             Default_AlarmItem280.AcknowledgeRequired = true;
-            // The value 0 raises "TCC PCS control low". Acknowledgement is required and history is
+            // A nonzero value raises "TCC PCS control low". Acknowledgement is required and history is
             // on.
-            Default_AlarmItem280.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem280.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem280.Contacts = ((string)(null));
             Default_AlarmItem280.DefaultText = "TCC PCS control low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem280)).DisplayName = "AlarmItem280";
@@ -533,9 +533,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem281
             // 
             Default_AlarmItem281.AcknowledgeRequired = true;
-            // The value 0 raises "Kickdown input failed on". A nonzero value leaves the alarm
+            // A nonzero value raises "Kickdown input failed on". The value 0 leaves the alarm
             // inactive.
-            Default_AlarmItem281.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem281.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem281.Contacts = ((string)(null));
             Default_AlarmItem281.DefaultText = "Kickdown input failed on";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem281)).DisplayName = "AlarmItem281";
@@ -555,9 +555,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem282
             // 
             Default_AlarmItem282.AcknowledgeRequired = true;
-            // The value 0 raises "Clutch adaptive learning at limit". The wording is held in both
+            // A nonzero value raises "Clutch adaptive learning at limit". The wording is held in both
             // DefaultText and dynamicString383.Text.
-            Default_AlarmItem282.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem282.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem282.Contacts = ((string)(null));
             Default_AlarmItem282.DefaultText = "Clutch adaptive learning at limit";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem282)).DisplayName = "AlarmItem282";
@@ -577,9 +577,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem283
             // 
             Default_AlarmItem283.AcknowledgeRequired = true;
-            // The value 0 raises "Gear shift direction". The same Equal comparison against the
+            // A nonzero value raises "Gear shift direction". The same IsNotEqualTo comparison against the
             // boxed int 0 applies.
-            Default_AlarmItem283.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem283.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem283.Contacts = ((string)(null));
             Default_AlarmItem283.DefaultText = "Gear shift direction";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem283)).DisplayName = "AlarmItem283";
@@ -599,9 +599,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem284
             // 
             Default_AlarmItem284.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 6 stuck off". DefaultText and
+            // A nonzero value raises "Pressure control solenoid 6 stuck off". DefaultText and
             // dynamicString385.Text carry the same wording.
-            Default_AlarmItem284.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem284.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem284.Contacts = ((string)(null));
             Default_AlarmItem284.DefaultText = "Pressure control solenoid 6 stuck off";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem284)).DisplayName = "AlarmItem284";
@@ -621,9 +621,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem285
             // 
             Default_AlarmItem285.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 6 stuck on". Its own DynamicString,
+            // A nonzero value raises "Pressure control solenoid 6 stuck on". Its own DynamicString,
             // dynamicString386, is not shared with item 284.
-            Default_AlarmItem285.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem285.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem285.Contacts = ((string)(null));
             Default_AlarmItem285.DefaultText = "Pressure control solenoid 6 stuck on";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem285)).DisplayName = "AlarmItem285";
@@ -643,9 +643,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem286
             // 
             Default_AlarmItem286.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 6 control open". No contact and no
+            // A nonzero value raises "Pressure control solenoid 6 control open". No contact and no
             // output device is listed.
-            Default_AlarmItem286.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem286.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem286.Contacts = ((string)(null));
             Default_AlarmItem286.DefaultText = "Pressure control solenoid 6 control open";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem286)).DisplayName = "AlarmItem286";
@@ -665,9 +665,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem287
             // 
             Default_AlarmItem287.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 6 control low". RepeatCount and
+            // A nonzero value raises "Pressure control solenoid 6 control low". RepeatCount and
             // EnableDistribution stay off, as everywhere here.
-            Default_AlarmItem287.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem287.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem287.Contacts = ((string)(null));
             Default_AlarmItem287.DefaultText = "Pressure control solenoid 6 control low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem287)).DisplayName = "AlarmItem287";
@@ -687,9 +687,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem288
             // 
             Default_AlarmItem288.AcknowledgeRequired = true;
-            // The value 0 raises "Pressure control solenoid 6 control high". Keep
+            // A nonzero value raises "Pressure control solenoid 6 control high". Keep
             // dynamicString389.Text in step with DefaultText.
-            Default_AlarmItem288.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem288.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem288.Contacts = ((string)(null));
             Default_AlarmItem288.DefaultText = "Pressure control solenoid 6 control high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem288)).DisplayName = "AlarmItem288";
@@ -709,9 +709,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem289
             // 
             Default_AlarmItem289.AcknowledgeRequired = true;
-            // The value 0 raises "High speed CAN bus rest counter overrun (IESCAN)". The text is
+            // A nonzero value raises "High speed CAN bus rest counter overrun (IESCAN)". The text is
             // shown as written, in both places.
-            Default_AlarmItem289.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem289.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem289.Contacts = ((string)(null));
             Default_AlarmItem289.DefaultText = "High speed CAN bus rest counter overrun (IESCAN)";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem289)).DisplayName = "AlarmItem289";
@@ -731,9 +731,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem290
             // 
             Default_AlarmItem290.AcknowledgeRequired = true;
-            // The value 0 raises "CAN bus reset counter overrun". DefaultText and
+            // A nonzero value raises "CAN bus reset counter overrun". DefaultText and
             // dynamicString391.Text carry the same wording.
-            Default_AlarmItem290.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem290.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem290.Contacts = ((string)(null));
             Default_AlarmItem290.DefaultText = "CAN bus reset counter overrun";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem290)).DisplayName = "AlarmItem290";
@@ -753,9 +753,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem291
             // 
             Default_AlarmItem291.AcknowledgeRequired = true;
-            // The value 0 raises "Lost communication with ECM/PCM (J1587)". A nonzero value leaves
+            // A nonzero value raises "Lost communication with ECM/PCM (J1587)". The value 0 leaves
             // it inactive.
-            Default_AlarmItem291.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem291.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem291.Contacts = ((string)(null));
             Default_AlarmItem291.DefaultText = "Lost communication with ECM/PCM (J1587)";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem291)).DisplayName = "AlarmItem291";
@@ -775,9 +775,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem292
             // 
             Default_AlarmItem292.AcknowledgeRequired = true;
-            // The value 0 raises "Lost communication with shift selector 1". The wording is
+            // A nonzero value raises "Lost communication with shift selector 1". The wording is
             // duplicated in dynamicString393.Text.
-            Default_AlarmItem292.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem292.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem292.Contacts = ((string)(null));
             Default_AlarmItem292.DefaultText = "Lost communication with shift selector 1";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem292)).DisplayName = "AlarmItem292";
@@ -797,9 +797,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem293
             // 
             Default_AlarmItem293.AcknowledgeRequired = true;
-            // The value 0 raises "Lost communication with ECM". This item and item 291 carry
+            // A nonzero value raises "Lost communication with ECM". This item and item 291 carry
             // distinct texts, so keep each pair of DefaultText and Text matched on its own item.
-            Default_AlarmItem293.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem293.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem293.Contacts = ((string)(null));
             Default_AlarmItem293.DefaultText = "Lost communication with ECM";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem293)).DisplayName = "AlarmItem293";
@@ -819,9 +819,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem294
             // 
             Default_AlarmItem294.AcknowledgeRequired = true;
-            // The value 0 raises "Incompatible gear shift module 1 (shift selector ID)". The same
+            // A nonzero value raises "Incompatible gear shift module 1 (shift selector ID)". The same
             // group Guid and name "Default" apply.
-            Default_AlarmItem294.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem294.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem294.Contacts = ((string)(null));
             Default_AlarmItem294.DefaultText = "Incompatible gear shift module 1 (shift selector ID)";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem294)).DisplayName = "AlarmItem294";
@@ -841,9 +841,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem295
             // 
             Default_AlarmItem295.AcknowledgeRequired = true;
-            // The value 0 raises "Incompatible gear shift module 2 (shift selector ID)". It
+            // A nonzero value raises "Incompatible gear shift module 2 (shift selector ID)". It
             // differs from item 294 only in the module number in its text.
-            Default_AlarmItem295.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem295.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem295.Contacts = ((string)(null));
             Default_AlarmItem295.DefaultText = "Incompatible gear shift module 2 (shift selector ID)";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem295)).DisplayName = "AlarmItem295";
@@ -863,14 +863,14 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem296
             // 
             Default_AlarmItem296.AcknowledgeRequired = true;
-            // The value 0 raises "Transmission fluid at limit". DefaultText and
+            // A nonzero value raises "Lost communication with shift selector 2". DefaultText and
             // dynamicString397.Text carry the same wording.
-            Default_AlarmItem296.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem296.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem296.Contacts = ((string)(null));
-            Default_AlarmItem296.DefaultText = "Transmission fluid at limit";
+            Default_AlarmItem296.DefaultText = "Lost communication with shift selector 2";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem296)).DisplayName = "AlarmItem296";
             Peldevio.ApplicationFramework.Common.Dynamics.DynamicString dynamicString397 = new Peldevio.ApplicationFramework.Common.Dynamics.DynamicString();
-            dynamicString397.Text = "Transmission fluid at limit";
+            dynamicString397.Text = "Lost communication with shift selector 2";
             Default_AlarmItem296.DynamicString = ((Peldevio.ApplicationFramework.Interfaces.IDynamicString)(dynamicString397));
             Default_AlarmItem296.EnableDistribution = false;
             Default_AlarmItem296.GroupId = new System.Guid("9c4fba57-9a54-42ad-9d82-c87c9812ac25");
@@ -885,9 +885,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem297
             // 
             Default_AlarmItem297.AcknowledgeRequired = true;
-            // The value 0 raises "Invalid data received from shift selector 1". Acknowledgement is
+            // A nonzero value raises "Invalid data received from shift selector 1". Acknowledgement is
             // required.
-            Default_AlarmItem297.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem297.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem297.Contacts = ((string)(null));
             Default_AlarmItem297.DefaultText = "Invalid data received from shift selector 1";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem297)).DisplayName = "AlarmItem297";
@@ -907,9 +907,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem298
             // 
             Default_AlarmItem298.AcknowledgeRequired = true;
-            // The value 0 raises "Invalid data received from shift selector 2". dynamicString399
+            // A nonzero value raises "Invalid data received from shift selector 2". dynamicString399
             // is this item's own text object.
-            Default_AlarmItem298.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem298.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem298.Contacts = ((string)(null));
             Default_AlarmItem298.DefaultText = "Invalid data received from shift selector 2";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem298)).DisplayName = "AlarmItem298";
@@ -929,9 +929,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem299
             // 
             Default_AlarmItem299.AcknowledgeRequired = true;
-            // The value 0 raises "Pedal position sensor performance". The trigger is the boxed
+            // A nonzero value raises "Pedal position sensor performance". The trigger is the boxed
             // Int32 0.
-            Default_AlarmItem299.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem299.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem299.Contacts = ((string)(null));
             Default_AlarmItem299.DefaultText = "Pedal position sensor performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem299)).DisplayName = "AlarmItem299";
@@ -951,8 +951,8 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem300
             // 
             Default_AlarmItem300.AcknowledgeRequired = true;
-            // The value 0 raises "Engine misfire detected". Every occurrence is kept in history.
-            Default_AlarmItem300.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            // A nonzero value raises "Engine misfire detected". Every occurrence is kept in history.
+            Default_AlarmItem300.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem300.Contacts = ((string)(null));
             Default_AlarmItem300.DefaultText = "Engine misfire detected";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem300)).DisplayName = "AlarmItem300";
@@ -972,9 +972,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem301
             // 
             Default_AlarmItem301.AcknowledgeRequired = true;
-            // The value 0 raises "System voltage performance". DefaultText and
+            // A nonzero value raises "System voltage performance". DefaultText and
             // dynamicString402.Text carry the same wording.
-            Default_AlarmItem301.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem301.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem301.Contacts = ((string)(null));
             Default_AlarmItem301.DefaultText = "System voltage performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem301)).DisplayName = "AlarmItem301";
@@ -994,9 +994,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem302
             // 
             Default_AlarmItem302.AcknowledgeRequired = true;
-            // The value 0 raises "System voltage low". Only the text separates this item from
+            // A nonzero value raises "System voltage low". Only the text separates this item from
             // items 301 and 303.
-            Default_AlarmItem302.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem302.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem302.Contacts = ((string)(null));
             Default_AlarmItem302.DefaultText = "System voltage low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem302)).DisplayName = "AlarmItem302";
@@ -1016,9 +1016,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem303
             // 
             Default_AlarmItem303.AcknowledgeRequired = true;
-            // The value 0 raises "System voltage high". Keep dynamicString404.Text in step with
+            // A nonzero value raises "System voltage high". Keep dynamicString404.Text in step with
             // DefaultText.
-            Default_AlarmItem303.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem303.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem303.Contacts = ((string)(null));
             Default_AlarmItem303.DefaultText = "System voltage high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem303)).DisplayName = "AlarmItem303";
@@ -1038,9 +1038,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem304
             // 
             Default_AlarmItem304.AcknowledgeRequired = true;
-            // The value 0 raises "Internal control module memory checksum error". Equal against 0
+            // A nonzero value raises "Internal control module memory checksum error". IsNotEqualTo against 0
             // is its only condition.
-            Default_AlarmItem304.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem304.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem304.Contacts = ((string)(null));
             Default_AlarmItem304.DefaultText = "Internal control module memory checksum error";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem304)).DisplayName = "AlarmItem304";
@@ -1060,9 +1060,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem305
             // 
             Default_AlarmItem305.AcknowledgeRequired = true;
-            // The value 0 raises "Internal control module RAM error". The wording is held twice,
+            // A nonzero value raises "Internal control module RAM error". The wording is held twice,
             // in DefaultText and in dynamicString406.Text.
-            Default_AlarmItem305.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem305.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem305.Contacts = ((string)(null));
             Default_AlarmItem305.DefaultText = "Internal control module RAM error";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem305)).DisplayName = "AlarmItem305";
@@ -1082,9 +1082,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem306
             // 
             Default_AlarmItem306.AcknowledgeRequired = true;
-            // The value 0 raises "Controller internal performance". No contact and no output
+            // A nonzero value raises "Controller internal performance". No contact and no output
             // device is named.
-            Default_AlarmItem306.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem306.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem306.Contacts = ((string)(null));
             Default_AlarmItem306.DefaultText = "Controller internal performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem306)).DisplayName = "AlarmItem306";
@@ -1104,9 +1104,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem307
             // 
             Default_AlarmItem307.AcknowledgeRequired = true;
-            // The value 0 raises "Control module performance". DefaultText and
+            // A nonzero value raises "Control module performance". DefaultText and
             // dynamicString408.Text carry the same wording.
-            Default_AlarmItem307.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem307.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem307.Contacts = ((string)(null));
             Default_AlarmItem307.DefaultText = "Control module performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem307)).DisplayName = "AlarmItem307";
@@ -1126,9 +1126,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem308
             // 
             Default_AlarmItem308.AcknowledgeRequired = true;
-            // The value 0 raises "TCM internal temperature sensor circuit". Items 308 to 311
+            // A nonzero value raises "TCM internal temperature sensor circuit". Items 308 to 311
             // differ only in the end of their texts.
-            Default_AlarmItem308.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem308.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem308.Contacts = ((string)(null));
             Default_AlarmItem308.DefaultText = "TCM internal temperature sensor circuit";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem308)).DisplayName = "AlarmItem308";
@@ -1148,9 +1148,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem309
             // 
             Default_AlarmItem309.AcknowledgeRequired = true;
-            // The value 0 raises "TCM internal temperature sensor range/performance".
+            // A nonzero value raises "TCM internal temperature sensor range/performance".
             // dynamicString410 (309 + 101) holds the same wording.
-            Default_AlarmItem309.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem309.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem309.Contacts = ((string)(null));
             Default_AlarmItem309.DefaultText = "TCM internal temperature sensor range/performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem309)).DisplayName = "AlarmItem309";
@@ -1170,9 +1170,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem310
             // 
             Default_AlarmItem310.AcknowledgeRequired = true;
-            // The value 0 raises "TCM internal temperature sensor circuit low". A nonzero value
+            // A nonzero value raises "TCM internal temperature sensor circuit low". The value 0
             // leaves it inactive.
-            Default_AlarmItem310.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem310.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem310.Contacts = ((string)(null));
             Default_AlarmItem310.DefaultText = "TCM internal temperature sensor circuit low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem310)).DisplayName = "AlarmItem310";
@@ -1192,9 +1192,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem311
             // 
             Default_AlarmItem311.AcknowledgeRequired = true;
-            // The value 0 raises "TCM internal temperature sensor circuit high". Keep
+            // A nonzero value raises "TCM internal temperature sensor circuit high". Keep
             // dynamicString412.Text in step with DefaultText.
-            Default_AlarmItem311.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem311.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem311.Contacts = ((string)(null));
             Default_AlarmItem311.DefaultText = "TCM internal temperature sensor circuit high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem311)).DisplayName = "AlarmItem311";
@@ -1214,9 +1214,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem312
             // 
             Default_AlarmItem312.AcknowledgeRequired = true;
-            // The value 0 raises "Transmission range sensor circuit malfunction". The same group
+            // A nonzero value raises "Transmission range sensor circuit malfunction". The same group
             // Guid and name apply.
-            Default_AlarmItem312.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem312.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem312.Contacts = ((string)(null));
             Default_AlarmItem312.DefaultText = "Transmission range sensor circuit malfunction";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem312)).DisplayName = "AlarmItem312";
@@ -1236,9 +1236,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem313
             // 
             Default_AlarmItem313.AcknowledgeRequired = true;
-            // The value 0 raises "Transmission range sensor circuit performance". DefaultText and
+            // A nonzero value raises "Transmission range sensor circuit performance". DefaultText and
             // dynamicString414.Text carry the same wording.
-            Default_AlarmItem313.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem313.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem313.Contacts = ((string)(null));
             Default_AlarmItem313.DefaultText = "Transmission range sensor circuit performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem313)).DisplayName = "AlarmItem313";
@@ -1258,9 +1258,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem314
             // 
             Default_AlarmItem314.AcknowledgeRequired = true;
-            // The value 0 raises "Transmission fluid temperature sensor circuit". Acknowledgement
+            // A nonzero value raises "Transmission fluid temperature sensor circuit". Acknowledgement
             // is required, and history is on.
-            Default_AlarmItem314.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem314.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem314.Contacts = ((string)(null));
             Default_AlarmItem314.DefaultText = "Transmission fluid temperature sensor circuit";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem314)).DisplayName = "AlarmItem314";
@@ -1280,9 +1280,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem315
             // 
             Default_AlarmItem315.AcknowledgeRequired = true;
-            // The value 0 raises "Output speed sensor circuit". Its DynamicString,
+            // A nonzero value raises "Output speed sensor circuit". Its DynamicString,
             // dynamicString416, is not shared with any other alarm.
-            Default_AlarmItem315.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem315.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem315.Contacts = ((string)(null));
             Default_AlarmItem315.DefaultText = "Output speed sensor circuit";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem315)).DisplayName = "AlarmItem315";
@@ -1302,9 +1302,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem316
             // 
             Default_AlarmItem316.AcknowledgeRequired = true;
-            // The value 0 raises "Incorrect gear ratio". Items 317 and 318 narrow this to the 7th
+            // A nonzero value raises "Incorrect gear ratio". Items 317 and 318 narrow this to the 7th
             // and 8th gears in their texts.
-            Default_AlarmItem316.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem316.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem316.Contacts = ((string)(null));
             Default_AlarmItem316.DefaultText = "Incorrect gear ratio";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem316)).DisplayName = "AlarmItem316";
@@ -1324,9 +1324,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem317
             // 
             Default_AlarmItem317.AcknowledgeRequired = true;
-            // The value 0 raises "Incorrect 7th gear ratio". DefaultText and dynamicString418.Text
+            // A nonzero value raises "Incorrect 7th gear ratio". DefaultText and dynamicString418.Text
             // carry the same wording.
-            Default_AlarmItem317.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem317.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem317.Contacts = ((string)(null));
             Default_AlarmItem317.DefaultText = "Incorrect 7th gear ratio";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem317)).DisplayName = "AlarmItem317";
@@ -1346,9 +1346,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem318
             // 
             Default_AlarmItem318.AcknowledgeRequired = true;
-            // The value 0 raises "Incorrect 8th gear ratio". Keep dynamicString419.Text in step
+            // A nonzero value raises "Incorrect 8th gear ratio". Keep dynamicString419.Text in step
             // with DefaultText.
-            Default_AlarmItem318.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem318.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem318.Contacts = ((string)(null));
             Default_AlarmItem318.DefaultText = "Incorrect 8th gear ratio";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem318)).DisplayName = "AlarmItem318";
@@ -1368,9 +1368,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem319
             // 
             Default_AlarmItem319.AcknowledgeRequired = true;
-            // The value 0 raises "Up and down shift switch circuit". Items 319 to 321 differ only
+            // A nonzero value raises "Up and down shift switch circuit". Items 319 to 321 differ only
             // in the end of their texts.
-            Default_AlarmItem319.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem319.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem319.Contacts = ((string)(null));
             Default_AlarmItem319.DefaultText = "Up and down shift switch circuit";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem319)).DisplayName = "AlarmItem319";
@@ -1390,9 +1390,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem320
             // 
             Default_AlarmItem320.AcknowledgeRequired = true;
-            // The value 0 raises "Up and down shift switch circuit low". The trigger is the boxed
+            // A nonzero value raises "Up and down shift switch circuit low". The trigger is the boxed
             // int 0.
-            Default_AlarmItem320.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem320.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem320.Contacts = ((string)(null));
             Default_AlarmItem320.DefaultText = "Up and down shift switch circuit low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem320)).DisplayName = "AlarmItem320";
@@ -1412,9 +1412,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem321
             // 
             Default_AlarmItem321.AcknowledgeRequired = true;
-            // The value 0 raises "Up and down shift switch circuit high". dynamicString422 holds
+            // A nonzero value raises "Up and down shift switch circuit high". dynamicString422 holds
             // the same wording.
-            Default_AlarmItem321.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem321.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem321.Contacts = ((string)(null));
             Default_AlarmItem321.DefaultText = "Up and down shift switch circuit high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem321)).DisplayName = "AlarmItem321";
@@ -1434,9 +1434,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem322
             // 
             Default_AlarmItem322.AcknowledgeRequired = true;
-            // The value 0 raises "Gear shift module communication circuit". DefaultText and
+            // A nonzero value raises "Gear shift module communication circuit". DefaultText and
             // dynamicString423.Text carry the same wording.
-            Default_AlarmItem322.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem322.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem322.Contacts = ((string)(null));
             Default_AlarmItem322.DefaultText = "Gear shift module communication circuit";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem322)).DisplayName = "AlarmItem322";
@@ -1456,9 +1456,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem323
             // 
             Default_AlarmItem323.AcknowledgeRequired = true;
-            // The value 0 raises "Gear shift module communication circuit low". A nonzero value
+            // A nonzero value raises "Gear shift module communication circuit low". The value 0
             // leaves it inactive.
-            Default_AlarmItem323.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem323.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem323.Contacts = ((string)(null));
             Default_AlarmItem323.DefaultText = "Gear shift module communication circuit low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem323)).DisplayName = "AlarmItem323";
@@ -1478,9 +1478,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem324
             // 
             Default_AlarmItem324.AcknowledgeRequired = true;
-            // The value 0 raises "Gear shift module communication circuit high". Keep
+            // A nonzero value raises "Gear shift module communication circuit high". Keep
             // dynamicString425.Text in step with DefaultText.
-            Default_AlarmItem324.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem324.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem324.Contacts = ((string)(null));
             Default_AlarmItem324.DefaultText = "Gear shift module communication circuit high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem324)).DisplayName = "AlarmItem324";
@@ -1500,9 +1500,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem325
             // 
             Default_AlarmItem325.AcknowledgeRequired = true;
-            // The value 0 raises "Shift time too short". The text names a time limit, but the
-            // condition is still only equality with 0.
-            Default_AlarmItem325.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            // A nonzero value raises "Shift time too short". The text names a time limit, but the
+            // condition is still only inequality with 0.
+            Default_AlarmItem325.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem325.Contacts = ((string)(null));
             Default_AlarmItem325.DefaultText = "Shift time too short";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem325)).DisplayName = "AlarmItem325";
@@ -1522,8 +1522,8 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem326
             // 
             Default_AlarmItem326.AcknowledgeRequired = true;
-            // The value 0 raises "Shift time too long". Only the text separates it from item 325.
-            Default_AlarmItem326.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            // A nonzero value raises "Shift time too long". Only the text separates it from item 325.
+            Default_AlarmItem326.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem326.Contacts = ((string)(null));
             Default_AlarmItem326.DefaultText = "Shift time too long";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem326)).DisplayName = "AlarmItem326";
@@ -1543,9 +1543,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem327
             // 
             Default_AlarmItem327.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 7 / Solenoid G circuit performance". DefaultText and
+            // A nonzero value raises "Driver 7 / Solenoid G circuit performance". DefaultText and
             // dynamicString428.Text carry the same wording.
-            Default_AlarmItem327.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem327.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem327.Contacts = ((string)(null));
             Default_AlarmItem327.DefaultText = "Driver 7 / Solenoid G circuit performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem327)).DisplayName = "AlarmItem327";
@@ -1565,9 +1565,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem328
             // 
             Default_AlarmItem328.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 1 / Solenoid F circuit performance". The same group Guid
+            // A nonzero value raises "Driver 1 / Solenoid F circuit performance". The same group Guid
             // and name "Default" apply.
-            Default_AlarmItem328.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem328.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem328.Contacts = ((string)(null));
             Default_AlarmItem328.DefaultText = "Driver 1 / Solenoid F circuit performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem328)).DisplayName = "AlarmItem328";
@@ -1587,9 +1587,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem329
             // 
             Default_AlarmItem329.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 2 / Solenoid C circuit performance". Keep
+            // A nonzero value raises "Driver 2 / Solenoid C circuit performance". Keep
             // dynamicString430.Text in step with DefaultText.
-            Default_AlarmItem329.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem329.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem329.Contacts = ((string)(null));
             Default_AlarmItem329.DefaultText = "Driver 2 / Solenoid C circuit performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem329)).DisplayName = "AlarmItem329";
@@ -1609,9 +1609,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem330
             // 
             Default_AlarmItem330.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 3 / Solenoid H / Solenoid J circuit open". This one text
+            // A nonzero value raises "Driver 3 / Solenoid H / Solenoid J circuit open". This one text
             // names two solenoids, and they share this single alarm.
-            Default_AlarmItem330.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem330.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem330.Contacts = ((string)(null));
             Default_AlarmItem330.DefaultText = "Driver 3 / Solenoid H / Solenoid J circuit open";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem330)).DisplayName = "AlarmItem330";
@@ -1631,9 +1631,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem331
             // 
             Default_AlarmItem331.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 9 / Solenoid E circuit open". Items 331 to 333 differ
+            // A nonzero value raises "Driver 9 / Solenoid E circuit open". Items 331 to 333 differ
             // only in the last word of their texts.
-            Default_AlarmItem331.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem331.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem331.Contacts = ((string)(null));
             Default_AlarmItem331.DefaultText = "Driver 9 / Solenoid E circuit open";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem331)).DisplayName = "AlarmItem331";
@@ -1653,9 +1653,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem332
             // 
             Default_AlarmItem332.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 9 / Solenoid E circuit low". DefaultText and
+            // A nonzero value raises "Driver 9 / Solenoid E circuit low". DefaultText and
             // dynamicString433.Text carry the same wording.
-            Default_AlarmItem332.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem332.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem332.Contacts = ((string)(null));
             Default_AlarmItem332.DefaultText = "Driver 9 / Solenoid E circuit low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem332)).DisplayName = "AlarmItem332";
@@ -1675,9 +1675,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem333
             // 
             Default_AlarmItem333.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 9 / Solenoid E circuit high". Acknowledgement is
+            // A nonzero value raises "Driver 9 / Solenoid E circuit high". Acknowledgement is
             // required.
-            Default_AlarmItem333.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem333.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem333.Contacts = ((string)(null));
             Default_AlarmItem333.DefaultText = "Driver 9 / Solenoid E circuit high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem333)).DisplayName = "AlarmItem333";
@@ -1697,9 +1697,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem334
             // 
             Default_AlarmItem334.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 10 / Solenoid K circuit open". Items 334 to 336 differ
+            // A nonzero value raises "Driver 10 / Solenoid K circuit open". Items 334 to 336 differ
             // only in the last word of their texts.
-            Default_AlarmItem334.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem334.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem334.Contacts = ((string)(null));
             Default_AlarmItem334.DefaultText = "Driver 10 / Solenoid K circuit open";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem334)).DisplayName = "AlarmItem334";
@@ -1719,9 +1719,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem335
             // 
             Default_AlarmItem335.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 10 / Solenoid K circuit low". Keep dynamicString436.Text
+            // A nonzero value raises "Driver 10 / Solenoid K circuit low". Keep dynamicString436.Text
             // in step with DefaultText.
-            Default_AlarmItem335.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem335.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem335.Contacts = ((string)(null));
             Default_AlarmItem335.DefaultText = "Driver 10 / Solenoid K circuit low";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem335)).DisplayName = "AlarmItem335";
@@ -1741,9 +1741,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem336
             // 
             Default_AlarmItem336.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 10 / Solenoid K circuit high". The trigger is the boxed
+            // A nonzero value raises "Driver 10 / Solenoid K circuit high". The trigger is the boxed
             // int 0.
-            Default_AlarmItem336.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem336.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem336.Contacts = ((string)(null));
             Default_AlarmItem336.DefaultText = "Driver 10 / Solenoid K circuit high";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem336)).DisplayName = "AlarmItem336";
@@ -1763,9 +1763,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem337
             // 
             Default_AlarmItem337.AcknowledgeRequired = true;
-            // The value 0 raises "Unmanaged engine torque delivered to TCM signal". The wording is
+            // A nonzero value raises "Unmanaged engine torque delivered to TCM signal". The wording is
             // held twice, in DefaultText and in dynamicString438.Text.
-            Default_AlarmItem337.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem337.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem337.Contacts = ((string)(null));
             Default_AlarmItem337.DefaultText = "Unmanaged engine torque delivered to TCM signal";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem337)).DisplayName = "AlarmItem337";
@@ -1785,9 +1785,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem338
             // 
             Default_AlarmItem338.AcknowledgeRequired = true;
-            // The value 0 raises "TCM service vehicle soon request (ECM only)". DefaultText and
+            // A nonzero value raises "TCM service vehicle soon request (ECM only)". DefaultText and
             // dynamicString439.Text carry the same wording.
-            Default_AlarmItem338.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem338.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem338.Contacts = ((string)(null));
             Default_AlarmItem338.DefaultText = "TCM service vehicle soon request (ECM only)";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem338)).DisplayName = "AlarmItem338";
@@ -1807,9 +1807,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem339
             // 
             Default_AlarmItem339.AcknowledgeRequired = true;
-            // The value 0 raises "Transmission cold oil". The condition is equality with 0, not a
+            // A nonzero value raises "Transmission cold oil". The condition is inequality with 0, not a
             // temperature reading.
-            Default_AlarmItem339.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem339.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem339.Contacts = ((string)(null));
             Default_AlarmItem339.DefaultText = "Transmission cold oil";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem339)).DisplayName = "AlarmItem339";
@@ -1829,9 +1829,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem340
             // 
             Default_AlarmItem340.AcknowledgeRequired = true;
-            // The value 0 raises "Transmission medium cold oil". Only the text separates it from
+            // A nonzero value raises "Transmission medium cold oil". Only the text separates it from
             // item 339.
-            Default_AlarmItem340.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem340.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem340.Contacts = ((string)(null));
             Default_AlarmItem340.DefaultText = "Transmission medium cold oil";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem340)).DisplayName = "AlarmItem340";
@@ -1851,9 +1851,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem341
             // 
             Default_AlarmItem341.AcknowledgeRequired = true;
-            // The value 0 raises "Engine torque delivered to TCM signal". It is a separate alarm
+            // A nonzero value raises "Engine torque delivered to TCM signal". It is a separate alarm
             // from item 337, with its own DynamicString, dynamicString442.
-            Default_AlarmItem341.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem341.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem341.Contacts = ((string)(null));
             Default_AlarmItem341.DefaultText = "Engine torque delivered to TCM signal";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem341)).DisplayName = "AlarmItem341";
@@ -1873,9 +1873,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem342
             // 
             Default_AlarmItem342.AcknowledgeRequired = true;
-            // The value 0 raises "Kickdown switch circuit malfunction". It is separate from item
+            // A nonzero value raises "Kickdown switch circuit malfunction". It is separate from item
             // 281, whose text concerns the kickdown input.
-            Default_AlarmItem342.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem342.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem342.Contacts = ((string)(null));
             Default_AlarmItem342.DefaultText = "Kickdown switch circuit malfunction";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem342)).DisplayName = "AlarmItem342";
@@ -1895,9 +1895,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem343
             // 
             Default_AlarmItem343.AcknowledgeRequired = true;
-            // The value 0 raises "Unexpected mechanical gear disengagement". DefaultText and
+            // A nonzero value raises "Unexpected mechanical gear disengagement". DefaultText and
             // dynamicString444.Text carry the same wording.
-            Default_AlarmItem343.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem343.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem343.Contacts = ((string)(null));
             Default_AlarmItem343.DefaultText = "Unexpected mechanical gear disengagement";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem343)).DisplayName = "AlarmItem343";
@@ -1917,7 +1917,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem344
             // 
             Default_AlarmItem344.AcknowledgeRequired = true;
-            Default_AlarmItem344.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem344.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem344.Contacts = ((string)(null));
             Default_AlarmItem344.DefaultText = "Driver 8 / Solenoid I circuit performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem344)).DisplayName = "AlarmItem344";
@@ -1937,9 +1937,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem345
             // 
             Default_AlarmItem345.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 5 / Solenoid A circuit performance". The same group Guid
+            // A nonzero value raises "Driver 5 / Solenoid A circuit performance". The same group Guid
             // and name apply.
-            Default_AlarmItem345.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem345.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem345.Contacts = ((string)(null));
             Default_AlarmItem345.DefaultText = "Driver 5 / Solenoid A circuit performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem345)).DisplayName = "AlarmItem345";
@@ -1959,9 +1959,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem346
             // 
             Default_AlarmItem346.AcknowledgeRequired = true;
-            // The value 0 raises "Driver 6 / Solenoid B circuit performance". dynamicString447
+            // A nonzero value raises "Driver 6 / Solenoid B circuit performance". dynamicString447
             // (346 + 101) holds the same wording.
-            Default_AlarmItem346.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem346.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem346.Contacts = ((string)(null));
             Default_AlarmItem346.DefaultText = "Driver 6 / Solenoid B circuit performance";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem346)).DisplayName = "AlarmItem346";
@@ -1981,9 +1981,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem347
             // 
             Default_AlarmItem347.AcknowledgeRequired = true;
-            // The value 0 raises the ECM torque reduction alarm. Its text is the longest here and
+            // A nonzero value raises the ECM torque reduction alarm. Its text is the longest here and
             // is repeated word for word in dynamicString448.Text, so change both copies together.
-            Default_AlarmItem347.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem347.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem347.Contacts = ((string)(null));
             Default_AlarmItem347.DefaultText = "ECM not honoring torque reduction (SEM request ignored - not set in code)";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem347)).DisplayName = "AlarmItem347";
@@ -2003,9 +2003,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem348
             // 
             Default_AlarmItem348.AcknowledgeRequired = true;
-            // The value 0 raises "Hydraulic lock-in range". Acknowledgement is required, and
+            // A nonzero value raises "Hydraulic lock-in range". Acknowledgement is required, and
             // history is on.
-            Default_AlarmItem348.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem348.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem348.Contacts = ((string)(null));
             Default_AlarmItem348.DefaultText = "Hydraulic lock-in range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem348)).DisplayName = "AlarmItem348";
@@ -2025,9 +2025,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem349
             // 
             Default_AlarmItem349.AcknowledgeRequired = true;
-            // The value 0 raises "Engine oil pressure out of range". Items 349 to 353 and 355 to
-            // 360 all end in "out of range", and each is a separate equality test against 0.
-            Default_AlarmItem349.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            // A nonzero value raises "Engine oil pressure out of range". Items 349 to 353 and 355 to
+            // 360 all end in "out of range", and each is a separate inequality test against 0.
+            Default_AlarmItem349.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem349.Contacts = ((string)(null));
             Default_AlarmItem349.DefaultText = "Engine oil pressure out of range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem349)).DisplayName = "AlarmItem349";
@@ -2047,9 +2047,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem350
             // 
             Default_AlarmItem350.AcknowledgeRequired = true;
-            // The value 0 raises "Engine oil temperature out of range". DefaultText and
+            // A nonzero value raises "Engine oil temperature out of range". DefaultText and
             // dynamicString451.Text carry the same wording.
-            Default_AlarmItem350.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem350.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem350.Contacts = ((string)(null));
             Default_AlarmItem350.DefaultText = "Engine oil temperature out of range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem350)).DisplayName = "AlarmItem350";
@@ -2069,9 +2069,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem351
             // 
             Default_AlarmItem351.AcknowledgeRequired = true;
-            // The value 0 raises "Engine coolant temperature out of range". Keep
+            // A nonzero value raises "Engine coolant temperature out of range". Keep
             // dynamicString452.Text in step with DefaultText.
-            Default_AlarmItem351.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem351.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem351.Contacts = ((string)(null));
             Default_AlarmItem351.DefaultText = "Engine coolant temperature out of range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem351)).DisplayName = "AlarmItem351";
@@ -2091,9 +2091,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem352
             // 
             Default_AlarmItem352.AcknowledgeRequired = true;
-            // The value 0 raises "Engine fuel pressure out of range". A nonzero value leaves it
+            // A nonzero value raises "Engine fuel pressure out of range". The value 0 leaves it
             // inactive.
-            Default_AlarmItem352.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem352.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem352.Contacts = ((string)(null));
             Default_AlarmItem352.DefaultText = "Engine fuel pressure out of range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem352)).DisplayName = "AlarmItem352";
@@ -2113,9 +2113,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem353
             // 
             Default_AlarmItem353.AcknowledgeRequired = true;
-            // The value 0 raises "Engine fuel temperature out of range". The trigger is the boxed
+            // A nonzero value raises "Engine fuel temperature out of range". The trigger is the boxed
             // int 0.
-            Default_AlarmItem353.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem353.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem353.Contacts = ((string)(null));
             Default_AlarmItem353.DefaultText = "Engine fuel temperature out of range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem353)).DisplayName = "AlarmItem353";
@@ -2135,9 +2135,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem354
             // 
             Default_AlarmItem354.AcknowledgeRequired = true;
-            // The value 0 raises "Transmission filter requires service". DefaultText and
+            // A nonzero value raises "Transmission filter requires service". DefaultText and
             // dynamicString455.Text carry the same wording.
-            Default_AlarmItem354.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem354.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem354.Contacts = ((string)(null));
             Default_AlarmItem354.DefaultText = "Transmission filter requires service";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem354)).DisplayName = "AlarmItem354";
@@ -2157,9 +2157,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem355
             // 
             Default_AlarmItem355.AcknowledgeRequired = true;
-            // The value 0 raises "Transmission oil temperature out of range". It is a separate
+            // A nonzero value raises "Transmission oil temperature out of range". It is a separate
             // alarm from item 339 and item 340.
-            Default_AlarmItem355.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem355.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem355.Contacts = ((string)(null));
             Default_AlarmItem355.DefaultText = "Transmission oil temperature out of range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem355)).DisplayName = "AlarmItem355";
@@ -2179,9 +2179,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem356
             // 
             Default_AlarmItem356.AcknowledgeRequired = true;
-            // The value 0 raises "Transmission oil pressure out of range". Keep
+            // A nonzero value raises "Transmission oil pressure out of range". Keep
             // dynamicString457.Text in step with DefaultText.
-            Default_AlarmItem356.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem356.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem356.Contacts = ((string)(null));
             Default_AlarmItem356.DefaultText = "Transmission oil pressure out of range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem356)).DisplayName = "AlarmItem356";
@@ -2201,9 +2201,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem357
             // 
             Default_AlarmItem357.AcknowledgeRequired = true;
-            // The value 0 raises "Pump discharge pressure out of range". The pump alarms, items
+            // A nonzero value raises "Pump discharge pressure out of range". The pump alarms, items
             // 357 to 361, use the same settings as the drivetrain alarms.
-            Default_AlarmItem357.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem357.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem357.Contacts = ((string)(null));
             Default_AlarmItem357.DefaultText = "Pump discharge pressure out of range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem357)).DisplayName = "AlarmItem357";
@@ -2223,9 +2223,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem358
             // 
             Default_AlarmItem358.AcknowledgeRequired = true;
-            // The value 0 raises "Pump speed out of range". DefaultText and dynamicString459.Text
+            // A nonzero value raises "Pump speed out of range". DefaultText and dynamicString459.Text
             // carry the same wording.
-            Default_AlarmItem358.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem358.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem358.Contacts = ((string)(null));
             Default_AlarmItem358.DefaultText = "Pump speed out of range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem358)).DisplayName = "AlarmItem358";
@@ -2245,9 +2245,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem359
             // 
             Default_AlarmItem359.AcknowledgeRequired = true;
-            // The value 0 raises "Pump oil pressure out of range". The same group Guid and name
+            // A nonzero value raises "Pump oil pressure out of range". The same group Guid and name
             // "Default" apply.
-            Default_AlarmItem359.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem359.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem359.Contacts = ((string)(null));
             Default_AlarmItem359.DefaultText = "Pump oil pressure out of range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem359)).DisplayName = "AlarmItem359";
@@ -2267,9 +2267,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem360
             // 
             Default_AlarmItem360.AcknowledgeRequired = true;
-            // The value 0 raises "Pump oil temperature out of range". dynamicString461 (360 + 101)
+            // A nonzero value raises "Pump oil temperature out of range". dynamicString461 (360 + 101)
             // holds the same wording.
-            Default_AlarmItem360.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem360.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem360.Contacts = ((string)(null));
             Default_AlarmItem360.DefaultText = "Pump oil temperature out of range";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem360)).DisplayName = "AlarmItem360";
@@ -2289,9 +2289,9 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Default_AlarmItem361
             // 
             Default_AlarmItem361.AcknowledgeRequired = true;
-            // The value 0 raises "Pump in trip state". This is the last item configured in this
+            // A nonzero value raises "Pump in trip state". This is the last item configured in this
             // method, and it ends on dynamicString462.
-            Default_AlarmItem361.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
+            Default_AlarmItem361.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.IsNotEqualTo;
             Default_AlarmItem361.Contacts = ((string)(null));
             Default_AlarmItem361.DefaultText = "Pump in trip state";
             ((Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase)(Default_AlarmItem361)).DisplayName = "AlarmItem361";

@@ -45,7 +45,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Windows.Forms;
 
     [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    public partial class Alarms: Peldevio.ApplicationFramework.Common.Graphics.Core.Background
+    public partial class Alarms: Background
     {
         // Fields
         private Peldevio.ApplicationFramework.Controls.Alarm.AlarmViewer m_AlarmViewer1;

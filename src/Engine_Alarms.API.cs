@@ -59,7 +59,7 @@ using Peldevio.ApplicationFramework.Controls.ServerToHost;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-    public partial class Alarms : Peldevio.ApplicationFramework.Common.Graphics.Core.Background
+    public partial class Alarms : Background
     {
         // Methods
 
