@@ -65,6 +65,15 @@ namespace Peldevio.ApplicationFramework.Generated
         static Alarms m_Alarms;
         public static Alarms Alarms { get { return Create(ref m_Alarms); } }
 
+        static Engine_Alarms m_Engine_Alarms;
+        public static Engine_Alarms Engine_Alarms { get { return Create(ref m_Engine_Alarms); } }
+
+        static Transmission_Alarms m_Transmission_Alarms;
+        public static Transmission_Alarms Transmission_Alarms { get { return Create(ref m_Transmission_Alarms); } }
+
+        static Pump_Alarms m_Pump_Alarms;
+        public static Pump_Alarms Pump_Alarms { get { return Create(ref m_Pump_Alarms); } }
+
         #endregion
 
         #region Serial link and stall test

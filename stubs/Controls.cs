@@ -108,9 +108,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// <summary>The bindings of one element.</summary>
     public class BindingsCF : List<DynamicBinding>
     {
-        readonly BaseObject m_Owner;
+        readonly BindableObject m_Owner;
 
-        public BindingsCF(BaseObject owner) { m_Owner = owner; }
+        public BindingsCF(BindableObject owner) { m_Owner = owner; }
 
         public new void Add(DynamicBinding binding)
         {

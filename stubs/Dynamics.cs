@@ -243,7 +243,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
         readonly DataItemBase m_Item;
         readonly DataSourceUpdateMode m_Mode;
         readonly IValueConverterCF m_Converter;
-        BaseObject m_Element;
+        BindableObject m_Element;
         PropertyInfo m_Property;
 
         public DynamicBinding(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode dataSourceUpdateMode, IValueConverterCF converter)
@@ -258,13 +258,13 @@ namespace Peldevio.ApplicationFramework.Common.Data
         public new string PropertyName { get { return m_PropertyName; } }
         public DataItemBase DataItem { get { return m_Item; } }
 
-        internal void Attach(BaseObject element)
+        internal void Attach(BindableObject element)
         {
             m_Element = element;
             m_Property = element.GetType().GetProperty(m_PropertyName);
             if (m_Property == null) throw new ArgumentException(element.GetType().Name + " has no property " + m_PropertyName);
             m_Item.ValueChange += ItemValueChange;
-            if (m_Mode != DataSourceUpdateMode.Never) element.UserChanged += ElementUserChanged;
+            if (m_Mode != DataSourceUpdateMode.Never) ((BaseObject)element).UserChanged += ElementUserChanged;
             Push();
         }
 
@@ -273,7 +273,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
         void Push()
         {
             m_Property.SetValue(m_Element, m_Converter.Convert(m_Item.Value, m_Property.PropertyType), null);
-            m_Element.Invalidate();
+            if (m_Element is BaseObject) ((BaseObject)m_Element).Invalidate();
         }
 
         void ElementUserChanged(object sender, PropertyChangedEventArgs e)

@@ -655,6 +655,7 @@ namespace CommonCF.Api.Graphics { }
 namespace ConnectedServices.Api { }
 namespace MultiPictureDynamicsDataSetter { }
 namespace DataSourceTableAdapters { }
+namespace NU.Common { }
 namespace Peldevio.ApplicationFramework.Common.EPeldevioInt16Functions { }
 namespace Peldevio.ApplicationFramework.Common.EPeldevioInt32Functions { }
 namespace Peldevio.ApplicationFramework.Common.EPeldevioInt64Functions { }
