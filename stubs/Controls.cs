@@ -453,7 +453,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public override void Paint(System.Drawing.Graphics g)
         {
-            PaintBox(g, Background, BorderBrush ?? (ReadOnly ? null : new BrushCF(Color.DimGray)));
+            PaintBox(g, Transparent ? null : Background, BorderBrush ?? (ReadOnly ? null : new BrushCF(Color.DimGray)));
             PaintText(g, FormattedValue, Foreground);
         }
     }

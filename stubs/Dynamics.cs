@@ -115,7 +115,10 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         public T Value { get; set; }
     }
 
-    /// <summary>Maps a value to the value of the first interval that holds it, else DefaultValue.</summary>
+    /// <summary>
+    /// Maps a value to the value of the interval that holds it, else DefaultValue; where intervals
+    /// overlap, the one added later wins (a bar segment's green interval over its black one).
+    /// </summary>
     public class IntervalMapperBase<T, TInterval, TList, TProvider> where TInterval : IInterval<T> where TList : ICollection<TInterval>, new()
     {
         public IntervalMapperBase() { Intervals = new TList(); }
@@ -126,11 +129,12 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         public T Map(VariantValue value)
         {
             double d = value.Double;
+            T result = DefaultValue;
             foreach (TInterval interval in Intervals)
             {
-                if (d >= interval.Start && d <= interval.End) return interval.Value;
+                if (d >= interval.Start && d <= interval.End) result = interval.Value;
             }
-            return DefaultValue;
+            return result;
         }
     }
 

@@ -35,7 +35,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             using (Pen p = new Pen(Color.DimGray)) g.DrawEllipse(p, Left, Top, Math.Max(1, Width - 1), Math.Max(1, Height - 1));
             TextHorizontalAlignment = "Center";
             TextVerticalAlignment = "Center";
-            PaintText(g, Value.Double.ToString("0.#", CultureInfo.InvariantCulture), Color.White);
+            PaintText(g, Value.Double.ToString("0.#", CultureInfo.InvariantCulture), Foreground);
         }
     }
 }
