@@ -108,9 +108,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// <summary>The bindings of one element.</summary>
     public class BindingsCF : List<DynamicBinding>
     {
-        readonly BaseObject m_Owner;
+        readonly BindableObject m_Owner;
 
-        public BindingsCF(BaseObject owner) { m_Owner = owner; }
+        public BindingsCF(BindableObject owner) { m_Owner = owner; }
 
         public new void Add(DynamicBinding binding)
         {
@@ -454,7 +454,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public override void Paint(System.Drawing.Graphics g)
         {
-            PaintBox(g, Background, BorderBrush ?? (ReadOnly ? null : new BrushCF(Color.DimGray)));
+            PaintBox(g, Transparent ? null : Background, BorderBrush ?? (ReadOnly ? null : new BrushCF(Color.DimGray)));
             PaintText(g, FormattedValue, Foreground);
         }
     }

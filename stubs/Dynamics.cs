@@ -115,7 +115,10 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         public T Value { get; set; }
     }
 
-    /// <summary>Maps a value to the value of the first interval that holds it, else DefaultValue.</summary>
+    /// <summary>
+    /// Maps a value to the value of the interval that holds it, else DefaultValue; where intervals
+    /// overlap, the one added later wins (a bar segment's green interval over its black one).
+    /// </summary>
     public class IntervalMapperBase<T, TInterval, TList, TProvider> where TInterval : IInterval<T> where TList : ICollection<TInterval>, new()
     {
         public IntervalMapperBase() { Intervals = new TList(); }
@@ -126,11 +129,12 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         public T Map(VariantValue value)
         {
             double d = value.Double;
+            T result = DefaultValue;
             foreach (TInterval interval in Intervals)
             {
-                if (d >= interval.Start && d <= interval.End) return interval.Value;
+                if (d >= interval.Start && d <= interval.End) result = interval.Value;
             }
-            return DefaultValue;
+            return result;
         }
     }
 
@@ -243,7 +247,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
         readonly DataItemBase m_Item;
         readonly DataSourceUpdateMode m_Mode;
         readonly IValueConverterCF m_Converter;
-        BaseObject m_Element;
+        BindableObject m_Element;
         PropertyInfo m_Property;
 
         public DynamicBinding(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode dataSourceUpdateMode, IValueConverterCF converter)
@@ -258,13 +262,13 @@ namespace Peldevio.ApplicationFramework.Common.Data
         public new string PropertyName { get { return m_PropertyName; } }
         public DataItemBase DataItem { get { return m_Item; } }
 
-        internal void Attach(BaseObject element)
+        internal void Attach(BindableObject element)
         {
             m_Element = element;
             m_Property = element.GetType().GetProperty(m_PropertyName);
             if (m_Property == null) throw new ArgumentException(element.GetType().Name + " has no property " + m_PropertyName);
             m_Item.ValueChange += ItemValueChange;
-            if (m_Mode != DataSourceUpdateMode.Never) element.UserChanged += ElementUserChanged;
+            if (m_Mode != DataSourceUpdateMode.Never) ((BaseObject)element).UserChanged += ElementUserChanged;
             Push();
         }
 
@@ -273,7 +277,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
         void Push()
         {
             m_Property.SetValue(m_Element, m_Converter.Convert(m_Item.Value, m_Property.PropertyType), null);
-            m_Element.Invalidate();
+            if (m_Element is BaseObject) ((BaseObject)m_Element).Invalidate();
         }
 
         void ElementUserChanged(object sender, PropertyChangedEventArgs e)
