@@ -101,6 +101,12 @@ namespace Peldevio.ApplicationFramework.Generated
 
         #region Setup and sensor screens
 
+        static Display_Units m_Display_Units;
+        public static Display_Units Display_Units { get { return Create(ref m_Display_Units); } }
+
+        static Hardware_Setup m_Hardware_Setup;
+        public static Hardware_Setup Hardware_Setup { get { return Create(ref m_Hardware_Setup); } }
+
         #endregion
 
         #region More menu and services
@@ -119,6 +125,24 @@ namespace Peldevio.ApplicationFramework.Generated
 
         static Over_Pressure m_Over_Pressure;
         public static Over_Pressure Over_Pressure { get { return Create(ref m_Over_Pressure); } }
+
+        static Hours m_Hours;
+        public static Hours Hours { get { return Create(ref m_Hours); } }
+
+        static HMI_Diagnostics m_HMI_Diagnostics;
+        public static HMI_Diagnostics HMI_Diagnostics { get { return Create(ref m_HMI_Diagnostics); } }
+
+        static Audit_Trail m_Audit_Trail;
+        public static Audit_Trail Audit_Trail { get { return Create(ref m_Audit_Trail); } }
+
+        static Network_Settings m_Network_Settings;
+        public static Network_Settings Network_Settings { get { return Create(ref m_Network_Settings); } }
+
+        static PumpController m_PumpController;
+        public static PumpController PumpController { get { return Create(ref m_PumpController); } }
+
+        static SntpClientRootComponent m_SntpClientRootComponent;
+        public static SntpClientRootComponent SntpClientRootComponent { get { return Create(ref m_SntpClientRootComponent); } }
 
         #endregion
     }

@@ -69,6 +69,7 @@ namespace Peldevio.ApplicationFramework.Generated {
 			this.m_Rectangle7.Width = 496;
 			this.m_Text3.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
 			this.m_Text3.TextHorizontalAlignment = "Center";
+			this.m_Text3.TextVerticalAlignment = "Center";
 			this.m_AnalogNumeric1.Suffix = " %";
 			this.m_AnalogNumeric2.Suffix = " \u00b0C";
 			this.m_AnalogNumeric3.Suffix = " %";

@@ -70,6 +70,7 @@ namespace Peldevio.ApplicationFramework.Generated {
 			this.m_Rectangle7.Width = 496;
 			this.m_Text3.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
 			this.m_Text3.TextHorizontalAlignment = "Center";
+			this.m_Text3.TextVerticalAlignment = "Center";
 			// 
 			// m_btnResetJob
 			// 
@@ -78,6 +79,8 @@ namespace Peldevio.ApplicationFramework.Generated {
 			this.m_btnResetJob.Height = 60;
 			this.m_btnResetJob.Left = 300;
 			this.m_btnResetJob.Name = "m_btnResetJob";
+			this.m_btnResetJob.TextHorizontalAlignment = "Center";
+			this.m_btnResetJob.TextVerticalAlignment = "Center";
 			this.m_btnResetJob.Top = 400;
 			this.m_btnResetJob.Width = 220;
 			// 

@@ -100,6 +100,8 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Button1.Height = 46;
             this.m_Button1.Left = 159;
             this.m_Button1.Name = "m_Button1";
+            this.m_Button1.TextHorizontalAlignment = "Center";
+            this.m_Button1.TextVerticalAlignment = "Center";
             this.m_Button1.Top = 370;
             this.m_Button1.Width = 142;
             // 

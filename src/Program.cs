@@ -12,6 +12,10 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             Application.EnableVisualStyles();
             Globals.Tags.StartController();
+            // The services that the framework starts: the controller definition (its data items register
+            // with the controller layer) and the network time client.
+            GC.KeepAlive(Globals.PumpController);
+            GC.KeepAlive(Globals.SntpClientRootComponent);
             Globals.Logo_Screen.Show();
             Application.Run();
         }

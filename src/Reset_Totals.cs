@@ -25,6 +25,7 @@ using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.Recipe;
 using Peldevio.ApplicationFramework.Tools.ScriptModule;
 using Peldevio.ApplicationFramework.Tools.Security;
+using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 using Core.Controls.Api.Bindings.PropertyBinders;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Controls.Controls;

@@ -81,6 +81,8 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_btnZero.Height = 46;
             this.m_btnZero.Left = 40;
             this.m_btnZero.Name = "m_btnZero";
+            this.m_btnZero.TextHorizontalAlignment = "Center";
+            this.m_btnZero.TextVerticalAlignment = "Center";
             this.m_btnZero.Top = 133;
             this.m_btnZero.Width = 142;
             // 
@@ -89,6 +91,8 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Button2.Height = 46;
             this.m_Button2.Left = 217;
             this.m_Button2.Name = "m_Button2";
+            this.m_Button2.TextHorizontalAlignment = "Center";
+            this.m_Button2.TextVerticalAlignment = "Center";
             this.m_Button2.Top = 133;
             this.m_Button2.Width = 142;
             // 

@@ -315,13 +315,6 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
         public int MaximumAlarmRows { get; set; }
     }
 
-    public class AlarmColumnInfo : IColumnInfo
-    {
-        public double ColumnWidth { get; set; }
-        public string HeaderName { get; set; }
-        public string MappingName { get; set; }
-    }
-
     /// <summary>The alarm list of the alarm server: a header row and one row (two lines) per alarm of the filter's groups.</summary>
     public class AlarmViewer : BaseObject
     {
@@ -438,5 +431,16 @@ namespace Peldevio.ApplicationFramework.Controls.Script
     {
         public void AcknowledgeAll() { ((AlarmViewer)Target).AcknowledgeAll(); }
         public void ClearNormalAlarms() { ((AlarmViewer)Target).ClearNormalAlarms(); }
+    }
+}
+
+namespace Peldevio.ApplicationFramework.Controls.Logic
+{
+    /// <summary>A column of a viewer: its header, width and the field it shows.</summary>
+    public class AlarmColumnInfo : IColumnInfo
+    {
+        public double ColumnWidth { get; set; }
+        public string HeaderName { get; set; }
+        public string MappingName { get; set; }
     }
 }

@@ -28,6 +28,12 @@ namespace Peldevio.ApplicationFramework.Interfaces
         bool IsCachedDeactivated { get; }
     }
 
+    public interface ITextRenderableControl
+    {
+        Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF BorderBrush { get; set; }
+        Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF BorderThickness { get; set; }
+    }
+
     public enum AnalogNumericDisplayFormat { Binary, Custom, Dec, Decimal, DecimalPoint, DecimalValue, Fixed, FixedPoint, N4, NumberOfDecimals, RealTime, Scientific, StringTable_DynamicDecimals }
 
     public interface IInterval<T>
@@ -263,7 +269,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             format.Alignment = Align(TextHorizontalAlignment, StringAlignment.Near);
             format.LineAlignment = Align(TextVerticalAlignment, StringAlignment.Near);
             using (Font font = CreateFont())
-            using (SolidBrush b = new SolidBrush(color.A == 0 ? Color.Black : color))
+            using (SolidBrush b = new SolidBrush(!Enabled ? Color.Gray : color.A == 0 ? Color.Black : color))
             {
                 g.DrawString(text, font, b, new RectangleF(Left + indent, Top, Math.Max(Width - indent, 1), Math.Max(Height, 1)), format);
             }
@@ -299,7 +305,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
     public class ShapeCF : BaseObject { }
 
-    public class TextBase : FontObject { }
+    public class TextBase : FontObject, ITextRenderableControl { }
 
     public class TextBox : TextBase
     {
@@ -764,7 +770,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            BaseObject element = HitTest(e.Location);
+            BaseObject element = HitTest(e.Location) ?? SecurityExtender.LoginFor(e.Location);
             if (element != null) element.PerformClick();
             Invalidate();
         }

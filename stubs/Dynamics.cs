@@ -13,14 +13,21 @@ using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
 
-namespace Peldevio.ApplicationFramework.Common.Dynamics
+namespace Core.Controls.Api.Bindings.PropertyBinders
 {
+    using Peldevio.ApplicationFramework.Interfaces;
+
     /// <summary>Converts a tag value into a property value, and an edited property value back.</summary>
     public interface IValueConverterCF
     {
         object Convert(VariantValue value, Type targetType);
         VariantValue ConvertBack(object value);
     }
+}
+
+namespace Peldevio.ApplicationFramework.Common.Dynamics
+{
+    using Core.Controls.Api.Bindings.PropertyBinders;
 
     /// <summary>Base of the converters; ExpressionName runs the value through that method of Expressions first.</summary>
     public abstract class ConverterBaseCF : IValueConverterCF
@@ -217,6 +224,7 @@ namespace Peldevio.ApplicationFramework.Common
 namespace Peldevio.ApplicationFramework.Common.Data
 {
     using Peldevio.ApplicationFramework.Common.Dynamics;
+    using Core.Controls.Api.Bindings.PropertyBinders;
 
     /// <summary>An element that takes bindings.</summary>
     public class BindableObject

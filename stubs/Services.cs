@@ -4,6 +4,7 @@
 // (user;password;Group1,Group2), copied beside the program.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
@@ -40,7 +41,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
     public enum AccessDeniedActions { None, Disable, Hide }
 
     [Flags]
-    public enum VisibilityModes { Visible = 1, Collapsed = 2 }
+    public enum VisibilityModes { Visible = 1, Collapsed = 2, Disable = 4 }
 }
 
 namespace Core.Api.Service
@@ -56,6 +57,9 @@ namespace Core.Api.Service
         {
             s_Services[typeof(IScreenManager)] = new ScreenManagerService();
             s_Services[typeof(IBacklightService)] = new BacklightService();
+            s_Services[typeof(INetworkService)] = new NetworkService();
+            s_Services[typeof(IDateTimeEditService)] = new DateTimeEditService();
+            s_Services[typeof(Peldevio.ApplicationFramework.Interfaces.Storage.IDatabaseImportExportService)] = new DatabaseImportExportService();
         }
 
         public static T GetService<T>() { return (T)s_Services[typeof(T)]; }
@@ -146,6 +150,14 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
                 entry.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), entry.UserName, entry.Message }) + Environment.NewLine);
         }
 
+        /// <summary>The audit log as a table: a header row, then one row per entry.</summary>
+        public List<string[]> Rows()
+        {
+            List<string[]> rows = new List<string[]> { new string[] { "Description", "ValueBefore", "ValueAfter", "TimeStamp", "UserName", "Message" } };
+            foreach (AuditEntry e in m_Entries) rows.Add(new string[] { e.Description, e.ValueBefore, e.ValueAfter, e.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), e.UserName, e.Message });
+            return rows;
+        }
+
         public virtual void ConnectDataBindings() { }
         protected virtual void ApplyLanguage() { }
         protected virtual void Dispose(bool disposing) { }
@@ -160,6 +172,9 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
         public bool IsStarted { get; private set; }
 
         public void Start() { IsStarted = true; }
+
+        /// <summary>The logged table: a header row only, as no log items are configured.</summary>
+        public List<string[]> Rows() { return new List<string[]> { new string[] { "TimeStamp" } }; }
     }
 }
 
@@ -215,6 +230,46 @@ namespace Peldevio.ApplicationFramework.Tools.Security
         }
 
         public void Logout() { Peldevio.ApplicationFramework.Generated.Globals.Tags.SystemTagCurrentUser.Value = ""; }
+
+        /// <summary>Whether the current user is in one of the groups (None: anyone).</summary>
+        public bool IsPermitted(SecurityGroups groups)
+        {
+            if (groups == SecurityGroups.None) return true;
+            string current = Peldevio.ApplicationFramework.Generated.Globals.Tags.SystemTagCurrentUser.Value.ToString();
+            foreach (ISecurityUser user in m_Users)
+            {
+                if (user.Username != current) continue;
+                foreach (SecurityGroups flag in Enum.GetValues(typeof(SecurityGroups)))
+                {
+                    if (flag == SecurityGroups.None || (groups & flag) == 0) continue;
+                    DescriptionAttribute[] names = (DescriptionAttribute[])typeof(SecurityGroups).GetField(flag.ToString()).GetCustomAttributes(typeof(DescriptionAttribute), false);
+                    string name = names.Length > 0 ? names[0].Description : flag.ToString();
+                    foreach (ISecurityGroup group in user.SecurityGroups) if (group.GroupName == name) return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>Asks for a user name and password and logs that user in; returns whether it did.</summary>
+        public bool ShowLoginDialog()
+        {
+            using (Form dialog = new Form())
+            {
+                TextBox user = new TextBox { Left = 90, Top = 10, Width = 150 };
+                TextBox password = new TextBox { Left = 90, Top = 40, Width = 150, UseSystemPasswordChar = true };
+                Button ok = new Button { Text = "OK", Left = 90, Top = 70, DialogResult = DialogResult.OK };
+                dialog.Text = "Login";
+                dialog.ClientSize = new System.Drawing.Size(250, 100);
+                dialog.StartPosition = FormStartPosition.CenterScreen;
+                dialog.Controls.Add(new Label { Text = "User", Left = 10, Top = 13, Width = 75 });
+                dialog.Controls.Add(user);
+                dialog.Controls.Add(new Label { Text = "Password", Left = 10, Top = 43, Width = 75 });
+                dialog.Controls.Add(password);
+                dialog.Controls.Add(ok);
+                dialog.AcceptButton = ok;
+                return dialog.ShowDialog() == DialogResult.OK && Login(user.Text, password.Text);
+            }
+        }
 
         /// <summary>Lists the users and their groups.</summary>
         public void ShowUsersDialog()

@@ -187,11 +187,16 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
     /// <summary>A value of the panel itself: the clock and the current user are read from the system.</summary>
     public class SystemDataItem : DataItemBase
     {
+        /// <summary>The panel clock's difference from the host clock (set by the date/time dialog).</summary>
+        public static TimeSpan ClockOffset { get; set; }
+
+        public static DateTime Now { get { return DateTime.Now + ClockOffset; } }
+
         public override VariantValue Value
         {
             get
             {
-                DateTime now = DateTime.Now;
+                DateTime now = Now;
                 switch (Name)
                 {
                     case "SystemTagDayofWeek": return (int)now.DayOfWeek;
@@ -201,6 +206,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                     case "SystemTagHour": return now.Hour;
                     case "SystemTagMinute": return now.Minute;
                     case "SystemTagSecond": return now.Second;
+                    case "SystemTagCurrentUser": return base.Value.Value is string ? base.Value : "";
                     default: return base.Value;
                 }
             }
@@ -273,10 +279,16 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             }
         }
 
-        /// <summary>Chooses the active controllers: the stand-in has the one controller only.</summary>
+        /// <summary>The controller definitions registered with the controller layer.</summary>
+        public static readonly List<DataSourceContainer> Controllers = new List<DataSourceContainer>();
+
+        /// <summary>Chooses the active controllers: the stand-in lists the registered ones, all active.</summary>
         public void SetActiveControllers()
         {
-            System.Windows.Forms.MessageBox.Show("Active controller: pump controller (values file " + m_ValuesFile + ")", "Station IP Settings");
+            List<string> lines = new List<string>();
+            foreach (DataSourceContainer c in Controllers) lines.Add(c.GetType().Name + ": " + c.Driver + ", " + c.DataItems.Count + " data items");
+            lines.Add("Values file: " + m_ValuesFile);
+            System.Windows.Forms.MessageBox.Show(string.Join(Environment.NewLine, lines.ToArray()), "Station IP Settings");
         }
 
         protected virtual void ApplyLanguage() { }

@@ -1,0 +1,104 @@
+using System;
+using System.IO;
+using Peldevio.ApplicationFramework.Controls.Controls;
+using Peldevio.ApplicationFramework.Generated;
+using Xunit;
+
+namespace PumpPanel.Tests
+{
+    public class MoreTests
+    {
+        static Tags T { get { return Globals.Tags; } }
+
+        /// <summary>The element of that name (the screen's own, where the template has one of the same name).</summary>
+        static BaseObject Element(Form screen, string name)
+        {
+            return screen.DrawingPrimitives.FindLast(e => e.Name == name);
+        }
+
+        static void Tap(Form screen, string name)
+        {
+            Element(screen, name).PerformClick();
+        }
+
+        [Fact]
+        public void AdministratorLoginEnablesItsEntriesUntilLogout()
+        {
+            Globals.More.Show();
+            Assert.False(Element(Globals.More, "m_btnAudit").Enabled);
+            Assert.True(Globals.Security.Login("admin", "3333"));
+            Assert.True(T.Global_UserLoggedIn.Value.Bool);
+            Assert.True(T.Global_SupervisorLoggedIn.Value.Bool);
+            Assert.True(Element(Globals.More, "m_btnAudit").Enabled);
+            Assert.False(Element(Globals.More, "m_Button8").Enabled); // OEM
+            Assert.True(Element(Globals.More, "m_btnLogOut").Visible);
+
+            // LOGOUT's own action (its other one shows Logo_Screen, whose first opening belongs to StartTests).
+            Globals.Security.Logout();
+            Assert.False(T.Global_UserLoggedIn.Value.Bool);
+            Assert.False(T.Global_SupervisorLoggedIn.Value.Bool);
+            Assert.False(Element(Globals.More, "m_btnAudit").Enabled);
+
+            Assert.True(Globals.Security.Login("operator", "1111"));
+            Assert.True(T.Global_UserLoggedIn.Value.Bool);
+            Assert.False(T.Global_SupervisorLoggedIn.Value.Bool);
+            Globals.Security.Logout();
+        }
+
+        [Fact]
+        public void NavigationsAreListedAndExported()
+        {
+            T.Units_Imperial_or_Metric.Value = 1;
+            Globals.More.Show();
+            Tap(Globals.More, "m_Text5");
+            Assert.Same(Globals.GaugePanel4_Metric, Form.Current);
+            T.Units_Imperial_or_Metric.Value = 0;
+            Globals.More.Show();
+            Tap(Globals.More, "m_btnHours");
+            Assert.Same(Globals.Hours, Form.Current);
+
+            Globals.Audit_Trail.Show();
+            string[] newest = Globals.AuditTrail.Rows()[Globals.AuditTrail.Rows().Count - 1];
+            Assert.Equal(new[] { "Show Screen Hours", "m_btnHours", "Click" }, new[] { newest[0], newest[1], newest[2] });
+            File.Delete("Database/AuditLog.txt");
+            Tap(Globals.Audit_Trail, "m_Button1");
+            string export = File.ReadAllText("Database/AuditLog.txt");
+            Assert.Contains("Show Screen Hours\tm_btnHours\tClick", export);
+            Assert.Contains("Database Export\tm_Button1\tMouseUp", export);
+        }
+
+        [Fact]
+        public void JobResetStartsTheJobHoursFromTheCurrentHours()
+        {
+            T.EngineHours.Value = 1250.5;
+            T.PumpHours.Value = 800;
+            Globals.Hours.Show();
+            Tap(Globals.Hours, "m_btnResetJob");
+            Assert.Equal(0, T.JobEngineHours.Value.Double);
+            Assert.Equal(0, T.JobPumpHours.Value.Double);
+            T.EngineHours.Value = 1252.5;
+            Assert.Equal(2, T.JobEngineHours.Value.Double);
+        }
+
+        [Fact]
+        public void ResetTotalsYesWritesNineThenCloses()
+        {
+            T.ButtonPress.Value = 0;
+            Globals.Reset_Totals.Show();
+            Tap(Globals.Reset_Totals, "m_btnReset");
+            Assert.Equal(9, T.ButtonPress.Value.Int);
+            Assert.False(Globals.Reset_Totals.IsOpen);
+        }
+
+        [Fact]
+        public void LeavingNetworkSettingsSendsThePanelClock()
+        {
+            Globals.Network_Settings.Show();
+            DateTime now = DateTime.Now;
+            Globals.More.Show();
+            string sent = T.DateTime.Value.ToString();
+            Assert.Equal(13, sent.Length);
+            Assert.StartsWith(((int)now.DayOfWeek).ToString() + now.ToString("MMddyyHH"), sent);
+        }
+    }
+}
