@@ -5,10 +5,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Collections.ObjectModel;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.Activities;
-    using System.Workflow.Activities.Rules;
     using Core.Controls.Api.Bindings.PropertyBinders;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Common;
@@ -26,7 +22,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Controls.XYGraph;
     using Peldevio.ApplicationFramework.Generated;
     using Peldevio.ApplicationFramework.Controls.Navigation;
-    using Peldevio.ApplicationFramework.Generated.RecipeGroups;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Common.Scripting;
     using Peldevio.ApplicationFramework.Common.Scripting.Triggers;
@@ -536,7 +531,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // The action is logged before the screen changes, so the audit entry is written even
             // if showing Languages fails.
             GlobalsBase.AuditTrailService.LogAction("m_Button3", "MouseUp", "Show Screen", "Languages", "Default", "");
-            this.Globals.Languages.Show();
+            Globals.Languages.Show();
         }
 
         private void m_Text2_Action_MouseUp(object sender, System.EventArgs e)
@@ -544,7 +539,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Tapping the caption text does the same thing as Button3: it logs the action and
             // opens Languages.
             GlobalsBase.AuditTrailService.LogAction("m_Text2", "MouseUp", "Show Screen", "Languages", "Default", "");
-            this.Globals.Languages.Show();
+            Globals.Languages.Show();
         }
 
         private void m_Text41_Action_MouseUp(object sender, System.EventArgs e)
@@ -552,13 +547,13 @@ namespace Peldevio.ApplicationFramework.Generated
             // The Back label and the arrow picture both return to More, and each logs under its
             // own control name.
             GlobalsBase.AuditTrailService.LogAction("m_Text41", "MouseUp", "Show Screen", "More", "Default", "");
-            this.Globals.More.Show();
+            Globals.More.Show();
         }
 
         private void m_Picture2_Action_MouseUp(object sender, System.EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Picture2", "MouseUp", "Show Screen", "More", "Default", "");
-            this.Globals.More.Show();
+            Globals.More.Show();
         }
 
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
@@ -659,7 +654,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // The screen writes 6 to Global_CurrentScreen on every Opened event. Because
             // IsCacheable is true, a reopened cached instance still updates the tag this way.
-            this.Globals.Tags.Global_CurrentScreen.Value = 6;
+            Globals.Tags.Global_CurrentScreen.Value = 6;
         }
     }
 }

@@ -29,8 +29,6 @@ namespace Peldevio.ApplicationFramework.Generated
    using Peldevio.ApplicationFramework.Controls.PlotControl;
    using Peldevio.ApplicationFramework.Controls.Script;
    using Peldevio.ApplicationFramework.Controls.Symbol;
-   using Peldevio.ApplicationFramework.MessageLibrary.General;
-   using Peldevio.ApplicationFramework.MessageLibrary.Pressure;
    using Peldevio.ApplicationFramework.Tools.OpcClient;
    using Peldevio.ApplicationFramework.Tools.InstalledAddInAttributes;
    
@@ -42,7 +40,7 @@ namespace Peldevio.ApplicationFramework.Generated
    /// state.
    /// </summary>
    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-   public class Pump_Oil_Pressure : Peldevio.ApplicationFramework.Controls.Controls.Background
+   public class Pump_Oil_Pressure : Background
    {
       
       private Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF m_SymbolControl2;

@@ -50,11 +50,11 @@ namespace Peldevio.ApplicationFramework.Generated
         
         private AnalogNumeric m_AnalogNumeric1;
         
-        private Label m_Text1;
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text1;
         
         private AnalogNumeric m_AnalogNumeric2;
         
-        private Label m_Text2;
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text2;
         
         /// <summary>
         /// Shows and edits the stored full-scale counts. The full-scale capture button overwrites
@@ -62,24 +62,24 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private AnalogNumeric m_numFullScaleCounts;
         
-        private Label m_Text3;
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text3;
         
-        private Button m_btnGetFullScale;
+        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnGetFullScale;
         
         private AnalogNumeric m_AnalogNumeric4;
         
-        private Label m_Text6;
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text6;
         
         /// <summary>
         /// Shows and edits the stored min-scale counts. The min-scale capture button overwrites it.
         /// </summary>
         private AnalogNumeric m_numMinScaleCounts;
         
-        private Label m_Text7;
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text7;
         
-        private Button m_btnGetMinScale;
+        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnGetMinScale;
         
-        private Label m_Text8;
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text8;
         
         private PictureCF m_Picture2;
         
@@ -91,19 +91,19 @@ namespace Peldevio.ApplicationFramework.Generated
         
         private PictureCF m_Picture1;
         
-        private Label m_Text15;
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text15;
         
-        private Button m_btnSave;
+        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnSave;
         
-        private Label m_lblSave;
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_lblSave;
         
-        private Label m_Text9;
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text9;
         
-        private Label m_Text10;
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text10;
         
         private RectangleCF m_Rectangle7;
         
-        private Label m_Text5;
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text5;
         
         /// <summary>
         /// Set only at the end of InitializeComponent. It gates both AddControlsAndPrimitives and

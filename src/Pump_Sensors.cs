@@ -521,7 +521,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // screen fails. The fourth argument names the screen that opens, and must be kept in
             // step with the Globals member called on the next line.
             GlobalsBase.AuditTrailService.LogAction("m_Picture1", "MouseUp", "Show Screen", "Pump_Hardware_Setup", "Default", "");
-            this.Globals.Pump_Hardware_Setup.Show();
+            Globals.Pump_Hardware_Setup.Show();
         }
 
         /// <summary>
@@ -531,43 +531,43 @@ namespace Peldevio.ApplicationFramework.Generated
         private void m_text15_Action_MouseUp(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Text15", "MouseUp", "Show Screen", "Pump_Hardware_Setup", "Default", "");
-            this.Globals.Pump_Hardware_Setup.Show();
+            Globals.Pump_Hardware_Setup.Show();
         }
 
         private void m_button5_Action_Click(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button5", "Click", "Show Screen", "Pump_Rate", "Default", "");
-            this.Globals.Pump_Rate.Show();
+            Globals.Pump_Rate.Show();
         }
 
         private void m_button2_Action_Click(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button2", "Click", "Show Screen", "Pump_Oil_Pressure", "Default", "");
-            this.Globals.Pump_Oil_Pressure.Show();
+            Globals.Pump_Oil_Pressure.Show();
         }
 
         private void m_button3_Action_Click(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button3", "Click", "Show Screen", "Pump_Discharge_Pressure", "Default", "");
-            this.Globals.Pump_Discharge_Pressure.Show();
+            Globals.Pump_Discharge_Pressure.Show();
         }
 
         private void m_button1_Action_Click(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button1", "Click", "Show Screen", "Charge_Pressure", "Default", "");
-            this.Globals.Charge_Pressure.Show();
+            Globals.Charge_Pressure.Show();
         }
 
         private void m_button4_Action_Click(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button4", "Click", "Show Screen", "Pump_Oil_Temp", "Default", "");
-            this.Globals.Pump_Oil_Temp.Show();
+            Globals.Pump_Oil_Temp.Show();
         }
 
         private void m_button6_Action_Click(object sender, EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button6", "Click", "Show Screen", "Lube_Oil_Level", "Default", "");
-            this.Globals.Lube_Oil_Level.Show();
+            Globals.Lube_Oil_Level.Show();
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -683,7 +683,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // Marks this screen as current by writing 6 to the shared tag each time it opens. The
             // number must stay unique among screens that write this tag.
-            this.Globals.Tags.Global_CurrentScreen.Value = ((VariantValue)(6));
+            Globals.Tags.Global_CurrentScreen.Value = ((VariantValue)(6));
         }
     }
 }

@@ -71,7 +71,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// full-scale and minimum-scale tags and captures the live count into the scale tags.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
-	public class Trans_Oil_Temp : Peldevio.ApplicationFramework.Controls.Controls.Background
+	public class Trans_Oil_Temp : Background
 	{
 	    #region Fields
 

@@ -7,7 +7,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Windows.Forms;
     using System.Drawing.Drawing2D;
     using Peldevio.ApplicationFramework.Common.Localization;
-    using Common.Collections.Generic;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Core.Controls.Api.Input;
     using Peldevio.ApplicationFramework.Common;

@@ -7,7 +7,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Windows.Forms;
     using Common = Peldevio.ApplicationFramework.Common;
     using Controls = Peldevio.ApplicationFramework.Controls;
-    using Resources = Peldevio.ApplicationFramework.Generated.Resources;
     using Runtime = Peldevio.ApplicationFramework.Common.Runtime;
     using Interfaces = Peldevio.ApplicationFramework.Interfaces;
     using Symbol = Peldevio.ApplicationFramework.Controls.Symbol;
