@@ -74,6 +74,69 @@ namespace Peldevio.ApplicationFramework.Generated
 
         #region Setup and sensor screens
 
+        static Hardware_Setup m_Hardware_Setup;
+        public static Hardware_Setup Hardware_Setup { get { return Create(ref m_Hardware_Setup); } }
+
+        static Engine_Hardware m_Engine_Hardware;
+        public static Engine_Hardware Engine_Hardware { get { return Create(ref m_Engine_Hardware); } }
+
+        static Engine_Type m_Engine_Type;
+        public static Engine_Type Engine_Type { get { return Create(ref m_Engine_Type); } }
+
+        static Transmission_Hardware m_Transmission_Hardware;
+        public static Transmission_Hardware Transmission_Hardware { get { return Create(ref m_Transmission_Hardware); } }
+
+        static Transmission_Sensors m_Transmission_Sensors;
+        public static Transmission_Sensors Transmission_Sensors { get { return Create(ref m_Transmission_Sensors); } }
+
+        static Transmission_Type m_Transmission_Type;
+        public static Transmission_Type Transmission_Type { get { return Create(ref m_Transmission_Type); } }
+
+        static Trans_Oil_Pressure m_Trans_Oil_Pressure;
+        public static Trans_Oil_Pressure Trans_Oil_Pressure { get { return Create(ref m_Trans_Oil_Pressure); } }
+
+        static Trans_Oil_Temp m_Trans_Oil_Temp;
+        public static Trans_Oil_Temp Trans_Oil_Temp { get { return Create(ref m_Trans_Oil_Temp); } }
+
+        static Trans_Filter m_Trans_Filter;
+        public static Trans_Filter Trans_Filter { get { return Create(ref m_Trans_Filter); } }
+
+        static Pump_Hardware_Setup m_Pump_Hardware_Setup;
+        public static Pump_Hardware_Setup Pump_Hardware_Setup { get { return Create(ref m_Pump_Hardware_Setup); } }
+
+        static Pump_Sensors m_Pump_Sensors;
+        public static Pump_Sensors Pump_Sensors { get { return Create(ref m_Pump_Sensors); } }
+
+        static Pump_Characteristics m_Pump_Characteristics;
+        public static Pump_Characteristics Pump_Characteristics { get { return Create(ref m_Pump_Characteristics); } }
+
+        static Pump_Rate m_Pump_Rate;
+        public static Pump_Rate Pump_Rate { get { return Create(ref m_Pump_Rate); } }
+
+        static Pump_Oil_Pressure m_Pump_Oil_Pressure;
+        public static Pump_Oil_Pressure Pump_Oil_Pressure { get { return Create(ref m_Pump_Oil_Pressure); } }
+
+        static Pump_Oil_Temp m_Pump_Oil_Temp;
+        public static Pump_Oil_Temp Pump_Oil_Temp { get { return Create(ref m_Pump_Oil_Temp); } }
+
+        static Pump_Discharge_Pressure m_Pump_Discharge_Pressure;
+        public static Pump_Discharge_Pressure Pump_Discharge_Pressure { get { return Create(ref m_Pump_Discharge_Pressure); } }
+
+        static Charge_Pressure m_Charge_Pressure;
+        public static Charge_Pressure Charge_Pressure { get { return Create(ref m_Charge_Pressure); } }
+
+        static Lube_Oil_Level m_Lube_Oil_Level;
+        public static Lube_Oil_Level Lube_Oil_Level { get { return Create(ref m_Lube_Oil_Level); } }
+
+        static Display_Units m_Display_Units;
+        public static Display_Units Display_Units { get { return Create(ref m_Display_Units); } }
+
+        static Languages m_Languages;
+        public static Languages Languages { get { return Create(ref m_Languages); } }
+
+        static HMI_Setup m_HMI_Setup;
+        public static HMI_Setup HMI_Setup { get { return Create(ref m_HMI_Setup); } }
+
         #endregion
 
         #region More menu and services

@@ -4,6 +4,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Collections.Generic;
     using System.ComponentModel;
     using Peldevio.ApplicationFramework.Common;
+    using Peldevio.ApplicationFramework.Common.Alias.Entities;
     using Peldevio.ApplicationFramework.Common.Data;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Extensions.Flow;

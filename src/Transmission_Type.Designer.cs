@@ -10,7 +10,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Runtime = Peldevio.ApplicationFramework.Common.Runtime;
     using Interfaces = Peldevio.ApplicationFramework.Interfaces;
     using Symbol = Peldevio.ApplicationFramework.Controls.Symbol;
-    using SymbolLibrary = Peldevio.ApplicationFramework.Common.SymbolLibrary;
     using DynamicBinding =  Peldevio.ApplicationFramework.Common.Data.DynamicBinding;
     
     

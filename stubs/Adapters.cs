@@ -46,6 +46,14 @@ namespace Peldevio.ApplicationFramework.Controls.Script
     public class GroupCFAdapter : ControlCFAdapter { }
     public class MeterCFAdapter : ControlCFAdapter { }
 
+    public class CheckBoxCFAdapter : ControlCFAdapter { }
+    public class ComboBoxCFAdapter : ControlCFAdapter { }
+
+    public class RadioButtonCFAdapter : ControlCFAdapter
+    {
+        public bool Checked { get { return ((Controls.RadioButton)Target).Checked; } set { ((Controls.RadioButton)Target).Checked = value; } }
+    }
+
     public class AnalogNumericCFAdapter : ControlCFAdapter
     {
         AnalogNumeric Numeric { get { return (AnalogNumeric)Target; } }

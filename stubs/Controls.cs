@@ -17,15 +17,24 @@ using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public enum FillDirection { None, NotSet, Solid, Horizontal, Vertical, ToRight, ToLeft, TopToBottom, BottomToTop, Top, Bottom, Left, Right, ForwardDiagonal, BackwardDiagonal, TopLeftToBottomRight, BottomRightToTopLeft, Center }
+    public enum FillDirection { None, NotSet, Solid, Horizontal, Vertical, ToRight, ToLeft, TopToBottom, BottomToTop, Top, Bottom, Left, Right, ForwardDiagonal, BackwardDiagonal, TopLeftToBottomRight, BottomRightToTopLeft, Center, Circular, Diagonal, Diagonal135, DiagonalRight, DiagonalToLeft, DiagonalToRight, Down, ExponentialLeftToRight, FillAll, FillNone, FromTopLeft, FromTopLeftToLowerRight, GammaToDark, Gradient, Horizontally, LeftToRight, NoFill, Normal, Radial, SingleColorFill, SoftHorizontal, SolidColor, SolidFill, ToBottom, TopBottom, TopDown, ULBR, UpperRightToLowerLeft, VerticalCenter, VerticalFromBottom, toDown }
 
-    public enum ScreenBorderStyle { None, TypicalBorder, NotScaled, Fixed, Fixed3D, FixedSingle }
+    public enum ScreenBorderStyle { None, TypicalBorder, NotScaled, Fixed, Fixed3D, FixedSingle, Custom, FixedDialog, Inline3D, Normal, Raised, SimpleBorder, SizableToolWindow, StickyBorder, ThinLine, ThreeDFaceThin, ThreeDThick, User, VisibleBorder }
 
     public enum DateTimeDisplayFormat { ShortTime, LongTime, ShortDate, LongDate, ShortDateTime, LongDateTime }
 
     public interface IScreen
     {
         bool IsCachedDeactivated { get; }
+    }
+
+    public enum AnalogNumericDisplayFormat { Binary, Custom, Dec, Decimal, DecimalPoint, DecimalValue, Fixed, FixedPoint, N4, NumberOfDecimals, RealTime, Scientific, StringTable_DynamicDecimals }
+
+    public interface IInterval<T>
+    {
+        double Start { get; set; }
+        double End { get; set; }
+        T Value { get; set; }
     }
 }
 
@@ -52,7 +61,7 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
         public static implicit operator BrushCF(Color color) { return new BrushCF(color); }
     }
 
-    public enum LightAngle { DegreesCCW315, Top, Bottom, Left, Right, LeftTop, RightTop, LeftBottom, RightBottom, TopLeft, TopRight, BottomLeft, BottomRight, Ang315 }
+    public enum LightAngle { DegreesCCW315, Top, Bottom, Left, Right, LeftTop, RightTop, LeftBottom, RightBottom, TopLeft, TopRight, BottomLeft, BottomRight, Ang315, Degree315, DiagonalBottomRight, N45_315, OneThirty, SW, Up, UpperLeft, UpperRight }
 
     public class BitmapEffectCF
     {
@@ -166,7 +175,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool Transparent { get; set; }
         public bool ForceTransparency { get; set; }
         public bool RequiresTransparency { get; set; }
-        public int VisualPropertiesHashCode { get; set; }
+        public object VisualPropertiesHashCode { get; set; }
         public BitmapEffectCF BitmapEffect { get; set; }
         public string SymbolName { get; set; }
         public int SymbolWidth { get; set; }
@@ -243,7 +252,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             }
         }
 
-        protected void PaintText(System.Drawing.Graphics g, string text, Color color)
+        protected void PaintText(System.Drawing.Graphics g, string text, Color color, int indent = 0)
         {
             if (string.IsNullOrEmpty(text)) return;
             StringFormat format = new StringFormat();
@@ -252,7 +261,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             using (Font font = CreateFont())
             using (SolidBrush b = new SolidBrush(color.A == 0 ? Color.Black : color))
             {
-                g.DrawString(text, font, b, new RectangleF(Left, Top, Math.Max(Width, 1), Math.Max(Height, 1)), format);
+                g.DrawString(text, font, b, new RectangleF(Left + indent, Top, Math.Max(Width - indent, 1), Math.Max(Height, 1)), format);
             }
         }
 
@@ -442,6 +451,99 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             PaintBox(g, Background, BorderBrush ?? (ReadOnly ? null : new BrushCF(Color.DimGray)));
             PaintText(g, FormattedValue, Foreground);
+        }
+    }
+
+    /// <summary>A check box: a click toggles Checked.</summary>
+    public class CheckBox : BaseObject
+    {
+        bool m_Checked;
+
+        public bool Checked { get { return m_Checked; } set { m_Checked = value; Invalidate(); } }
+
+        public override bool IsClickTarget { get { return true; } }
+
+        public override void PerformClick()
+        {
+            base.PerformClick();
+            Checked = !Checked;
+            OnUserChanged("Checked");
+        }
+
+        public override void Paint(System.Drawing.Graphics g)
+        {
+            PaintBox(g, Background, null);
+            int y = Top + Math.Max(0, (Height - 14) / 2);
+            g.DrawRectangle(Pens.Black, Left + 2, y, 14, 14);
+            if (Checked) g.FillRectangle(Brushes.Black, Left + 5, y + 3, 9, 9);
+            PaintText(g, Text, Foreground, 20);
+        }
+    }
+
+    /// <summary>A radio button: shows Checked; a click raises Click (the screen sets Checked).</summary>
+    public class RadioButton : BaseObject
+    {
+        bool m_Checked;
+
+        public bool Checked { get { return m_Checked; } set { m_Checked = value; Invalidate(); } }
+
+        public override void Paint(System.Drawing.Graphics g)
+        {
+            PaintBox(g, Background, null);
+            int y = Top + Math.Max(0, (Height - 14) / 2);
+            g.DrawEllipse(Pens.Black, Left + 2, y, 14, 14);
+            if (Checked) g.FillEllipse(Brushes.Black, Left + 5, y + 3, 9, 9);
+            PaintText(g, Text, Foreground, 20);
+        }
+    }
+
+    /// <summary>A drop-down list of the intervals of IntervalMapper; choosing one sets Value to its Start.</summary>
+    public class ComboBox : BaseObject
+    {
+        VariantValue m_Value;
+
+        public StringIntervalMapperCF IntervalMapper { get; set; }
+        public string[] Texts { get; set; }
+        public VariantValue Value { get { return m_Value; } set { m_Value = value; Invalidate(); } }
+
+        public override bool IsClickTarget { get { return true; } }
+
+        string Caption(int index)
+        {
+            return Texts != null && index < Texts.Length ? Texts[index] : new List<IInterval<string>>(IntervalMapper.Intervals)[index].Value;
+        }
+
+        /// <summary>The operator's choice of the entry at that index.</summary>
+        public void Select(int index)
+        {
+            Value = new List<IInterval<string>>(IntervalMapper.Intervals)[index].Start;
+            OnUserChanged("Value");
+        }
+
+        public override void PerformClick()
+        {
+            base.PerformClick();
+            if (!Enabled || IntervalMapper == null || Screen == null) return;
+            ContextMenuStrip menu = new ContextMenuStrip();
+            for (int i = 0; i < IntervalMapper.Intervals.Count; i++)
+            {
+                int index = i;
+                menu.Items.Add(Caption(i), null, delegate { Select(index); });
+            }
+            menu.Show(Screen, new Point(Left, Top + Height));
+        }
+
+        public override void Paint(System.Drawing.Graphics g)
+        {
+            PaintBox(g, new BrushCF(Color.White), new BrushCF(Color.DimGray));
+            string text = IntervalMapper == null ? "" : IntervalMapper.Map(Value);
+            int i = 0;
+            foreach (IInterval<string> interval in IntervalMapper == null ? new StringIntervalListCF() : IntervalMapper.Intervals)
+            {
+                if (Value.Double >= interval.Start && Value.Double <= interval.End) { text = Caption(i); break; }
+                i++;
+            }
+            PaintText(g, text + "  \u25BE", Foreground);
         }
     }
 

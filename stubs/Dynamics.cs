@@ -107,7 +107,7 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     }
 
     /// <summary>An interval [Start, End] and the value it maps to.</summary>
-    public class IntervalCF<T>
+    public class IntervalCF<T> : IInterval<T>
     {
         public double Start { get; set; }
         public double End { get; set; }
@@ -115,11 +115,11 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     }
 
     /// <summary>Maps a value to the value of the first interval that holds it, else DefaultValue.</summary>
-    public class IntervalMapperCF<TInterval, T> where TInterval : IntervalCF<T>
+    public class IntervalMapperBase<T, TInterval, TList, TProvider> where TInterval : IInterval<T> where TList : ICollection<TInterval>, new()
     {
-        public IntervalMapperCF() { Intervals = new List<TInterval>(); }
+        public IntervalMapperBase() { Intervals = new TList(); }
 
-        public List<TInterval> Intervals { get; private set; }
+        public TList Intervals { get; private set; }
         public T DefaultValue { get; set; }
 
         public T Map(VariantValue value)
@@ -133,11 +133,15 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         }
     }
 
+    public class IntervalMapperCF<TInterval, T> : IntervalMapperBase<T, TInterval, List<TInterval>, object> where TInterval : IntervalCF<T> { }
+
     public class BrushCFInterval : IntervalCF<BrushCF> { }
     public class BrushCFIntervalList : List<BrushCFInterval> { }
     public class BrushIntervalMapperCF : IntervalMapperCF<BrushCFInterval, BrushCF> { }
     public class StringIntervalCF : IntervalCF<string> { }
-    public class StringIntervalMapperCF : IntervalMapperCF<StringIntervalCF, string> { }
+    public class StringIntervalListCF : System.Collections.ObjectModel.Collection<IInterval<string>> { }
+    public class StringIntervalCFProvider { }
+    public class StringIntervalMapperCF : IntervalMapperBase<string, IInterval<string>, StringIntervalListCF, StringIntervalCFProvider> { }
     public class StringIntervalMapper : StringIntervalMapperCF { }
     public class SymbolInterval : IntervalCF<Peldevio.ApplicationFramework.Common.MultiSymbolItem> { }
     public class SymbolIntervalMapper : IntervalMapperCF<SymbolInterval, Peldevio.ApplicationFramework.Common.MultiSymbolItem> { }
@@ -314,5 +318,22 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
         public MultiLanguageResourceManager(Type type) { }
 
         public string GetText(string key, string fallback) { return fallback; }
+
+        /// <summary>Sets the texts property of a control from key and fallback pairs (each text is its fallback).</summary>
+        public void ApplyTexts(object control, string property, params string[] keysAndTexts)
+        {
+            string[] texts = new string[keysAndTexts.Length / 2];
+            for (int i = 0; i < texts.Length; i++) texts[i] = GetText(keysAndTexts[2 * i], keysAndTexts[2 * i + 1]);
+            PropertyInfo info = control.GetType().GetProperty(property);
+            if (info != null) info.SetValue(control, texts, null);
+        }
+    }
+}
+
+namespace Peldevio.ApplicationFramework.Common.MultiLanguage
+{
+    public static class MultiLanguageCFExtension
+    {
+        public static void ApplyResourcesOnForm(this Peldevio.ApplicationFramework.Controls.Controls.Form form) { form.ApplyResourcesOnForm(); }
     }
 }
