@@ -305,7 +305,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// <summary>A text.</summary>
     public class Label : TextBase
     {
-        public StringIntervalMapper TextIntervalMapper { get; set; }
+        public StringIntervalMapperCF TextIntervalMapper { get; set; }
 
         VariantValue m_Value;
 
@@ -538,10 +538,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             PaintBox(g, new BrushCF(Color.White), new BrushCF(Color.DimGray));
             string text = IntervalMapper == null ? "" : IntervalMapper.Map(Value);
             int i = 0;
-            foreach (IInterval<string> interval in IntervalMapper == null ? new StringIntervalListCF() : IntervalMapper.Intervals)
+            if (IntervalMapper != null)
             {
-                if (Value.Double >= interval.Start && Value.Double <= interval.End) { text = Caption(i); break; }
-                i++;
+                foreach (IInterval<string> interval in IntervalMapper.Intervals)
+                {
+                    if (Value.Double >= interval.Start && Value.Double <= interval.End) { text = Caption(i); break; }
+                    i++;
+                }
             }
             PaintText(g, text + "  \u25BE", Foreground);
         }

@@ -2,6 +2,7 @@
 // message-library texts, the expression and script module bases and the multi-language manager.
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
@@ -115,11 +116,11 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     }
 
     /// <summary>Maps a value to the value of the first interval that holds it, else DefaultValue.</summary>
-    public class IntervalMapperBase<T, TInterval, TList, TProvider> where TInterval : IInterval<T> where TList : ICollection<TInterval>, new()
+    public class IntervalMapperCF<TInterval, T> where TInterval : IInterval<T>
     {
-        public IntervalMapperBase() { Intervals = new TList(); }
+        public IntervalMapperCF() { Intervals = new Collection<TInterval>(); }
 
-        public TList Intervals { get; private set; }
+        public Collection<TInterval> Intervals { get; private set; }
         public T DefaultValue { get; set; }
 
         public T Map(VariantValue value)
@@ -133,13 +134,13 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         }
     }
 
-    public class IntervalMapperCF<TInterval, T> : IntervalMapperBase<T, TInterval, List<TInterval>, object> where TInterval : IntervalCF<T> { }
-
     public class BrushCFInterval : IntervalCF<BrushCF> { }
     public class BrushCFIntervalList : List<BrushCFInterval> { }
-    public class BrushIntervalMapperCF : IntervalMapperCF<BrushCFInterval, BrushCF> { }
+    public class IntervalProvider<TInterval, T> { }
+    public class IntervalMapperBase<T, TInterval, TList, TProvider> : IntervalMapperCF<TInterval, T> where TInterval : IInterval<T> { }
+    public class BrushIntervalMapperCF : IntervalMapperBase<BrushCF, BrushCFInterval, BrushCFIntervalList, IntervalProvider<BrushCFInterval, BrushCF>> { }
     public class StringIntervalCF : IntervalCF<string> { }
-    public class StringIntervalListCF : System.Collections.ObjectModel.Collection<IInterval<string>> { }
+    public class StringIntervalListCF : List<IInterval<string>> { }
     public class StringIntervalCFProvider { }
     public class StringIntervalMapperCF : IntervalMapperBase<string, IInterval<string>, StringIntervalListCF, StringIntervalCFProvider> { }
     public class StringIntervalMapper : StringIntervalMapperCF { }
