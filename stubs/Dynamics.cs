@@ -36,7 +36,7 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
 
         protected abstract object ConvertValue(VariantValue value, Type targetType);
 
-        public virtual VariantValue ConvertBack(object value) { return value is VariantValue ? (VariantValue)value : VariantValue.Parse(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)); }
+        public virtual VariantValue ConvertBack(object value) { return value is VariantValue ? (VariantValue)value : value is bool ? (VariantValue)(bool)value : VariantValue.Parse(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)); }
 
         /// <summary>Changes a value to the type of the bound property.</summary>
         public static object ChangeType(object value, Type targetType)
