@@ -63,10 +63,13 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
 
     public enum LightAngle { DegreesCCW315, Top, Bottom, Left, Right, LeftTop, RightTop, LeftBottom, RightBottom, TopLeft, TopRight, BottomLeft, BottomRight, Ang315, Degree315, DiagonalBottomRight, N45_315, OneThirty, SW, Up, UpperLeft, UpperRight }
 
+    public enum BitmapEffectType { None, DropShadow }
+
     public class BitmapEffectCF
     {
         public BitmapEffectCF() { }
         public BitmapEffectCF(int depth, int softness, LightAngle angle) { }
+        public BitmapEffectCF(BitmapEffectType type, int softness, LightAngle angle) { }
     }
 
     public class ThicknessCF
@@ -114,10 +117,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             base.Add(binding);
             binding.Attach(m_Owner);
         }
+
+        public void Add(System.Windows.Forms.Binding binding) { Add((DynamicBinding)binding); }
     }
 
     /// <summary>The base of every control and drawing primitive: placed, drawn and clicked.</summary>
-    public class BaseObject : ISupportInitialize
+    public class BaseObject : BindableObject, ISupportInitialize
     {
         bool m_Visible = true;
         bool m_Enabled = true;
@@ -134,7 +139,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public string Name { get; set; }
         public string ScreenOwnerName { get; set; }
-        public BindingsCF DataBindings { get; private set; }
         public int Left { get; set; }
         public int Top { get; set; }
         public int Width { get; set; }
@@ -333,7 +337,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public override void Paint(System.Drawing.Graphics g) { PaintBox(g, Fill, Stroke); }
     }
 
-    /// <summary>A straight line from (Left, Top) to (Left + Width, Top + Height).</summary>
+    /// <summary>A straight line from (X1, Y1) to (X2, Y2).</summary>
     public class Line : ShapeCF
     {
         public int X1 { get; set; }
@@ -344,17 +348,17 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public override void Paint(System.Drawing.Graphics g)
         {
             Color color = Stroke == null ? Color.Black : Stroke.StartColor;
-            using (Pen p = new Pen(color, (float)Math.Max(1, StrokeThickness))) g.DrawLine(p, Left, Top, Left + Width, Top + Height);
+            using (Pen p = new Pen(color, (float)Math.Max(1, StrokeThickness))) g.DrawLine(p, X1, Y1, X2, Y2);
         }
     }
 
     /// <summary>A push button with a text and a symbol (the symbol is absent).</summary>
-    public class Button : BaseObject
+    public class Button : TextBase
     {
         VariantValue m_Value;
 
         public SymbolIntervalMapper SymbolIntervalMapper { get; set; }
-        public StringIntervalMapper TextIntervalMapper { get; set; }
+        public StringIntervalMapperCF TextIntervalMapper { get; set; }
         public object TextValue { get; set; }
         public object TextWidth { get; set; }
         public object TextHeight { get; set; }
@@ -424,13 +428,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             if (!ReadOnly && Enabled) EnterValue();
         }
 
-        /// <summary>Asks the operator for a value, checks it against MinValue and MaxValue and writes it back.</summary>
+        /// <summary>Asks the operator for a value, checks it against MinValue and MaxValue (when ValidateValueOnInput) and writes it back.</summary>
         public void EnterValue()
         {
             string text = InputBox.Show(Name, Value.ToString());
             if (text == null) return;
             double d;
-            if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out d) || d < MinValue || d > MaxValue)
+            if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out d) || ValidateValueOnInput && (d < MinValue || d > MaxValue))
             {
                 MessageBox.Show("Enter a number from " + MinValue + " to " + MaxValue + ".", Name);
                 return;
@@ -538,13 +542,10 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             PaintBox(g, new BrushCF(Color.White), new BrushCF(Color.DimGray));
             string text = IntervalMapper == null ? "" : IntervalMapper.Map(Value);
             int i = 0;
-            if (IntervalMapper != null)
+            foreach (IInterval<string> interval in IntervalMapper == null ? new StringIntervalListCF() : IntervalMapper.Intervals)
             {
-                foreach (IInterval<string> interval in IntervalMapper.Intervals)
-                {
-                    if (Value.Double >= interval.Start && Value.Double <= interval.End) { text = Caption(i); break; }
-                    i++;
-                }
+                if (Value.Double >= interval.Start && Value.Double <= interval.End) { text = Caption(i); break; }
+                i++;
             }
             PaintText(g, text + "  \u25BE", Foreground);
         }
@@ -623,6 +624,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         bool m_Connected;
         bool m_Open;
         readonly FormAdapter m_Adapter;
+        readonly SecurityExtenderCF m_SecurityExtender = new SecurityExtenderCF();
 
         protected List<DynamicBinding> m_DynamicBindings = new List<DynamicBinding>();
 
@@ -650,6 +652,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public ushort? ScreenID { get; set; }
         public BrushCF Background { get; set; }
         public AdapterServiceCF AdapterService { get { return AdapterServiceCF.Instance; } }
+        public SecurityExtenderCF SecurityExtender { get { return m_SecurityExtender; } }
         public string ScreenTitle { get; set; }
         public string StyleName { get; set; }
         public bool IsOpen { get { return m_Open; } }
@@ -664,6 +667,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected virtual AliasInstancesCF CreateInstanceData() { return new AliasInstancesCF(); }
         protected virtual void BindAliases() { }
         public void ApplyResourcesOnForm() { Invalidate(); }
+
+        /// <summary>Logs the closing of this screen to the audit trail.</summary>
+        protected void LogClose(string controlName, string action, string description, string message)
+        {
+            Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction(controlName, action, description, Name, "Default", message);
+        }
 
         /// <summary>Shows the screen: in place of the current one, or over it for a popup.</summary>
         public new void Show()
@@ -816,7 +825,10 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
     using Peldevio.ApplicationFramework.Controls.Controls;
 
     /// <summary>A picture: a blank placeholder of its size.</summary>
-    public class PictureCF : PictureBase { }
+    public class SymbolBaseCF : PictureBase { }
+
+    /// <summary>A picture: a blank placeholder of its size.</summary>
+    public class PictureCF : SymbolBaseCF { }
 
     /// <summary>A multi-picture chosen by value: a blank placeholder of its size.</summary>
     public class SymbolCF : SymbolViewboxCF { }

@@ -116,11 +116,11 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     }
 
     /// <summary>Maps a value to the value of the first interval that holds it, else DefaultValue.</summary>
-    public class IntervalMapperCF<TInterval, T> where TInterval : IInterval<T>
+    public class IntervalMapperBase<T, TInterval, TList, TProvider> where TInterval : IInterval<T> where TList : ICollection<TInterval>, new()
     {
-        public IntervalMapperCF() { Intervals = new Collection<TInterval>(); }
+        public IntervalMapperBase() { Intervals = new TList(); }
 
-        public Collection<TInterval> Intervals { get; private set; }
+        public TList Intervals { get; private set; }
         public T DefaultValue { get; set; }
 
         public T Map(VariantValue value)
@@ -134,13 +134,14 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         }
     }
 
+    public class IntervalMapperCF<TInterval, T> : IntervalMapperBase<T, TInterval, List<TInterval>, object> where TInterval : IntervalCF<T> { }
+
     public class BrushCFInterval : IntervalCF<BrushCF> { }
-    public class BrushCFIntervalList : List<BrushCFInterval> { }
+    public class BrushCFIntervalList : System.Collections.ObjectModel.Collection<BrushCFInterval> { }
     public class IntervalProvider<TInterval, T> { }
-    public class IntervalMapperBase<T, TInterval, TList, TProvider> : IntervalMapperCF<TInterval, T> where TInterval : IInterval<T> { }
     public class BrushIntervalMapperCF : IntervalMapperBase<BrushCF, BrushCFInterval, BrushCFIntervalList, IntervalProvider<BrushCFInterval, BrushCF>> { }
     public class StringIntervalCF : IntervalCF<string> { }
-    public class StringIntervalListCF : List<IInterval<string>> { }
+    public class StringIntervalListCF : System.Collections.ObjectModel.Collection<IInterval<string>> { }
     public class StringIntervalCFProvider { }
     public class StringIntervalMapperCF : IntervalMapperBase<string, IInterval<string>, StringIntervalListCF, StringIntervalCFProvider> { }
     public class StringIntervalMapper : StringIntervalMapperCF { }
@@ -213,6 +214,12 @@ namespace Peldevio.ApplicationFramework.Common.Data
 {
     using Peldevio.ApplicationFramework.Common.Dynamics;
 
+    /// <summary>An element that takes bindings.</summary>
+    public class BindableObject
+    {
+        public BindingsCF DataBindings { get; protected set; }
+    }
+
     /// <summary>Creates the source object of a binding from its path ("Tags.Name").</summary>
     public static class DataItemProxyFactory
     {
@@ -230,7 +237,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
     /// Pushes the tag value through its converter into a property of the element; with
     /// OnPropertyChanged or OnValidation, an operator edit of that property is written back to the tag.
     /// </summary>
-    public class DynamicBinding
+    public class DynamicBinding : System.Windows.Forms.Binding
     {
         readonly string m_PropertyName;
         readonly DataItemBase m_Item;
@@ -240,6 +247,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
         PropertyInfo m_Property;
 
         public DynamicBinding(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode dataSourceUpdateMode, IValueConverterCF converter)
+            : base(propertyName, dataSource, dataMember, formattingEnabled, dataSourceUpdateMode)
         {
             m_PropertyName = propertyName;
             m_Item = (DataItemBase)dataSource;
@@ -247,7 +255,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
             m_Converter = converter ?? RawConverterCF.Default;
         }
 
-        public string PropertyName { get { return m_PropertyName; } }
+        public new string PropertyName { get { return m_PropertyName; } }
         public DataItemBase DataItem { get { return m_Item; } }
 
         internal void Attach(BaseObject element)
