@@ -194,7 +194,7 @@ namespace PumpPanel.Tests
             Assert.Equal(3, Globals.Tags.DisPress_Coeff0.Value.Double);
 
             Assert.False(SerialCom.SendQuery(PacketType.AINPACKET, 4, 0));
-            port.Read(5);
+            Assert.Equal(5, port.Read(5).Length); // sent, and not answered within the time
         }
 
         [Fact]
