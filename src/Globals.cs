@@ -97,9 +97,15 @@ namespace Peldevio.ApplicationFramework.Generated
         static Pressure_Test m_Pressure_Test;
         public static Pressure_Test Pressure_Test { get { return Create(ref m_Pressure_Test); } }
 
+        static Engine_Throttle m_Engine_Throttle;
+        public static Engine_Throttle Engine_Throttle { get { return Create(ref m_Engine_Throttle); } }
+
         #endregion
 
         #region Setup and sensor screens
+
+        static Engine_Hardware m_Engine_Hardware;
+        public static Engine_Hardware Engine_Hardware { get { return Create(ref m_Engine_Hardware); } }
 
         #endregion
 

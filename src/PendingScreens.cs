@@ -7,4 +7,5 @@ namespace Peldevio.ApplicationFramework.Generated
     public class Reset_Totals : Background { }
     public class Zero_Pressure : Background { }
     public class Over_Pressure : Background { }
+    public class Engine_Hardware : Background { }
 }
