@@ -65,9 +65,30 @@ namespace Peldevio.ApplicationFramework.Generated
         static Alarms m_Alarms;
         public static Alarms Alarms { get { return Create(ref m_Alarms); } }
 
+        static Engine_Alarms m_Engine_Alarms;
+        public static Engine_Alarms Engine_Alarms { get { return Create(ref m_Engine_Alarms); } }
+
+        static Transmission_Alarms m_Transmission_Alarms;
+        public static Transmission_Alarms Transmission_Alarms { get { return Create(ref m_Transmission_Alarms); } }
+
+        static Pump_Alarms m_Pump_Alarms;
+        public static Pump_Alarms Pump_Alarms { get { return Create(ref m_Pump_Alarms); } }
+
         #endregion
 
         #region Serial link and stall test
+
+        static AutoStallPressureTest m_AutoStallPressureTest;
+        public static AutoStallPressureTest AutoStallPressureTest { get { return Create(ref m_AutoStallPressureTest); } }
+
+        static AutoStallSettings m_AutoStallSettings;
+        public static AutoStallSettings AutoStallSettings { get { return Create(ref m_AutoStallSettings); } }
+
+        static StallMessage m_StallMessage;
+        public static StallMessage StallMessage { get { return Create(ref m_StallMessage); } }
+
+        static PressureTestMode m_PressureTestMode;
+        public static PressureTestMode PressureTestMode { get { return Create(ref m_PressureTestMode); } }
 
         #endregion
 
@@ -75,6 +96,9 @@ namespace Peldevio.ApplicationFramework.Generated
 
         static Pressure_Test m_Pressure_Test;
         public static Pressure_Test Pressure_Test { get { return Create(ref m_Pressure_Test); } }
+
+        static Engine_Throttle m_Engine_Throttle;
+        public static Engine_Throttle Engine_Throttle { get { return Create(ref m_Engine_Throttle); } }
 
         #endregion
 
