@@ -7,11 +7,9 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Windows.Forms;
     using Common = Peldevio.ApplicationFramework.Common;
     using Controls = Peldevio.ApplicationFramework.Controls;
-    using Resources = Peldevio.ApplicationFramework.Generated.Resources;
     using Runtime = Peldevio.ApplicationFramework.Common.Runtime;
     using Interfaces = Peldevio.ApplicationFramework.Interfaces;
     using Symbol = Peldevio.ApplicationFramework.Controls.Symbol;
-    using SymbolLibrary = Peldevio.ApplicationFramework.Common.SymbolLibrary;
     using DynamicBinding =  Peldevio.ApplicationFramework.Common.Data.DynamicBinding;
     
     
