@@ -95,7 +95,7 @@ namespace Peldevio.ApplicationFramework.Controls.AuditTrail
 {
     using Peldevio.ApplicationFramework.Controls.Controls;
 
-    /// <summary>Lists the audit trail, newest first, in its visible columns.</summary>
+    /// <summary>Lists the audit trail, newest first, in its visible columns (narrowed together to fit its width).</summary>
     public class AuditTrailViewerCF : BaseObject
     {
         const int RowHeight = 20;
@@ -109,7 +109,11 @@ namespace Peldevio.ApplicationFramework.Controls.AuditTrail
         {
             PaintBox(g, Background, new BrushCF(Color.DimGray));
             List<string[]> rows = Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.Rows();
+            double total = 0;
+            foreach (IColumnInfo column in VisibleColumns) total += column.ColumnWidth;
+            double scale = total > Width ? Width / total : 1;
             int top = Top;
+            StringFormat oneLine = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter };
             using (Font font = CreateFont())
             {
                 for (int i = 0; i < rows.Count && top < Top + Height; i++)
@@ -118,11 +122,10 @@ namespace Peldevio.ApplicationFramework.Controls.AuditTrail
                     int left = Left;
                     foreach (IColumnInfo column in VisibleColumns)
                     {
-                        float width = Math.Min((float)column.ColumnWidth, Left + Width - left);
-                        if (width <= 4) break;
+                        int width = (int)(column.ColumnWidth * scale);
                         int index = Array.IndexOf(rows[0], column.MappingName);
-                        g.DrawString(i == 0 ? column.HeaderName : index < 0 ? "" : row[index], font, Brushes.Black, new RectangleF(left + 2, top + 2, width - 4, RowHeight - 2));
-                        left += (int)column.ColumnWidth;
+                        g.DrawString(i == 0 ? column.HeaderName : index < 0 ? "" : row[index], font, Brushes.Black, new RectangleF(left + 2, top + 2, width - 4, RowHeight - 2), oneLine);
+                        left += width;
                     }
                     top += RowHeight;
                 }
