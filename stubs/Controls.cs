@@ -584,11 +584,20 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public override void Paint(System.Drawing.Graphics g) { }
     }
 
-    /// <summary>A symbol chosen by value (art is absent: drawn as nothing).</summary>
+    /// <summary>
+    /// A symbol chosen by value. Art is absent: it is blank while the value shows its own symbol
+    /// (SymbolName) and a grey box while the value chooses another (a checked box, a red alarm icon).
+    /// </summary>
     public class SymbolViewboxCF : PictureBase
     {
         public VariantValue Value { get; set; }
         public SymbolIntervalMapper SymbolIntervalMapper { get; set; }
+
+        public override void Paint(System.Drawing.Graphics g)
+        {
+            Peldevio.ApplicationFramework.Common.MultiSymbolItem item = SymbolIntervalMapper == null ? null : SymbolIntervalMapper.Map(Value);
+            if (item != null && item.SymbolName != SymbolName) g.FillRectangle(Brushes.DimGray, Bounds);
+        }
     }
 
     /// <summary>The panel clock.</summary>

@@ -91,6 +91,43 @@ namespace PumpPanel.Tests
         }
 
         [Fact]
+        public void DiagnosticsShowsInhibitsAndOpensHmiDiagnostics()
+        {
+            T.Transmission_Type.Value = 9;
+            T.Diag_WarmUpMode.Value = 1;
+            T.Diag_EngineRPM.Value = 0;
+            T.SystemTagCPULoad.Value = 12;
+            Globals.Diagnostics.Show();
+            Assert.Equal("Park", Element(Globals.Diagnostics, "m_Text11").Text);
+            Assert.Equal("checked", Symbol(Globals.Diagnostics, "m_MultiPicture2"));
+            Assert.Equal("unchecked", Symbol(Globals.Diagnostics, "m_MultiPicture12"));
+            Tap(Globals.Diagnostics, "m_Text41");
+            Assert.Same(Globals.HMI_Diagnostics, Form.Current);
+            Assert.Equal(12, ((AnalogNumeric)Element(Globals.HMI_Diagnostics, "m_AnalogNumeric1")).Value.Int);
+            Tap(Globals.HMI_Diagnostics, "m_Text15");
+            Assert.Same(Globals.Diagnostics, Form.Current);
+        }
+
+        static string Symbol(Form screen, string name)
+        {
+            var symbol = (Peldevio.ApplicationFramework.Controls.Symbol.SymbolCF)Element(screen, name);
+            return symbol.SymbolIntervalMapper.Map(symbol.Value).SymbolName;
+        }
+
+        [Fact]
+        public void TripSettingsEditsReachTheirTags()
+        {
+            Globals.Over_Pressure.Show();
+            ((AnalogNumeric)Element(Globals.Over_Pressure, "m_AnalogNumeric1")).Input(9500);
+            Assert.Equal(9500, T.OP_OverPressureTripSetpoint.Value.Int);
+            T.OptionalTrips_PumpOilPress_Enabled.Value = 0;
+            Globals.Over_Pressure.Controls.Find(e => e.Name == "m_CheckBox5").PerformClick();
+            Assert.Equal(1, T.OptionalTrips_PumpOilPress_Enabled.Value.Int);
+            Tap(Globals.Over_Pressure, "m_Button1");
+            Assert.False(Globals.Over_Pressure.IsOpen);
+        }
+
+        [Fact]
         public void LeavingNetworkSettingsSendsThePanelClock()
         {
             Globals.Network_Settings.Show();
