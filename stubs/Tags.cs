@@ -226,6 +226,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         FileSystemWatcher m_Watcher;
         string m_ValuesFile;
         DateTime m_LastRead;
+        Dictionary<string, string> m_FileValues = new Dictionary<string, string>();
 
         /// <summary>The tag of that name (a public field of the container), or null.</summary>
         public DataItemBase this[string name]
@@ -256,7 +257,10 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             timer.Enabled = true;
         }
 
-        /// <summary>Writes each TagName=value line of the values file into its tag.</summary>
+        /// <summary>
+        /// Writes each TagName=value line of the values file into its tag (the last line of a tag
+        /// counts); on a re-read, only the lines whose value changed since the last read are written.
+        /// </summary>
         public void ReadValues()
         {
             if (!File.Exists(m_ValuesFile))
@@ -265,18 +269,29 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                 return;
             }
             m_LastRead = File.GetLastWriteTimeUtc(m_ValuesFile);
+            Dictionary<string, string> values = new Dictionary<string, string>();
+            List<string> order = new List<string>();
             foreach (string line in File.ReadAllLines(m_ValuesFile))
             {
                 int eq = line.IndexOf('=');
                 if (eq <= 0 || line.TrimStart().StartsWith("#")) continue;
-                DataItemBase item = this[line.Substring(0, eq).Trim()];
+                string name = line.Substring(0, eq).Trim();
+                if (!values.ContainsKey(name)) order.Add(name);
+                values[name] = line.Substring(eq + 1).Trim();
+            }
+            foreach (string name in order)
+            {
+                string previous;
+                if (m_FileValues.TryGetValue(name, out previous) && previous == values[name]) continue;
+                DataItemBase item = this[name];
                 if (item == null)
                 {
-                    Console.Error.WriteLine("Unknown tag in values file: " + line);
+                    Console.Error.WriteLine("Unknown tag in values file: " + name);
                     continue;
                 }
-                item.Store(VariantValue.Parse(line.Substring(eq + 1).Trim()));
+                item.Store(VariantValue.Parse(values[name]));
             }
+            m_FileValues = values;
         }
 
         /// <summary>The controller definitions registered with the controller layer.</summary>
