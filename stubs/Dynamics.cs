@@ -172,19 +172,6 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         }
     }
 
-    /// <summary>Chooses a text by value.</summary>
-    public class StringDynamicsConverterCF : ConverterBaseCF
-    {
-        public StringDynamicsConverterCF() { StringIntervalMapper = new StringIntervalMapperCF(); }
-
-        public StringIntervalMapperCF StringIntervalMapper { get; set; }
-
-        protected override object ConvertValue(VariantValue value, Type targetType)
-        {
-            return ChangeType(StringIntervalMapper.Map(value), targetType);
-        }
-    }
-
     /// <summary>Finds the message-library groups (the project's own texts, class MessageLibrary).</summary>
     public class MessageLibraryGroupResolver
     {

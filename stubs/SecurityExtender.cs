@@ -34,12 +34,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// <summary>A denied element is disabled whatever its mode here.</summary>
         public void SetVisibilityOnAccessDenied(BaseObject element, VisibilityModes mode) { }
 
-        public SecurityGroups GetSecurityGroupsRequired(BaseObject element)
-        {
-            SecurityGroups groups;
-            return m_Required.TryGetValue(element, out groups) ? groups : SecurityGroups.None;
-        }
-
         void Apply()
         {
             foreach (KeyValuePair<BaseObject, SecurityGroups> pair in m_Required) pair.Key.Enabled = Security.IsPermitted(pair.Value);

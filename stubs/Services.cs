@@ -166,12 +166,10 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
 
 namespace Peldevio.ApplicationFramework.Tools.DataLogger
 {
-    /// <summary>The data logger: a plain stand-in that only records that it was started.</summary>
+    /// <summary>The data logger: a plain stand-in with no log items configured.</summary>
     public class DataLogger
     {
-        public bool IsStarted { get; private set; }
-
-        public void Start() { IsStarted = true; }
+        public void Start() { }
 
         /// <summary>The logged table: a header row only, as no log items are configured.</summary>
         public List<string[]> Rows() { return new List<string[]> { new string[] { "TimeStamp" } }; }

@@ -223,7 +223,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
     public class GlobalController
     {
         static readonly object s_PrintLock = new object();
-        FileSystemWatcher m_Watcher;
         string m_ValuesFile;
         DateTime m_LastRead;
         Dictionary<string, string> m_FileValues = new Dictionary<string, string>();
