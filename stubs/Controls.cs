@@ -521,13 +521,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         string Caption(int index)
         {
-            return Texts != null && index < Texts.Length ? Texts[index] : new List<IInterval<string>>(IntervalMapper.Intervals)[index].Value;
+            return Texts != null && index < Texts.Length ? Texts[index] : IntervalMapper.Intervals[index].Value;
         }
 
         /// <summary>The operator's choice of the entry at that index.</summary>
         public void Select(int index)
         {
-            Value = new List<IInterval<string>>(IntervalMapper.Intervals)[index].Start;
+            Value = IntervalMapper.Intervals[index].Start;
             OnUserChanged("Value");
         }
 
@@ -547,12 +547,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public override void Paint(System.Drawing.Graphics g)
         {
             PaintBox(g, new BrushCF(Color.White), new BrushCF(Color.DimGray));
-            string text = IntervalMapper == null ? "" : IntervalMapper.Map(Value);
-            int i = 0;
-            foreach (IInterval<string> interval in IntervalMapper == null ? new StringIntervalListCF() : IntervalMapper.Intervals)
+            string text = "";
+            if (IntervalMapper != null)
             {
-                if (Value.Double >= interval.Start && Value.Double <= interval.End) { text = Caption(i); break; }
-                i++;
+                int index = IntervalMapper.Intervals.IndexOf(IntervalMapper.Find(Value));
+                text = index < 0 ? IntervalMapper.DefaultValue : Caption(index);
             }
             PaintText(g, text + "  \u25BE", Foreground);
         }

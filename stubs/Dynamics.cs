@@ -133,15 +133,22 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         public TList Intervals { get; private set; }
         public T DefaultValue { get; set; }
 
-        public T Map(VariantValue value)
+        /// <summary>The interval that holds the value (where intervals overlap, the one added later), or null.</summary>
+        public TInterval Find(VariantValue value)
         {
             double d = value.Double;
-            T result = DefaultValue;
+            TInterval found = default(TInterval);
             foreach (TInterval interval in Intervals)
             {
-                if (d >= interval.Start && d <= interval.End) result = interval.Value;
+                if (d >= interval.Start && d <= interval.End) found = interval;
             }
-            return result;
+            return found;
+        }
+
+        public T Map(VariantValue value)
+        {
+            TInterval interval = Find(value);
+            return interval == null ? DefaultValue : interval.Value;
         }
     }
 
