@@ -146,15 +146,20 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
                 Message = message,
             };
             m_Entries.Add(entry);
-            File.AppendAllText(FileName, string.Join("\t", new string[] { entry.Description, entry.ValueBefore, entry.ValueAfter,
-                entry.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), entry.UserName, entry.Message }) + Environment.NewLine);
+            File.AppendAllText(FileName, string.Join("\t", Cells(entry)) + Environment.NewLine);
+        }
+
+        /// <summary>The columns of an entry, in the order of the header of Rows.</summary>
+        static string[] Cells(AuditEntry e)
+        {
+            return new string[] { e.Description, e.ValueBefore, e.ValueAfter, e.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), e.UserName, e.Message };
         }
 
         /// <summary>The audit log as a table: a header row, then one row per entry.</summary>
         public List<string[]> Rows()
         {
             List<string[]> rows = new List<string[]> { new string[] { "Description", "ValueBefore", "ValueAfter", "TimeStamp", "UserName", "Message" } };
-            foreach (AuditEntry e in m_Entries) rows.Add(new string[] { e.Description, e.ValueBefore, e.ValueAfter, e.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), e.UserName, e.Message });
+            foreach (AuditEntry e in m_Entries) rows.Add(Cells(e));
             return rows;
         }
 
