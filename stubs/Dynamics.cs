@@ -184,8 +184,7 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     {
         public string[] Resolve(string groupName)
         {
-            Type library = Type.GetType("Peldevio.ApplicationFramework.Generated.MessageLibrary");
-            FieldInfo field = library == null ? null : library.GetField(groupName, BindingFlags.Public | BindingFlags.Static);
+            FieldInfo field = typeof(Peldevio.ApplicationFramework.Generated.MessageLibrary).GetField(groupName, BindingFlags.Public | BindingFlags.Static);
             return field == null ? new string[0] : (string[])field.GetValue(null);
         }
     }
