@@ -186,11 +186,10 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         }
     }
 
-    /// <summary>The alarm server: the alarm list (newest first) and the history of every alarm.</summary>
+    /// <summary>The alarm server: the alarm list (newest first).</summary>
     public class AlarmServer
     {
         readonly List<AlarmEventLight> m_Events = new List<AlarmEventLight>();
-        readonly List<AlarmEventLight> m_History = new List<AlarmEventLight>();
 
         public AlarmServer()
         {
@@ -208,9 +207,6 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         /// <summary>The alarm list, newest first.</summary>
         public IList<AlarmEventLight> Events { get { return m_Events.AsReadOnly(); } }
 
-        /// <summary>Every alarm that came up with History set, oldest first (kept after it is cleared).</summary>
-        public IList<AlarmEventLight> AlarmHistory { get { return m_History.AsReadOnly(); } }
-
         /// <summary>True while an alarm is active and not acknowledged.</summary>
         public bool IsAnyActive { get { return m_Events.Exists(e => e.State == AlarmState.Active); } }
 
@@ -227,7 +223,6 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
                 if (!on) return;
                 ev = new AlarmEventLight { Item = item, ActiveTime = now, State = AlarmState.Active, DisplayText = item.Text, Text = item.Text, AlarmGroupName = item.Group.Name, AlarmGroupText = item.Group.Text, History = item.History };
                 m_Events.Insert(0, ev);
-                if (item.History) m_History.Add(ev);
             }
             else if (on && ev.State == AlarmState.Inactive)
             {

@@ -168,7 +168,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public string FontFamily { get; set; }
         public double FontSizePixels { get; set; }
         public bool Bold { get; set; }
-        public bool Italic { get; set; }
         public bool MultiLine { get; set; }
         public bool WordWrap { get; set; }
         public bool AutoSize { get; set; }

@@ -438,8 +438,6 @@ namespace Peldevio.ApplicationFramework.Interfaces.Script { }
 namespace Peldevio.ApplicationFramework.Interfaces.Trend { }
 namespace Peldevio.ApplicationFramework.Interop.DataSource { }
 namespace Peldevio.ApplicationFramework.LogManager { }
-namespace Peldevio.ApplicationFramework.MessageLibrary.General { }
-namespace Peldevio.ApplicationFramework.MessageLibrary.Pressure { }
 namespace Peldevio.ApplicationFramework.Modules.AlarmBanner.Controls { }
 namespace Peldevio.ApplicationFramework.Modules.AlarmSummary.Controls { }
 namespace Peldevio.ApplicationFramework.Modules.Trace.Controls { }
