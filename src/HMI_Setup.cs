@@ -18,9 +18,9 @@ using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 namespace Peldevio.ApplicationFramework.Generated
 {
     /// <summary>
-    /// Visual representation of the HMI_Setup screen, opened from Hardware_Setup. It edits the
-    /// panel's own settings: backlight level, pump ID, network address and the font sizes of
-    /// the background buttons, Display_Units, Audit_Trail and Diagnostics.
+    /// Visual representation of the HMI_Setup screen, opened from Hardware_Setup. It shows and writes
+    /// the panel tags of its own settings: backlight level, pump ID, network address and the font size
+    /// tags BackgroundBtnFontSize, DisplayUnitsFontSize, AuditTrailFontSize and DiagnosticsFontSize.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public class HMI_Setup : Background
