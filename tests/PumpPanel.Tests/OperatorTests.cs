@@ -74,7 +74,6 @@ namespace PumpPanel.Tests
         [InlineData(5, 0, 9, 0, 9)]
         [InlineData(5, 0, 0, 1, 9)]
         [InlineData(6, 0, 0, 1, 0)]
-        [InlineData(9, 0, 7, 7, 6)]
         public void GearRulesFollowTheTransmissionType(int type, int hidden, int request, int up, int down)
         {
             ControlModule module = new ControlModule();

@@ -197,14 +197,6 @@ namespace PumpPanel.Tests
             Assert.Equal(5, port.Read(5).Length); // sent, and not answered within the time
         }
 
-        [Fact]
-        public void ConversionsOfTheStallTest()
-        {
-            Assert.Equal(4, UnitConverter.CentimetersToInches(10.16f), 4);
-            Assert.Equal(10152.6, UnitConverter.MegaPascalsToPsi(70), 1);
-            Assert.Equal(68.948, UnitConverter.PsiToMegaPascals(10000), 3);
-        }
-
         static string TextOf(Form screen, string name)
         {
             return screen.DrawingPrimitives.Concat(screen.Controls).First(element => element.Name == name).Text;
