@@ -28,8 +28,8 @@ namespace Peldevio.ApplicationFramework.Generated
         static AuditTrail m_AuditTrail;
         public static AuditTrail AuditTrail { get { return Create(ref m_AuditTrail); } }
 
-        static Peldevio.ApplicationFramework.Tools.DataLogger.DataLogger m_DataLogger1;
-        public static Peldevio.ApplicationFramework.Tools.DataLogger.DataLogger DataLogger1 { get { return Create(ref m_DataLogger1); } }
+        static DataLogger1 m_DataLogger1;
+        public static DataLogger1 DataLogger1 { get { return Create(ref m_DataLogger1); } }
 
         static Logo_Screen m_Logo_Screen;
         public static Logo_Screen Logo_Screen { get { return Create(ref m_Logo_Screen); } }

@@ -171,13 +171,48 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
 
 namespace Peldevio.ApplicationFramework.Tools.DataLogger
 {
-    /// <summary>The data logger: a plain stand-in with no log items configured.</summary>
+    using Peldevio.ApplicationFramework.Tools.OpcClient;
+
+    /// <summary>
+    /// The data logger: once started, samples its log items every LogInterval milliseconds on the UI thread,
+    /// each sample a row (the time stamp and each item's value) appended to the file Name.log in the working
+    /// folder, tab-separated; the rows of earlier runs are read back from it at the start.
+    /// </summary>
     public class DataLogger
     {
-        public void Start() { }
+        readonly List<DataItemBase> m_LogItems = new List<DataItemBase>();
+        readonly List<string[]> m_Rows = new List<string[]>();
+        Timer m_Timer;
 
-        /// <summary>The logged table: a header row only, as no log items are configured.</summary>
-        public List<string[]> Rows() { return new List<string[]> { new string[] { "TimeStamp" } }; }
+        public int LogInterval { get; set; }
+        public IList<DataItemBase> LogItems { get { return m_LogItems; } }
+        string FileName { get { return GetType().Name + ".log"; } }
+
+        public void Start()
+        {
+            if (File.Exists(FileName)) foreach (string line in File.ReadAllLines(FileName)) m_Rows.Add(line.Split('\t'));
+            m_Timer = new Timer { Interval = LogInterval };
+            m_Timer.Tick += delegate { Log(); };
+            m_Timer.Start();
+        }
+
+        void Log()
+        {
+            List<string> row = new List<string> { DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) };
+            foreach (DataItemBase item in m_LogItems) row.Add(item.Value.ToString());
+            m_Rows.Add(row.ToArray());
+            File.AppendAllText(FileName, string.Join("\t", row.ToArray()) + Environment.NewLine);
+        }
+
+        /// <summary>The logged table: a header row (TimeStamp and the item names), then one row per sample.</summary>
+        public List<string[]> Rows()
+        {
+            List<string> header = new List<string> { "TimeStamp" };
+            foreach (DataItemBase item in m_LogItems) header.Add(item.Name);
+            List<string[]> rows = new List<string[]> { header.ToArray() };
+            rows.AddRange(m_Rows);
+            return rows;
+        }
     }
 }
 

@@ -137,5 +137,27 @@ namespace PumpPanel.Tests
             Assert.Equal(13, sent.Length);
             Assert.StartsWith(((int)now.DayOfWeek).ToString() + now.ToString("MMddyyHH"), sent);
         }
+
+        [Fact]
+        public void ExportDataWritesTheLoggedReadings()
+        {
+            Globals.DataLogger1.Start();
+            int first = Globals.DataLogger1.Rows().Count;
+            T.DischargePressure.Value = 4321;
+            T.CurrentGear.Value = 3;
+            Assert.True(StartTests.WaitFor(() => Globals.DataLogger1.Rows().Count > first, 3000));
+            int second = Globals.DataLogger1.Rows().Count;
+            T.DischargePressure.Value = 5432;
+            T.CurrentGear.Value = 4;
+            Assert.True(StartTests.WaitFor(() => Globals.DataLogger1.Rows().Count > second, 3000));
+
+            Globals.More.Show();
+            File.Delete("MassStorage/DataLogger1.txt");
+            Tap(Globals.More, "m_Button");
+            string[] lines = File.ReadAllLines("MassStorage/DataLogger1.txt");
+            Assert.Equal("TimeStamp\tEngineRPMsFullResolution\tDischargePressure\tDischargeRate\tPumpTotal\tHydraulicHorsepower\tCurrentGear", lines[0]);
+            Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\t[^\t]*\t4321(\t[^\t]*){3}\t3$", lines[first]);
+            Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\t[^\t]*\t5432(\t[^\t]*){3}\t4$", lines[second]);
+        }
     }
 }
