@@ -109,9 +109,9 @@ namespace Peldevio.ApplicationFramework.Generated
             {
                 dblPlungerDiameter = UnitConverter.CentimetersToInches((Single)dblPlungerDiameter);
                 dblPlungerStroke = UnitConverter.CentimetersToInches((Single)dblPlungerStroke);
-                // In metric mode the target is the MPa entry turned into psi, so the
+                // In metric mode the stored target is treated as MPa and turned into psi, so the
                 // torque formula always works in psi and inches.
-                Target = UnitConverter.MegaPascalsToPsi((Single)Globals.Tags.StallReferencePressureMPa.Value);
+                Target = UnitConverter.MegaPascalsToPsi((Single)Target);
             }
 
             //
@@ -221,7 +221,7 @@ namespace Peldevio.ApplicationFramework.Generated
 
         private void TestPressureNumericPsi_InputValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            // An entry in the psi field also overwrites the trip setpoint and sends it in a PCP
+            // An entry in the psi or MPa field also overwrites the trip setpoint and sends it in a PCP
             // packet. Test pressure and trip setpoint are kept as one value.
             Globals.Tags.OP_OverPressureTripSetpoint.Value = System.Convert.ToSingle((double)e.Value);
             SerialCom.SendCommand(PacketType.PCPPACKET);
@@ -238,6 +238,7 @@ namespace Peldevio.ApplicationFramework.Generated
             
             // Add any constructor code after InitializeComponent call
             this.TestPressureNumericPsi.InputValueChanged += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.TestPressureNumericPsi_InputValueChanged);
+            this.TestPressureMPaNumeric.InputValueChanged += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.TestPressureNumericPsi_InputValueChanged);
 
             this.StartButton.Click += new System.EventHandler(this.StartButton_Click);
             this.AbortButton.Click += new System.EventHandler(this.AbortButton_Click);

@@ -41,6 +41,8 @@ namespace Peldevio.ApplicationFramework.Generated
                 field.FieldType.GetProperty("Name").SetValue(item, field.Name, null);
                 field.SetValue(this, item);
             }
+            // The stall test's one stored target (MPa in metric): the psi and the MPa field show it.
+            StallReferencePressureMPa = StallReferencePressurePsi;
             SystemTagCommunicationErrors.ValueChange += SystemTagCommunicationErrors_ValueChange;
             SystemTagCurrentUser.ValueChange += SystemTagCurrentUser_ValueChange;
             EngineOilPressure.ValueChange += EngineOilPressure_ValueChange;

@@ -113,7 +113,7 @@ namespace PumpPanel.Tests
         }
 
         [Fact]
-        public void StartChecksThePumpValuesAndTheMinimumPressureAndTakesTheMetricEntry()
+        public void StartChecksThePumpValuesAndTheMinimumPressure()
         {
             Controller port = Controller.Port;
             port.Read(1000, 100);
@@ -143,14 +143,32 @@ namespace PumpPanel.Tests
             Assert.Equal(9000, tags.OP_OverPressureTripSetpoint.Value.Int);
             byte[] parameters = port.Read(5 + Marshal.SizeOf(typeof(PCP)));
             Assert.Equal(9000, Serializer.Deserialize<PCP>(parameters, 5).tripPressure);
+        }
 
+        [Fact]
+        public void MetricStallTestStartsFromTheTripSetPointOrTheMPaEntry()
+        {
+            Controller port = Controller.Port;
+            port.Read(1000, 100);
+            Tags tags = Globals.Tags;
             tags.Units_Imperial_or_Metric.Value = 1;
-            tags.PumpChar_PlungerDiameter.Value = 10.16;
-            tags.PumpChar_PlungerStroke.Value = 20.32;
-            ((AnalogNumeric)screen.HitTest(new Point(247, 429))).Input(68.95); // MPa, about 10000 psi
-            Click(screen, 247, 245);
-            byte[] start = port.Read(9);
-            Assert.InRange(BitConverter.ToUInt16(start, 5), 10040, 10047);
+            tags.StallTestEfficiency.Value = 0.9;
+            tags.StallRpmRampRate.Value = 50;
+            PCP pump = new PCP { noOfPlungers = 3, pumpGearRatio = 6, tripPressure = 10000, stroke = 8, bore = 4 };
+            AutoStallPressureTest screen = Globals.AutoStallPressureTest;
+            screen.Close();
+            port.Answer(Message(PacketType.PCPPACKET, 0, pump));
+            screen.Show(); // the pump's trip set point and plungers come back in MPa and cm
+            AnalogNumeric pressure = (AnalogNumeric)screen.HitTest(new Point(247, 429));
+            Assert.Equal("68.95 MPa", pressure.FormattedValue);
+
+            Click(screen, 247, 245); // START: 10000 psi * 4² * 8 * 3 / (6 * 0.9 * 70.806) = 10043
+            Assert.Equal(new byte[] { (byte)PacketType.STALLTESTPACKET, 0, 0, (byte)MessageType.Command, 4, 0x3B, 0x27, 50, 0 }, port.Read(9));
+
+            pressure.Input(50); // MPa, 7251.9 psi, also the trip set point
+            Assert.Equal(7251, Serializer.Deserialize<PCP>(port.Read(5 + Marshal.SizeOf(typeof(PCP))), 5).tripPressure);
+            Click(screen, 247, 245); // START: 7251.9 psi * 4² * 8 * 3 / (6 * 0.9 * 70.806) = 7283
+            Assert.Equal(7283, BitConverter.ToUInt16(port.Read(9), 5));
             tags.Units_Imperial_or_Metric.Value = 0;
         }
 
