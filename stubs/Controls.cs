@@ -630,8 +630,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
     /// <summary>
     /// A screen. Show() of a full screen puts it in the one main window in place of the current one; a
-    /// popup or modal screen opens over it until Close(). Adapter.Opened is raised on every show,
-    /// Closing and Closed on every leave.
+    /// popup or modal screen opens over it and stays over the screens that follow until Close().
+    /// Adapter.Opened is raised on every show, Closing and Closed on every leave.
     /// </summary>
     public class Form : System.Windows.Forms.Form, IScreen
     {
@@ -709,16 +709,19 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                     Location = previous.Location;
                     previous.Leave();
                 }
-                foreach (System.Windows.Forms.Form owned in OwnedForms) owned.Hide();
             }
             else if (s_Current != null && s_Current != this)
             {
-                Owner = s_Current;
                 Location = new Point(s_Current.Left + Math.Max(0, (800 - ClientSize.Width) / 2), s_Current.Top + Math.Max(0, (600 - ClientSize.Height) / 2));
             }
             m_Open = true;
             base.Show();
             Activate();
+            foreach (System.Windows.Forms.Form open in Application.OpenForms)
+            {
+                if (open != s_Current && open is Form && ((Form)open).m_Open) open.BringToFront();
+            }
+            if (popup) BringToFront();
             Refresh();
             m_Adapter.RaiseOpened();
         }
