@@ -26,6 +26,29 @@ namespace PumpPanel.Tests
             Element(screen, name).PerformClick();
         }
 
+        /// <summary>
+        /// Whether the display shows the screen's own picture where it stands (its window mapped and on top):
+        /// nearly every point of a grid, as text may fall a pixel apart on the display.
+        /// </summary>
+        static bool OnTop(Form screen)
+        {
+            System.Drawing.Size size = screen.ClientSize;
+            using (System.Drawing.Bitmap own = new System.Drawing.Bitmap(size.Width, size.Height), shown = new System.Drawing.Bitmap(size.Width, size.Height))
+            {
+                screen.DrawToBitmap(own, new System.Drawing.Rectangle(System.Drawing.Point.Empty, size));
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(shown)) g.CopyFromScreen(screen.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, size);
+                int same = 0, all = 0;
+                for (int x = 0; x < size.Width; x += 7)
+                {
+                    for (int y = 0; y < size.Height; y += 7, all++)
+                    {
+                        if (own.GetPixel(x, y).ToArgb() == shown.GetPixel(x, y).ToArgb()) same++;
+                    }
+                }
+                return same > all * 0.95;
+            }
+        }
+
         static void Speed(int rpm, int min, int max, int small, int large)
         {
             T.Throt_MinRpm.Value = min;
@@ -183,6 +206,27 @@ namespace PumpPanel.Tests
             Tap(Globals.GaugePanel4_Metric, "m_Text9");
             Tap(Globals.GaugePanel5, "m_picLocal");
             Assert.Same(Globals.GaugePanel4, Form.Current);
+        }
+
+        [Fact]
+        public void APopupOpensOverTheCurrentScreenAndStaysOverTheNextUntilClosed()
+        {
+            Globals.GaugePanel4.Show();
+            Tap(Globals.GaugePanel4, "m_mtrRPM");
+            Tap(Globals.Control, "m_Button7"); // CLOSE
+            Tap(Globals.GaugePanel4, "m_Text9");
+            Assert.Same(Globals.GaugePanel5, Form.Current);
+            Tap(Globals.GaugePanel5, "m_numRPM");
+            Assert.True(OnTop(Globals.Control));
+            Tap(Globals.Control, "m_Button7");
+
+            Globals.PressureTestMode.Show();
+            Tap(Globals.PressureTestMode, "m_TraditionalButton");
+            Assert.Same(Globals.Pressure_Test, Form.Current);
+            Assert.True(Globals.PressureTestMode.IsOpen);
+            Assert.True(OnTop(Globals.PressureTestMode));
+            Tap(Globals.PressureTestMode, "m_CancelButton");
+            Assert.False(Globals.PressureTestMode.IsOpen);
         }
     }
 }
