@@ -117,12 +117,21 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
         public string Message { get; set; }
     }
 
-    /// <summary>The audit trail: each action is kept and appended to the file AuditTrail.log.</summary>
+    /// <summary>The audit trail: each action is kept and appended to the file AuditTrail.log, read back at start.</summary>
     public class AuditTrail
     {
         readonly List<AuditEntry> m_Entries = new List<AuditEntry>();
 
-        public AuditTrail() { FileName = "AuditTrail.log"; }
+        public AuditTrail()
+        {
+            FileName = "AuditTrail.log";
+            if (!File.Exists(FileName)) return;
+            foreach (string line in File.ReadAllLines(FileName))
+            {
+                string[] c = line.Split('\t');
+                m_Entries.Add(new AuditEntry { Description = c[0], ValueBefore = c[1], ValueAfter = c[2], TimeStamp = DateTime.ParseExact(c[3], "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), UserName = c[4], Message = c[5] });
+            }
+        }
 
         public bool CyclicLogging { get; set; }
         public int MaxSize { get; set; }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Xunit;
@@ -65,6 +66,9 @@ namespace PumpPanel.Tests
             string export = File.ReadAllText("Database/AuditLog.txt");
             Assert.Contains("Show Screen Hours\tm_btnHours\tClick", export);
             Assert.Contains("Database Export\tm_Button1\tMouseUp", export);
+
+            // Started again, the audit trail holds the entries of the earlier run.
+            Assert.Equal(Globals.AuditTrail.Rows().Last(), new AuditTrail().Rows().Last());
         }
 
         [Fact]
