@@ -95,7 +95,7 @@ namespace Peldevio.ApplicationFramework.Controls.AuditTrail
 {
     using Peldevio.ApplicationFramework.Controls.Controls;
 
-    /// <summary>Lists the audit trail, newest first, in its visible columns (narrowed together to fit its width).</summary>
+    /// <summary>Lists the audit trail, newest first, in its visible columns (the time column as wide as a whole time stamp, the others narrowed together to fit its width).</summary>
     public class AuditTrailViewerCF : BaseObject
     {
         const int RowHeight = 20;
@@ -109,20 +109,24 @@ namespace Peldevio.ApplicationFramework.Controls.AuditTrail
         {
             PaintBox(g, Background, new BrushCF(Color.DimGray));
             List<string[]> rows = Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.Rows();
-            double total = 0;
-            foreach (IColumnInfo column in VisibleColumns) total += column.ColumnWidth;
-            double scale = total > Width ? Width / total : 1;
             int top = Top;
             StringFormat oneLine = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter };
             using (Font font = CreateFont())
             {
+                double stamp = 0, total = 0;
+                foreach (IColumnInfo column in VisibleColumns)
+                {
+                    if (column.MappingName == "TimeStamp") stamp = Math.Max(column.ColumnWidth, g.MeasureString("0000-00-00 00:00:00", font).Width + 4);
+                    else total += column.ColumnWidth;
+                }
+                double scale = total > Width - stamp ? (Width - stamp) / total : 1;
                 for (int i = 0; i < rows.Count && top < Top + Height; i++)
                 {
                     string[] row = rows[i == 0 ? 0 : rows.Count - i];
                     int left = Left;
                     foreach (IColumnInfo column in VisibleColumns)
                     {
-                        int width = (int)(column.ColumnWidth * scale);
+                        int width = (int)(column.MappingName == "TimeStamp" ? stamp : column.ColumnWidth * scale);
                         int index = Array.IndexOf(rows[0], column.MappingName);
                         g.DrawString(i == 0 ? column.HeaderName : index < 0 ? "" : row[index], font, Brushes.Black, new RectangleF(left + 2, top + 2, width - 4, RowHeight - 2), oneLine);
                         left += width;
