@@ -74,7 +74,7 @@ namespace Peldevio.ApplicationFramework.Generated {
 			this.m_AnalogNumeric2.Suffix = " \u00b0C";
 			this.m_AnalogNumeric3.Suffix = " %";
 			this.m_AnalogNumeric4.Suffix = " %";
-			this.m_AnalogNumeric5.NumberOfDecimals = 0;
+			this.m_AnalogNumeric5.NumberOfDecimals = 2;
 			// 
 			// m_Picture1
 			// 
