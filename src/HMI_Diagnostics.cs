@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Core.Api.Service;
 using Peldevio.ApplicationFramework.Common.Alias.Entities;
 using Peldevio.ApplicationFramework.Common.Data;
 using Peldevio.ApplicationFramework.Common.Dynamics;
-using Peldevio.ApplicationFramework.Common.Runtime;
+using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
 
@@ -12,7 +13,7 @@ namespace Peldevio.ApplicationFramework.Generated {
 
 	/// <summary>
 	/// "HMI Diagnostics", opened from Diagnostics: the panel's own CPU load, internal temperature,
-	/// used memory and storage, and its firmware number. Back returns to Diagnostics.
+	/// used memory and storage, and its firmware number. Back returns to the screen before (Diagnostics).
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class HMI_Diagnostics : Background {
@@ -166,13 +167,13 @@ namespace Peldevio.ApplicationFramework.Generated {
 		}
 
 		private void m_Picture1_Action_MouseUp(object sender, System.EventArgs e) {
-			GlobalsBase.AuditTrailService.LogAction("m_Picture1", "MouseUp", "Show Screen", "Diagnostics", "Default", "");
-			Globals.Diagnostics.Show();
+			ServiceContainerCF.GetService<IScreenManager>().LogActionBackScreen("m_Picture1", "MouseUp", "Show Previous Screen", "");
+			ServiceContainerCF.GetService<IScreenManager>().ActionBackScreen();
 		}
 
 		private void m_Text15_Action_MouseUp(object sender, System.EventArgs e) {
-			GlobalsBase.AuditTrailService.LogAction("m_Text15", "MouseUp", "Show Screen", "Diagnostics", "Default", "");
-			Globals.Diagnostics.Show();
+			ServiceContainerCF.GetService<IScreenManager>().LogActionBackScreen("m_Text15", "MouseUp", "Show Previous Screen", "");
+			ServiceContainerCF.GetService<IScreenManager>().ActionBackScreen();
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

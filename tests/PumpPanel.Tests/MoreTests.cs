@@ -101,6 +101,7 @@ namespace PumpPanel.Tests
             T.Diag_WarmUpMode.Value = 1;
             T.Diag_EngineRPM.Value = 0;
             T.SystemTagCPULoad.Value = 12;
+            Globals.More.Show();
             Globals.Diagnostics.Show();
             Assert.Equal("Park", Element(Globals.Diagnostics, "m_Text11").Text);
             Assert.Equal("checked", Symbol(Globals.Diagnostics, "m_MultiPicture2"));
@@ -110,6 +111,8 @@ namespace PumpPanel.Tests
             Assert.Equal(12, ((AnalogNumeric)Element(Globals.HMI_Diagnostics, "m_AnalogNumeric1")).Value.Int);
             Tap(Globals.HMI_Diagnostics, "m_Text15");
             Assert.Same(Globals.Diagnostics, Form.Current);
+            Tap(Globals.Diagnostics, "m_Text50");
+            Assert.Same(Globals.More, Form.Current);
         }
 
         static string Symbol(Form screen, string name)
