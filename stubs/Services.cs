@@ -279,6 +279,9 @@ namespace Peldevio.ApplicationFramework.Tools.Security
                 dialog.Controls.Add(password);
                 dialog.Controls.Add(ok);
                 dialog.AcceptButton = ok;
+                // Mono takes a second tap within the double-click time, at the same spot of another field, for a double click, which moves no focus.
+                user.MouseDown += delegate { user.Focus(); };
+                password.MouseDown += delegate { password.Focus(); };
                 return dialog.ShowDialog() == DialogResult.OK && Login(user.Text, password.Text);
             }
         }
