@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Xunit;
@@ -65,6 +66,9 @@ namespace PumpPanel.Tests
             string export = File.ReadAllText("Database/AuditLog.txt");
             Assert.Contains("Show Screen Hours\tm_btnHours\tClick", export);
             Assert.Contains("Database Export\tm_Button1\tMouseUp", export);
+
+            // Started again, the audit trail holds the entries of the earlier run.
+            Assert.Equal(Globals.AuditTrail.Rows().Last(), new AuditTrail().Rows().Last());
         }
 
         [Fact]
@@ -97,6 +101,7 @@ namespace PumpPanel.Tests
             T.Diag_WarmUpMode.Value = 1;
             T.Diag_EngineRPM.Value = 0;
             T.SystemTagCPULoad.Value = 12;
+            Globals.More.Show();
             Globals.Diagnostics.Show();
             Assert.Equal("Park", Element(Globals.Diagnostics, "m_Text11").Text);
             Assert.Equal("checked", Symbol(Globals.Diagnostics, "m_MultiPicture2"));
@@ -106,6 +111,8 @@ namespace PumpPanel.Tests
             Assert.Equal(12, ((AnalogNumeric)Element(Globals.HMI_Diagnostics, "m_AnalogNumeric1")).Value.Int);
             Tap(Globals.HMI_Diagnostics, "m_Text15");
             Assert.Same(Globals.Diagnostics, Form.Current);
+            Tap(Globals.Diagnostics, "m_Text50");
+            Assert.Same(Globals.More, Form.Current);
         }
 
         static string Symbol(Form screen, string name)
