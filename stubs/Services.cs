@@ -120,6 +120,9 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
     /// <summary>The audit trail: each action is kept and appended to the file AuditTrail.log, read back at start.</summary>
     public class AuditTrail
     {
+        /// <summary>The time stamp of the log files (this one and the data logger's), written and read back.</summary>
+        internal const string TimeStampFormat = "yyyy-MM-dd HH:mm:ss";
+
         readonly List<AuditEntry> m_Entries = new List<AuditEntry>();
 
         public AuditTrail()
@@ -129,7 +132,7 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
             foreach (string line in File.ReadAllLines(FileName))
             {
                 string[] c = line.Split('\t');
-                m_Entries.Add(new AuditEntry { Description = c[0], ValueBefore = c[1], ValueAfter = c[2], TimeStamp = DateTime.ParseExact(c[3], "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), UserName = c[4], Message = c[5] });
+                m_Entries.Add(new AuditEntry { Description = c[0], ValueBefore = c[1], ValueAfter = c[2], TimeStamp = DateTime.ParseExact(c[3], TimeStampFormat, CultureInfo.InvariantCulture), UserName = c[4], Message = c[5] });
             }
         }
 
@@ -161,7 +164,7 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
         /// <summary>The columns of an entry, in the order of the header of Rows.</summary>
         static string[] Cells(AuditEntry e)
         {
-            return new string[] { e.Description, e.ValueBefore, e.ValueAfter, e.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), e.UserName, e.Message };
+            return new string[] { e.Description, e.ValueBefore, e.ValueAfter, e.TimeStamp.ToString(TimeStampFormat, CultureInfo.InvariantCulture), e.UserName, e.Message };
         }
 
         /// <summary>The audit log as a table: a header row, then one row per entry.</summary>
@@ -207,7 +210,7 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
 
         void Log()
         {
-            List<string> row = new List<string> { DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) };
+            List<string> row = new List<string> { DateTime.Now.ToString(AuditTrail.AuditTrail.TimeStampFormat, CultureInfo.InvariantCulture) };
             foreach (DataItemBase item in m_LogItems) row.Add(item.Value.ToString());
             m_Rows.Add(row.ToArray());
             File.AppendAllText(FileName, string.Join("\t", row.ToArray()) + Environment.NewLine);
