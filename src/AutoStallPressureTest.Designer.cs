@@ -1146,6 +1146,12 @@ namespace Peldevio.ApplicationFramework.Generated
             DynamicBinding dynamicbinding33 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", (System.Object)(DataItemProxyFactory.CreateProxy("Tags.FontSizeBackgroundButton")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
             this.m_Text4.DataBindings.Add(dynamicbinding33);
             this.m_DynamicBindings.Add(dynamicbinding33);
+            DynamicBinding dynamicbinding34 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", (System.Object)(DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);
+            this.m_CircularMeter.DataBindings.Add(dynamicbinding34);
+            this.m_DynamicBindings.Add(dynamicbinding34);
+            DynamicBinding dynamicbinding35 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", (System.Object)(DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);
+            this.m_Text.DataBindings.Add(dynamicbinding35);
+            this.m_DynamicBindings.Add(dynamicbinding35);
         }
         
     }
