@@ -26,7 +26,7 @@ namespace Peldevio.ApplicationFramework.Generated
 
         /// <summary>
         /// This flag is static, so only the first instance of this screen ever creates the timer.
-        /// Any later instance keeps secondTimer null, and the Closing handler then dereferences it.
+        /// Any later instance keeps secondTimer null, and the Closing handler then skips it.
         /// </summary>
         private static bool firstTime = true;
         private void Pressure_Test_Opened(object sender, System.EventArgs e)
@@ -205,11 +205,14 @@ namespace Peldevio.ApplicationFramework.Generated
         }
         private void AutoStallPressureTest_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // This assumes the timer was created in Pressure_Test_Opened by this same instance.
-            secondTimer.Enabled = false;
-            // Removing the handler with a new delegate works because delegate equality compares
-            // target and method.
-            secondTimer.Tick -= new System.EventHandler(SecondTimerEvent);
+            // The timer exists only if Pressure_Test_Opened created it in this same instance.
+            if (secondTimer != null)
+            {
+                secondTimer.Enabled = false;
+                // Removing the handler with a new delegate works because delegate equality compares
+                // target and method.
+                secondTimer.Tick -= new System.EventHandler(SecondTimerEvent);
+            }
         }
 
         private void AbortButton_Click(object sender, System.EventArgs e)
