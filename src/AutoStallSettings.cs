@@ -52,11 +52,12 @@ namespace Peldevio.ApplicationFramework.Generated
       {
          if(SerialCom.SendQuery(PacketType.AINPACKET,(byte)0x04,(byte)0x0000))
          {
-         ///If the units are Imperial, need to put into psi to zero out sensor in psi
+         ///If the units are metric, the reading is in MPa: put it into psi to zero out the sensor in psi
          if(Globals.Tags.Units_Imperial_or_Metric.Value != (VariantValue)0)
          {
              Globals.Tags.DisPress_Coeff0.Value -= (float)UnitConverter.MegaPascalsToPsi((float)Globals.Tags.DisPress_Feu.Value);
          }
+         else
          /// Now subtract the new offset, DisPress_FEU, to the #0 coeff to zero current
           /// discharge pressure reading
          Globals.Tags.DisPress_Coeff0.Value -= Globals.Tags.DisPress_Feu.Value;

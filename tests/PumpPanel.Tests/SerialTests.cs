@@ -174,6 +174,21 @@ namespace PumpPanel.Tests
         }
 
         [Fact]
+        public void ZeroingTakesTheReadingOffTheCoefficientInPsiAndSendsIt()
+        {
+            Controller port = Controller.Port;
+            port.Read(1000, 100);
+            Globals.Tags.Units_Imperial_or_Metric.Value = 1;
+            port.Answer(Message(PacketType.AINPACKET, 4, new AIO { feu = 100, fcoef0 = 300 })); // a reading of 100 psi, stored in MPa
+            Globals.Zero_Pressure.Show();
+            Click(Globals.Zero_Pressure, 111, 156); // ZERO
+            Assert.Equal(200, Globals.Tags.DisPress_Coeff0.Value.Double, 2);
+            Assert.Equal(200, Serializer.Deserialize<AIO>(port.Read(5 + Marshal.SizeOf(typeof(AIO))), 5).fcoef0, 2);
+            Assert.False(Globals.Zero_Pressure.IsOpen);
+            Globals.Tags.Units_Imperial_or_Metric.Value = 0;
+        }
+
+        [Fact]
         public void PumpParametersGoOutInImperialUnitsAndComeBackInMetric()
         {
             Tags tags = Globals.Tags;
