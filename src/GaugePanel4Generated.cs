@@ -260,8 +260,8 @@ namespace Peldevio.ApplicationFramework.Generated
 
         private void m_AnalogNumeric3_Action_MouseUp(object sender, EventArgs e)
         {
-            Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction(@"m_AnalogNumeric3", @"MouseUp", @"Show Screen", @"GaugePanel4", @"Default", @"");
-            Globals.GaugePanel4.Show();
+            Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction(@"m_AnalogNumeric3", @"MouseUp", @"Show Screen", @"Control", @"Default", @"");
+            Globals.Control.Show();
         }
 
         private void m_AnalogNumeric8_Action_MouseUp(object sender, EventArgs e)

@@ -300,11 +300,8 @@ namespace Peldevio.ApplicationFramework.Generated
         
         private void m_AnalogNumeric3_Action_MouseUp(object sender, System.EventArgs e)
         {
-            // Unlike most handlers on this screen, this numeric display switches to GaugePanel4
-            // instead of Control; the audit entry names the same target so the log matches the
-            // screen shown.
-            GlobalsBase.AuditTrailService.LogAction("m_AnalogNumeric3", "MouseUp", "Show Screen", "GaugePanel4", "Default", "");
-            Globals.GaugePanel4.Show();
+            GlobalsBase.AuditTrailService.LogAction("m_AnalogNumeric3", "MouseUp", "Show Screen", "Control", "Default", "");
+            Globals.Control.Show();
         }
         
         private void m_AnalogNumeric8_Action_MouseUp(object sender, System.EventArgs e)

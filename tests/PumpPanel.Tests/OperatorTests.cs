@@ -202,6 +202,10 @@ namespace PumpPanel.Tests
             Tap(Globals.GaugePanel4_Metric, "m_CircularMeter1");
             Assert.True(Globals.Control.IsOpen);
             Globals.Control.Close();
+            Tap(Globals.GaugePanel4_Metric, "m_AnalogNumeric3"); // engine hours
+            Assert.True(Globals.Control.IsOpen);
+            Assert.Same(Globals.GaugePanel4_Metric, Form.Current);
+            Globals.Control.Close();
             Tap(Globals.GaugePanel4_Metric, "m_Text9");
             Tap(Globals.GaugePanel5, "m_picLocal");
             Assert.Same(Globals.GaugePanel4, Form.Current);
