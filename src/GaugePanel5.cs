@@ -258,7 +258,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			((IntervalCF<BrushCF>)brushcfinterval13).Start = -1000D;
 			((IntervalCF<BrushCF>)brushcfinterval13).Value = new BrushCF(Color.White, Color.Empty, FillDirection.LeftToRight);
 			BrushCFInterval brushcfinterval14 = new BrushCFInterval();
-			((IntervalCF<BrushCF>)brushcfinterval14).End = 1411D;
+			((IntervalCF<BrushCF>)brushcfinterval14).End = 10000D;
 			((IntervalCF<BrushCF>)brushcfinterval14).Start = 201D;
 			((IntervalCF<BrushCF>)brushcfinterval14).Value = new BrushCF(Color.FromArgb(237,28,36), Color.Empty, FillDirection.LeftToRight);
 			((Collection<BrushCFInterval>)((IntervalMapperBase<BrushCF, BrushCFInterval, BrushCFIntervalList, IntervalProvider<BrushCFInterval, BrushCF>>)this.brushdynamicsconvertercf6.BrushIntervalMapper).Intervals).Add(brushcfinterval13);
