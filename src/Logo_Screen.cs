@@ -823,7 +823,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             Globals.Logo_Screen.Show();
             
-            string szBuffer = "systemidle";
+            string szBuffer = "systemidle\0";
 
             return CESetSystemPowerState(szBuffer.ToCharArray(), 0, 0);
          }
@@ -833,7 +833,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         public static uint ActivateNormalPowerState()
         {
-            string szBuffer = "on";
+            string szBuffer = "on\0";
 
             return CESetSystemPowerState(szBuffer.ToCharArray(), 0, 0);
         }
