@@ -1022,7 +1022,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Button", "Click", "Database Export", "", "");
             // Export Database
-            Core.Api.Service.ServiceContainerCF.GetService<Peldevio.ApplicationFramework.Interfaces.Storage.IDatabaseImportExportService>().Export("Database", "DataLogger1", Peldevio.ApplicationFramework.Interfaces.FileDirectory.MassStorage, "Data Loggers", "DataLogger1", "", false, true, false);
+            Core.Api.Service.ServiceContainerCF.GetService<Peldevio.ApplicationFramework.Interfaces.Storage.IDatabaseImportExportService>().Export("Database", "DataLogger1", Peldevio.ApplicationFramework.Interfaces.FileDirectory.USBHost, "Data Loggers", "DataLogger1", "", false, true, false);
         }
         
         private void m_Text_Action_MouseUp(object sender, System.EventArgs e)

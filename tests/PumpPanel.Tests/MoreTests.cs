@@ -159,9 +159,9 @@ namespace PumpPanel.Tests
             Assert.True(StartTests.WaitFor(() => Globals.DataLogger1.Rows().Count > second, 3000));
 
             Globals.More.Show();
-            File.Delete("MassStorage/DataLogger1.txt");
+            File.Delete("USBHost/DataLogger1.txt");
             Tap(Globals.More, "m_Button");
-            string[] lines = File.ReadAllLines("MassStorage/DataLogger1.txt");
+            string[] lines = File.ReadAllLines("USBHost/DataLogger1.txt");
             Assert.Equal("TimeStamp\tEngineRPMsFullResolution\tDischargePressure\tDischargeRate\tPumpTotal\tHydraulicHorsepower\tCurrentGear", lines[0]);
             Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\t[^\t]*\t4321(\t[^\t]*){3}\t3$", lines[first]);
             Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\t[^\t]*\t5432(\t[^\t]*){3}\t4$", lines[second]);
