@@ -154,6 +154,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 }
                 else //If the current user belongs to neither of those groups
                 {
+                    Globals.Tags.Global_SupervisorLoggedIn.Value = false;
                     Globals.Tags.Global_UserLoggedIn.Value = true;
                 }                
             }

@@ -43,6 +43,9 @@ namespace PumpPanel.Tests
             Assert.True(Globals.Security.Login("operator", "1111"));
             Assert.True(T.Global_UserLoggedIn.Value.Bool);
             Assert.False(T.Global_SupervisorLoggedIn.Value.Bool);
+            Assert.True(Globals.Security.Login("admin", "3333"));
+            Assert.True(Globals.Security.Login("operator", "1111")); // straight after an administrator
+            Assert.False(T.Global_SupervisorLoggedIn.Value.Bool);
             Globals.Security.Logout();
         }
 
