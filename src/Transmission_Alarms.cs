@@ -669,97 +669,97 @@ namespace Peldevio.ApplicationFramework.Generated
             base.ConnectDataBindings();
             // Each binding is added both to the control and to m_DynamicBindings. The second list
             // keeps track of every binding the screen has created.
-            var m_100050 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_AnalogNumeric3.DataBindings.Add(m_100050);
-            this.m_DynamicBindings.Add(m_100050);
+            var dynamicBinding1 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_AnalogNumeric3.DataBindings.Add(dynamicBinding1);
+            this.m_DynamicBindings.Add(dynamicBinding1);
 
             // Limit values use OnValidation, so the tag is written only when the operator's entry
             // is validated, not on every keystroke. Font sizes below use OnPropertyChanged
             // instead.
-            var m_100051 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TransAL_OilTempLowLimit"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, VariantValueConverterCF.Default);
-            this.m_AnalogNumeric4.DataBindings.Add(m_100051);
-            this.m_DynamicBindings.Add(m_100051);
+            var dynamicBinding2 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TransAL_OilTempLowLimit"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric4.DataBindings.Add(dynamicBinding2);
+            this.m_DynamicBindings.Add(dynamicBinding2);
 
             // The unit suffix comes from the metric or imperial tag through this control's own
             // converter. The converter is set to "TemperatureGroup" in InitializeComponent. Each
             // numeric has a separate converter and resolver, so the two pressure fields and the
             // two temperature fields can change group independently.
-            var m_100052 = new DynamicBinding("Suffix", DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf3);
-            this.m_AnalogNumeric3.DataBindings.Add(m_100052);
-            this.m_DynamicBindings.Add(m_100052);
+            var dynamicBinding3 = new DynamicBinding("Suffix", DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf3);
+            this.m_AnalogNumeric3.DataBindings.Add(dynamicBinding3);
+            this.m_DynamicBindings.Add(dynamicBinding3);
 
-            var m_100053 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_Text6.DataBindings.Add(m_100053);
-            this.m_DynamicBindings.Add(m_100053);
+            var dynamicBinding4 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_Text6.DataBindings.Add(dynamicBinding4);
+            this.m_DynamicBindings.Add(dynamicBinding4);
 
-            var m_100054 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TransAL_OilTempHighLimit"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, VariantValueConverterCF.Default);
-            this.m_AnalogNumeric3.DataBindings.Add(m_100054);
-            this.m_DynamicBindings.Add(m_100054);
+            var dynamicBinding5 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TransAL_OilTempHighLimit"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric3.DataBindings.Add(dynamicBinding5);
+            this.m_DynamicBindings.Add(dynamicBinding5);
 
-            var m_100055 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_Button1.DataBindings.Add(m_100055);
-            this.m_DynamicBindings.Add(m_100055);
+            var dynamicBinding6 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_Button1.DataBindings.Add(dynamicBinding6);
+            this.m_DynamicBindings.Add(dynamicBinding6);
 
             // Only the title uses FontSizeBackgroundTitle. Every other text on this screen follows
             // FontSizeTransSensor.
-            var m_100056 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeBackgroundTitle"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_Text3.DataBindings.Add(m_100056);
-            this.m_DynamicBindings.Add(m_100056);
+            var dynamicBinding7 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeBackgroundTitle"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_Text3.DataBindings.Add(dynamicBinding7);
+            this.m_DynamicBindings.Add(dynamicBinding7);
 
-            var m_100057 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_Text10.DataBindings.Add(m_100057);
-            this.m_DynamicBindings.Add(m_100057);
+            var dynamicBinding8 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_Text10.DataBindings.Add(dynamicBinding8);
+            this.m_DynamicBindings.Add(dynamicBinding8);
 
-            var m_100058 = new DynamicBinding("Suffix", DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf4);
-            this.m_AnalogNumeric4.DataBindings.Add(m_100058);
-            this.m_DynamicBindings.Add(m_100058);
+            var dynamicBinding9 = new DynamicBinding("Suffix", DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf4);
+            this.m_AnalogNumeric4.DataBindings.Add(dynamicBinding9);
+            this.m_DynamicBindings.Add(dynamicBinding9);
 
-            var m_100059 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_AnalogNumeric4.DataBindings.Add(m_100059);
-            this.m_DynamicBindings.Add(m_100059);
+            var dynamicBinding10 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_AnalogNumeric4.DataBindings.Add(dynamicBinding10);
+            this.m_DynamicBindings.Add(dynamicBinding10);
 
             // m_AnalogNumeric7 and m_AnalogNumeric8 use the "PressureGroupPsiShort" converters.
             // m_AnalogNumeric3 and m_AnalogNumeric4 use "TemperatureGroup". Swapping a converter
             // here shows the wrong unit next to a limit.
-            var m_100060 = new DynamicBinding("Suffix", DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf1);
-            this.m_AnalogNumeric7.DataBindings.Add(m_100060);
-            this.m_DynamicBindings.Add(m_100060);
+            var dynamicBinding11 = new DynamicBinding("Suffix", DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf1);
+            this.m_AnalogNumeric7.DataBindings.Add(dynamicBinding11);
+            this.m_DynamicBindings.Add(dynamicBinding11);
 
-            var m_100061 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_AnalogNumeric7.DataBindings.Add(m_100061);
-            this.m_DynamicBindings.Add(m_100061);
+            var dynamicBinding12 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_AnalogNumeric7.DataBindings.Add(dynamicBinding12);
+            this.m_DynamicBindings.Add(dynamicBinding12);
 
-            var m_100062 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TransAL_OilPressHighLimit"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, VariantValueConverterCF.Default);
-            this.m_AnalogNumeric7.DataBindings.Add(m_100062);
-            this.m_DynamicBindings.Add(m_100062);
+            var dynamicBinding13 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TransAL_OilPressHighLimit"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric7.DataBindings.Add(dynamicBinding13);
+            this.m_DynamicBindings.Add(dynamicBinding13);
 
-            var m_100063 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_Text2.DataBindings.Add(m_100063);
-            this.m_DynamicBindings.Add(m_100063);
+            var dynamicBinding14 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_Text2.DataBindings.Add(dynamicBinding14);
+            this.m_DynamicBindings.Add(dynamicBinding14);
 
-            var m_100064 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_Text4.DataBindings.Add(m_100064);
-            this.m_DynamicBindings.Add(m_100064);
+            var dynamicBinding15 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_Text4.DataBindings.Add(dynamicBinding15);
+            this.m_DynamicBindings.Add(dynamicBinding15);
 
-            var m_100065 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_Text7.DataBindings.Add(m_100065);
-            this.m_DynamicBindings.Add(m_100065);
+            var dynamicBinding16 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_Text7.DataBindings.Add(dynamicBinding16);
+            this.m_DynamicBindings.Add(dynamicBinding16);
 
-            var m_100066 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_Text5.DataBindings.Add(m_100066);
-            this.m_DynamicBindings.Add(m_100066);
+            var dynamicBinding17 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_Text5.DataBindings.Add(dynamicBinding17);
+            this.m_DynamicBindings.Add(dynamicBinding17);
 
-            var m_100067 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
-            this.m_AnalogNumeric8.DataBindings.Add(m_100067);
-            this.m_DynamicBindings.Add(m_100067);
+            var dynamicBinding18 = new DynamicBinding("FontSizePixels", DataItemProxyFactory.CreateProxy("Tags.FontSizeTransSensor"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, RawConverterCF.Default);
+            this.m_AnalogNumeric8.DataBindings.Add(dynamicBinding18);
+            this.m_DynamicBindings.Add(dynamicBinding18);
 
-            var m_100068 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TransAL_OilPressLowLimit"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, VariantValueConverterCF.Default);
-            this.m_AnalogNumeric8.DataBindings.Add(m_100068);
-            this.m_DynamicBindings.Add(m_100068);
+            var dynamicBinding19 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.TransAL_OilPressLowLimit"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric8.DataBindings.Add(dynamicBinding19);
+            this.m_DynamicBindings.Add(dynamicBinding19);
 
-            var m_100069 = new DynamicBinding("Suffix", DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf2);
-            this.m_AnalogNumeric8.DataBindings.Add(m_100069);
-            this.m_DynamicBindings.Add(m_100069);
+            var dynamicBinding20 = new DynamicBinding("Suffix", DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, this.messagelibrarydynamicsconvertercf2);
+            this.m_AnalogNumeric8.DataBindings.Add(dynamicBinding20);
+            this.m_DynamicBindings.Add(dynamicBinding20);
         }
 
         #endregion
