@@ -126,7 +126,7 @@ namespace Peldevio.ApplicationFramework.Generated
             var messageLibraryResolver_messagelibrarydynamicsconvertercf2 = new MessageLibraryGroupResolver();
             var messageLibraryResolver_messagelibrarydynamicsconvertercf3 = new MessageLibraryGroupResolver();
             var messageLibraryResolver_messagelibrarydynamicsconvertercf4 = new MessageLibraryGroupResolver();
-            var symbolMapper_messagelibrarydynamicsconvertercf_ = new SymbolIntervalMapper();
+            var symbolintervalmapper1 = new SymbolIntervalMapper();
             #endregion
 
 
@@ -431,7 +431,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Button1.Name = "m_Button1";
 			this.m_Button1.RequiresTransparency = true;
 			this.m_Button1.ScreenOwnerName = "Transmission_Alarms";
-			this.m_Button1.SymbolIntervalMapper = symbolMapper_messagelibrarydynamicsconvertercf_;
+			this.m_Button1.SymbolIntervalMapper = symbolintervalmapper1;
 			this.m_Button1.TextHeight = 26;
 			this.m_Button1.TextValue = 0D;
 			this.m_Button1.TextWidth = 105;
