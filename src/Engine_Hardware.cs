@@ -85,9 +85,9 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             InitializeComponent();
             
-            // Hardware_Setup_Opened is attached to the adapter's Opened event, so it runs each
+            // Engine_Hardware_Opened is attached to the adapter's Opened event, so it runs each
             // time the screen opens, not only the first time.
-            this.Adapter.Opened += new EventHandler(this.Hardware_Setup_Opened);
+            this.Adapter.Opened += new EventHandler(this.Engine_Hardware_Opened);
             this.m_Text15.MouseUp += new EventHandler(this.m_Text15_Action_MouseUp);
             this.m_Button3.Click += new EventHandler(this.m_Button3_Action_Click);
             this.m_Button1.Click += new EventHandler(this.m_Button1_Action_Click);
@@ -911,7 +911,7 @@ namespace Peldevio.ApplicationFramework.Generated
 
         #region Event handlers
 
-        private void Hardware_Setup_Opened(object sender, EventArgs e)
+        private void Engine_Hardware_Opened(object sender, EventArgs e)
         {
             // Opening the screen writes 6 to Global_CurrentScreen. Other screens can use this to
             // tell that Engine_Hardware is the screen being shown; the number must stay unique
