@@ -1032,14 +1032,14 @@ namespace Peldevio.ApplicationFramework.Generated {
             // Save is requested by writing the code 4 into the shared ButtonPress tag. Whatever
             // acts on that code lives outside this screen. The value must stay in step with
             // lblSave_MouseUp.
-            Globals.Tags.ButtonPress.SetAnalog(((Peldevio.ApplicationFramework.Interfaces.VariantValue)(4)));
+            Globals.Tags.ButtonPress.SetAnalog(4);
         }
         
         private void lblSave_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e) {
             // Tapping the "Save" caption writes the same code 4 as the button. Both touch targets
             // therefore request an identical save, and changing one without the other splits their
             // behaviour.
-            Globals.Tags.ButtonPress.SetAnalog(((Peldevio.ApplicationFramework.Interfaces.VariantValue)(4)));
+            Globals.Tags.ButtonPress.SetAnalog(4);
         }
         
         private void btnGetMinScale_Click(object sender, System.EventArgs e) {

@@ -1193,14 +1193,14 @@ namespace Peldevio.ApplicationFramework.Generated
          // reads that tag, so this number must stay in step with the handler listening on
          // ButtonPress. Pressing again writes the same 5, so nothing on this screen distinguishes
          // a second press from the first.
-         Globals.Tags.ButtonPress.SetAnalog(((Peldevio.ApplicationFramework.Interfaces.VariantValue)(5)));
+         Globals.Tags.ButtonPress.SetAnalog(5);
       }
       
       private void lblSave_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
       {
          // Tapping the "Save" caption has the same effect as the save button, so both must write
          // the same value. If the value changes in one handler it must change in the other.
-         Globals.Tags.ButtonPress.SetAnalog(((Peldevio.ApplicationFramework.Interfaces.VariantValue)(5)));
+         Globals.Tags.ButtonPress.SetAnalog(5);
       }
       
       private void btnGetMinScale_Click(object sender, System.EventArgs e)

@@ -705,7 +705,7 @@ namespace Peldevio.ApplicationFramework.Generated
 				float kfactor = (tSecsHertz * 60 / tminsHertz);
 				// Writing the tag also updates the K-factor field, since that field is bound to
 				// the same tag.
-				Globals.Tags.PumpRpm_KFactor.SetAnalog(((Peldevio.ApplicationFramework.Interfaces.VariantValue)(kfactor)));
+				Globals.Tags.PumpRpm_KFactor.SetAnalog(kfactor);
 			}
 		}
 	}

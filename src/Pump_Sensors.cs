@@ -683,7 +683,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // Marks this screen as current by writing 6 to the shared tag each time it opens. The
             // number must stay unique among screens that write this tag.
-            Globals.Tags.Global_CurrentScreen.Value = ((VariantValue)(6));
+            Globals.Tags.Global_CurrentScreen.Value = 6;
         }
     }
 }

@@ -1321,7 +1321,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// Save does not store the calibration on this screen. It writes the analog code 7 to
 			// Tags.ButtonPress, and whatever reads that tag performs the save. The lblSave handler
 			// writes the same code, so any change must be made in both places.
-			global::Peldevio.ApplicationFramework.Generated.Globals.Tags.ButtonPress.SetAnalog(((Peldevio.ApplicationFramework.Interfaces.VariantValue)(7)));
+			global::Peldevio.ApplicationFramework.Generated.Globals.Tags.ButtonPress.SetAnalog(7);
 		}
 
 		/// <summary>
@@ -1331,7 +1331,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			// Kept identical to btnSave_Click so that tapping the caption and tapping the button
 			// are indistinguishable to the reader of ButtonPress.
-			global::Peldevio.ApplicationFramework.Generated.Globals.Tags.ButtonPress.SetAnalog(((Peldevio.ApplicationFramework.Interfaces.VariantValue)(7)));
+			global::Peldevio.ApplicationFramework.Generated.Globals.Tags.ButtonPress.SetAnalog(7);
 		}
 
 		/// <summary>

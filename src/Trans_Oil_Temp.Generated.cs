@@ -1310,7 +1310,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// The save command is sent by writing 8 to the shared ButtonPress tag rather than by a
 			// tag of its own. Whatever reads that tag decides what 8 means. Changing the number
 			// here changes which command is issued, so it must stay in step with that reader.
-			Globals.Tags.ButtonPress.SetAnalog((VariantValue)8);
+			Globals.Tags.ButtonPress.SetAnalog(8);
 		}
 
 		private void lblSave_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -1318,7 +1318,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// The caption under the save icon sends the same value, so a tap on the label and a
 			// tap on the button act alike. A press that lands on both controls can write the value
 			// twice.
-			Globals.Tags.ButtonPress.SetAnalog((VariantValue)8);
+			Globals.Tags.ButtonPress.SetAnalog(8);
 		}
 
 		private void btnGetMinScale_Click(object sender, System.EventArgs e)
