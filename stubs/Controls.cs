@@ -325,7 +325,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             set
             {
                 m_Value = value;
-                if (TextIntervalMapper != null) Text = (string)TextIntervalMapper.Map(value);
+                if (TextIntervalMapper != null) Text = TextIntervalMapper.Map(value);
                 else if (value.Value != null) Text = value.ToString();
             }
         }
