@@ -179,7 +179,7 @@ namespace Peldevio.ApplicationFramework.Generated {
 
 		/// <summary>
 		/// Starts a new job: the current hours become the job start, so both job hours are 0 until
-		/// the controller reports more hours (Tags.2.cs EngineHours_ValueChange/PumpHours_ValueChange).
+		/// the controller reports more hours (the Tags handlers EngineHours_ValueChange and PumpHours_ValueChange).
 		/// </summary>
 		private void btnResetJob_Click(object sender, System.EventArgs e) {
 			GlobalsBase.AuditTrailService.LogAction("m_btnResetJob", "Click", "Reset Job Hours", "", "");
