@@ -268,8 +268,7 @@ namespace Peldevio.ApplicationFramework.Generated
         private void ApplyLanguageInternal()
         {
             // A fresh resource manager is built on every call, keyed on the Control type. Every
-            // lookup key below is therefore prefixed "Control." and not with the file's screen
-            // name.
+            // lookup key below is therefore prefixed "Control.".
             Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager resources = new Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Control));
 
             ((TextBase)this.m_Text1).Text = resources.GetText("Control.Text1.Text", "HYDRAULIC HP ");

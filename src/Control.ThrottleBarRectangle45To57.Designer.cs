@@ -5,7 +5,7 @@ namespace Peldevio.ApplicationFramework.Generated
     #endregion
     public partial class Control: Peldevio.ApplicationFramework.Controls.Controls.Form
     {
-        //controls declaration is missing from this file, please refer to the Control.Designer.Partial.cs
+        //controls declaration is missing from this file, please refer to the Control.Designer.cs
         private void InitializeComponentPart6()
         {
             Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval1 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
