@@ -26,7 +26,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Sets the shared current-screen tag to 6 when this screen opens, the same value the
         /// Engine_Type screen writes on open.
         /// </summary>
-        private void Hardware_Setup_Opened(object sender, EventArgs e)
+        private void Engine_Throttle_Opened(object sender, EventArgs e)
         {
             Globals.Tags.Global_CurrentScreen.Value = 6;
         }        

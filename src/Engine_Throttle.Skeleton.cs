@@ -185,7 +185,7 @@ namespace Peldevio.ApplicationFramework.Generated
         public Engine_Throttle()
         {
             this.InitializeComponent();
-            this.Adapter.Opened += new System.EventHandler(this.Hardware_Setup_Opened);
+            this.Adapter.Opened += new System.EventHandler(this.Engine_Throttle_Opened);
             this.RpmUpUp.Click += new System.EventHandler(this.RpmUpUp_Click);
             this.RpmUp.Click += new System.EventHandler(this.RpmUp_Click);
             this.RpmDown.Click += new System.EventHandler(this.RpmDown_Click);
