@@ -87,7 +87,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			{
 				// Type 5 counts up to 5 and wraps 9 back to 0. From 5 to 8 or above 9 it stays
 				// where it is.
-				if (Globals.Tags.Transmission_Type.Value == 5)
+				if (Globals.Tags.Transmission_Type.Value == (int)TransmissionType.Allison4700)
 				{
 				//ALISON 6600 has no shift
 					if (Globals.Tags.GearRequest.Value < 5)
@@ -110,7 +110,7 @@ namespace Peldevio.ApplicationFramework.Generated
 						Globals.Tags.GearRequest.Value++;
 					}
 
-					else if (Globals.Tags.GearRequest.Value == 10 && Globals.Tags.Transmission_Type.Value == 4)
+					else if (Globals.Tags.GearRequest.Value == 10 && Globals.Tags.Transmission_Type.Value == (int)TransmissionType.TwinDisc8501)
 					{
 						Globals.Tags.GearRequest.Value = 9;
 					}
@@ -124,7 +124,7 @@ namespace Peldevio.ApplicationFramework.Generated
 					// 7.
 					if (Globals.Tags.GearRequest.Value == 8)
 					{
-						if (Globals.Tags.Transmission_Type.Value == 1 || Globals.Tags.Transmission_Type.Value == 7 || Globals.Tags.Transmission_Type.Value == 9 || Globals.Tags.Transmission_Type.Value == 10)
+						if (Globals.Tags.Transmission_Type.Value == (int)TransmissionType.Allison9800 || Globals.Tags.Transmission_Type.Value == (int)TransmissionType.Allison9820 || Globals.Tags.Transmission_Type.Value == (int)TransmissionType.CatTH48 || Globals.Tags.Transmission_Type.Value == (int)TransmissionType.CatCX48)
 						{
 							Globals.Tags.GearRequest.Value--;
 						}
@@ -132,12 +132,12 @@ namespace Peldevio.ApplicationFramework.Generated
 
 					// Types 3, 6 and 8, and types 1 and 7 with Gears6And7Hidden set, never settle
 					// on 6. For these, a press at 5 ends back at 5.
-					if ((Globals.Tags.GearRequest.Value == 6) && (Globals.Tags.Transmission_Type.Value == 3 || Globals.Tags.Transmission_Type.Value == 8 || Globals.Tags.Transmission_Type.Value == 6 || ((Globals.Tags.Transmission_Type.Value == 1 || Globals.Tags.Transmission_Type.Value == 7) && Globals.Tags.Gears6And7Hidden.Value)))
+					if ((Globals.Tags.GearRequest.Value == 6) && (Globals.Tags.Transmission_Type.Value == (int)TransmissionType.Allison6000 || Globals.Tags.Transmission_Type.Value == (int)TransmissionType.Allison8900 || Globals.Tags.Transmission_Type.Value == (int)TransmissionType.Allison6600 || ((Globals.Tags.Transmission_Type.Value == (int)TransmissionType.Allison9800 || Globals.Tags.Transmission_Type.Value == (int)TransmissionType.Allison9820) && Globals.Tags.Gears6And7Hidden.Value)))
 					{
 						Globals.Tags.GearRequest.Value--;
 					}
 				//The Twin disc GM5 6t29g has no 7.  The shifter responds and the console flashes but the actual indicator remains off.
-					if (Globals.Tags.GearRequest.Value == 1 && Globals.Tags.Transmission_Type.Value == 2)
+					if (Globals.Tags.GearRequest.Value == 1 && Globals.Tags.Transmission_Type.Value == (int)TransmissionType.TwinDiscNot8501)
 					{
 						Globals.Tags.GearRequest.Value++;
 					}
@@ -154,7 +154,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			if (Globals.Tags.PumpTripped.Value == 0) 
 			{
-				if (Globals.Tags.Transmission_Type.Value == 5)
+				if (Globals.Tags.Transmission_Type.Value == (int)TransmissionType.Allison4700)
 				{
 				//Allison 6600 has no shift
 					if (Globals.Tags.GearRequest.Value == 0)
@@ -176,11 +176,11 @@ namespace Peldevio.ApplicationFramework.Generated
 					// Type 2 goes from 0 to 10, and type 6 stays at 0. Other types go to 9.
 					if (Globals.Tags.GearRequest.Value == 0)
 					{
-						if (Globals.Tags.Transmission_Type.Value == 2)
+						if (Globals.Tags.Transmission_Type.Value == (int)TransmissionType.TwinDiscNot8501)
 						{
 							Globals.Tags.GearRequest.Value = 10;
 						}
-						else if (Globals.Tags.Transmission_Type.Value != 6)
+						else if (Globals.Tags.Transmission_Type.Value != (int)TransmissionType.Allison6600)
 						{
 							Globals.Tags.GearRequest.Value = 9;
 						}
@@ -189,7 +189,7 @@ namespace Peldevio.ApplicationFramework.Generated
 					
 					else if (Globals.Tags.GearRequest.Value == 9)
 					{
-						if (Globals.Tags.Transmission_Type.Value == 4)
+						if (Globals.Tags.Transmission_Type.Value == (int)TransmissionType.TwinDisc8501)
 						{
 							Globals.Tags.GearRequest.Value = 10;
 						}
@@ -201,7 +201,7 @@ namespace Peldevio.ApplicationFramework.Generated
 					}
 
 				//The Twin disc GM5 6t29g has no 7.  The shifter responds and the console flashes but the actual indicator remains off.
-					if (Globals.Tags.GearRequest.Value == 1 && Globals.Tags.Transmission_Type.Value == 2)
+					if (Globals.Tags.GearRequest.Value == 1 && Globals.Tags.Transmission_Type.Value == (int)TransmissionType.TwinDiscNot8501)
 					{
 						Globals.Tags.GearRequest.Value--;
 					}
