@@ -307,8 +307,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			double RealRPM = Globals.Tags.RpmRequest.Value;
 
 			//scale from 600-2001 in increments of 100 and calculate percent
-			double PercentThrottle = (RealRPM-600)/14;
-			Globals.Tags.PercentThrottle.Value = (float)PercentThrottle;
+			Globals.Tags.PercentThrottle.Value = (float)((RealRPM-600)/14);
 		}
 
 		public void CalculateHydraulicHP()
@@ -316,14 +315,12 @@ namespace Peldevio.ApplicationFramework.Generated
 			if (Globals.Tags.Units_Imperial_or_Metric.Value == 0)
 			{			
 			// imperial units: pressure times rate, scaled to hydraulic horsepower
-				double hhp = (Globals.Tags.DischargePressure.Value.Double*Globals.Tags.DischargeRate.Value.Double*0.024500139);
-				Globals.Tags.HydraulicHorsepower.Value = (float)hhp;
+				Globals.Tags.HydraulicHorsepower.Value = (float)(Globals.Tags.DischargePressure.Value.Double*Globals.Tags.DischargeRate.Value.Double*0.024500139);
 			}
 			else
 			{
 			// metric units: pressure times rate, scaled to kilowatts
-				double hhp = (Globals.Tags.DischargePressure.Value.Double*Globals.Tags.DischargeRate.Value.Double*0.01666676);
-				Globals.Tags.HydraulicHorsepower.Value = (float)hhp;
+				Globals.Tags.HydraulicHorsepower.Value = (float)(Globals.Tags.DischargePressure.Value.Double*Globals.Tags.DischargeRate.Value.Double*0.01666676);
 			}
 		}
     }
