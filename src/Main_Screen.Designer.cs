@@ -94,15 +94,15 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.linearconvertercf3 = new global::Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF();
 			this.linearconvertercf2 = new global::Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF();
 			this.linearconvertercf1 = new global::Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF();
-			global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF c = new global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF d = new global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-			global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF e = new global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
-			global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval f = new global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-			global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval g = new global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-			global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver h = new global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
-			global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval i = new global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-			global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval j = new global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-			global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver k = new global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+			global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf1 = new global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF stringintervalcf1 = new global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+			global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF stringintervalcf2 = new global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalCF();
+			global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval1 = new global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+			global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval2 = new global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+			global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver1 = new global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+			global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval3 = new global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+			global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval4 = new global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+			global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarygroupresolver2 = new global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
 			this.m_Picture10 = new global::Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
 			this.m_Rectangle3 = new global::Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
 			this.m_Rectangle2 = new global::Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
@@ -348,14 +348,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text1.Name = "m_Text1";
 			this.m_Text1.ScreenOwnerName = "Main_Screen";
 			this.m_Text1.TextHorizontalAlignment = "Right";
-			c.DefaultValue = "HYDRAULIC HP";
-			d.Value = "HYDRAULIC HP";
-			e.End = 1D;
-			e.Start = 1D;
-			e.Value = "HYDRAULIC KW";
-			c.Intervals.Add(d);
-			c.Intervals.Add(e);
-			this.m_Text1.TextIntervalMapper = c;
+			stringintervalmappercf1.DefaultValue = "HYDRAULIC HP";
+			stringintervalcf1.Value = "HYDRAULIC HP";
+			stringintervalcf2.End = 1D;
+			stringintervalcf2.Start = 1D;
+			stringintervalcf2.Value = "HYDRAULIC KW";
+			stringintervalmappercf1.Intervals.Add(stringintervalcf1);
+			stringintervalmappercf1.Intervals.Add(stringintervalcf2);
+			this.m_Text1.TextIntervalMapper = stringintervalmappercf1;
 			this.m_Text1.Top = 0;
 			this.m_Text1.VisibleDynamicsValue = true;
 			this.m_Text1.Width = 192;
@@ -435,14 +435,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text3.Bold = true;
 			brushdynamicsconvertercf1.BrushIntervalMapper.DefaultValue = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.Black
 			, global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-			f.Value = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.Black
+			brushcfinterval1.Value = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.Black
 			, global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-			g.End = 1000D;
-			g.Start = 1D;
-			g.Value = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36)))))
+			brushcfinterval2.End = 1000D;
+			brushcfinterval2.Start = 1D;
+			brushcfinterval2.Value = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36)))))
 			, global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-			brushdynamicsconvertercf1.BrushIntervalMapper.Intervals.Add(f);
-			brushdynamicsconvertercf1.BrushIntervalMapper.Intervals.Add(g);
+			brushdynamicsconvertercf1.BrushIntervalMapper.Intervals.Add(brushcfinterval1);
+			brushdynamicsconvertercf1.BrushIntervalMapper.Intervals.Add(brushcfinterval2);
 			this.m_Text3.EnabledDynamicsValue = true;
 			this.m_Text3.FontFamily = "Arial Unicode MS";
 			this.m_Text3.FontSizePixels = 11;
@@ -483,17 +483,17 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_numPressure.Bold = true;
 			this.m_numPressure.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			messagelibrarydynamicsconvertercf1.MessageLibraryGroupName = "PressureGroupPsiShort";
-			messagelibrarydynamicsconvertercf1.MessageLibraryGroupResolver = h;
+			messagelibrarydynamicsconvertercf1.MessageLibraryGroupResolver = messagelibrarygroupresolver1;
 			brushdynamicsconvertercf2.BrushIntervalMapper.DefaultValue = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.Black
 			, global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-			i.Value = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.Black
+			brushcfinterval3.Value = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.Black
 			, global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-			j.End = 1000D;
-			j.Start = 1D;
-			j.Value = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36)))))
+			brushcfinterval4.End = 1000D;
+			brushcfinterval4.Start = 1D;
+			brushcfinterval4.Value = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36)))))
 			, global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-			brushdynamicsconvertercf2.BrushIntervalMapper.Intervals.Add(i);
-			brushdynamicsconvertercf2.BrushIntervalMapper.Intervals.Add(j);
+			brushdynamicsconvertercf2.BrushIntervalMapper.Intervals.Add(brushcfinterval3);
+			brushdynamicsconvertercf2.BrushIntervalMapper.Intervals.Add(brushcfinterval4);
 			this.m_numPressure.EnabledDynamicsValue = true;
 			this.m_numPressure.FontFamily = "Arial Unicode MS";
 			this.m_numPressure.FontSizePixels = 11;
@@ -515,7 +515,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_numRate.Bold = true;
 			this.m_numRate.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			messagelibrarydynamicsconvertercf2.MessageLibraryGroupName = "RateGroupShort";
-			messagelibrarydynamicsconvertercf2.MessageLibraryGroupResolver = k;
+			messagelibrarydynamicsconvertercf2.MessageLibraryGroupResolver = messagelibrarygroupresolver2;
 			this.m_numRate.DisplayFormat = global::Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.NumberOfDecimals;
 			this.m_numRate.EnabledDynamicsValue = true;
 			this.m_numRate.FontFamily = "Arial Unicode MS";
