@@ -64,7 +64,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             this.InitializeComponent();
 		    ((Peldevio.ApplicationFramework.Controls.Script.ControlCFAdapter)this.numRPM).MouseUp += new System.Windows.Forms.MouseEventHandler(this.numRPM_MouseUp);
-            this.Adapter.Opened += new System.EventHandler(this.GaugePanel4_Opened);
+            this.Adapter.Opened += new System.EventHandler(this.GaugePanel4_Metric_Opened);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Rectangle1)).MouseUp += new System.EventHandler(this.m_Rectangle1_Action_MouseUp);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_CircularMeter1)).MouseUp += new System.EventHandler(this.m_CircularMeter1_Action_MouseUp);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_CircularMeter2)).MouseUp += new System.EventHandler(this.m_CircularMeter2_Action_MouseUp);

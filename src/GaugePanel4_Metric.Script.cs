@@ -10,7 +10,7 @@ namespace Peldevio.ApplicationFramework.Generated
 {
 	public partial class GaugePanel4_Metric : Form
 	{
-		private void GaugePanel4_Opened(object sender, EventArgs e)
+		private void GaugePanel4_Metric_Opened(object sender, EventArgs e)
 		{
 			// Writing 0 records this screen as the last one viewed; opening the screen is the only
 			// point where this value is set.
