@@ -72,7 +72,7 @@ namespace Peldevio.ApplicationFramework.Generated
         public Logo_Screen()
         {
             InitializeComponent();
-            this.Adapter.Opened += new EventHandler( this.Screen1_Opened );
+            this.Adapter.Opened += new EventHandler( this.Logo_Screen_Opened );
             this.m_Rectangle.MouseUp += new System.EventHandler( m_Rectangle_Action_MouseUp );
             this.m_Text3.MouseUp += new System.EventHandler( m_Text3_Action_MouseUp );
             this.m_Picture1.MouseUp += new System.EventHandler( m_Picture1_Action_MouseUp );
@@ -597,7 +597,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <summary>
         /// Shows the screen
         /// </summary>
-        private void Screen1_Opened(object sender, System.EventArgs e)
+        private void Logo_Screen_Opened(object sender, System.EventArgs e)
         {
             // The first opening runs the start-up steps once per process. Later openings skip
             // straight to refreshing the version text.
