@@ -18,7 +18,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			// Records this screen as index 1 so other code reading LastScreen knows the gauge
 			// screen was shown last.
-			Globals.Tags.LastScreen.Value = ((int)(1));
+			Globals.Tags.LastScreen.Value = 1;
 		}
 		
 		private void recRPM_MouseUp(object sender, global::System.Windows.Forms.MouseEventArgs e)
