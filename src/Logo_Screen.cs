@@ -823,9 +823,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             Globals.Logo_Screen.Show();
             
-            string szBuffer = "systemidle\0";
-
-            return CESetSystemPowerState(szBuffer.ToCharArray(), 0, 0);
+            return CESetSystemPowerState("systemidle\0".ToCharArray(), 0, 0);
          }
 
         /// <summary>
@@ -833,9 +831,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         public static uint ActivateNormalPowerState()
         {
-            string szBuffer = "on\0";
-
-            return CESetSystemPowerState(szBuffer.ToCharArray(), 0, 0);
+            return CESetSystemPowerState("on\0".ToCharArray(), 0, 0);
         }
 
         /// <summary>
