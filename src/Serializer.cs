@@ -1178,8 +1178,8 @@ namespace Peldevio.ApplicationFramework.Generated
             // The scale maps raw counts 0 to 4095 onto −25 to 100, since 0.0305250305 is 125/4095.
             // For example, 0 gives −25, 2048 gives about 37.5, and 4095 gives 100.
             Globals.Tags.PumpLubeOilLevelNumeric.Value = pump.pumpLubeOilLevel * 0.0305250305 - 25;
-            Globals.Tags.EngineHours.Value = (float)pump.engHours;
-            Globals.Tags.PumpHours.Value = (float)pump.pumpHours;
+            Globals.Tags.EngineHours.Value = pump.engHours;
+            Globals.Tags.PumpHours.Value = pump.pumpHours;
 
             // A zero start value is taken to mean no job start has been recorded, so the current
             // hours become the start. While the controller reports 0 hours, the start is
@@ -1207,8 +1207,8 @@ namespace Peldevio.ApplicationFramework.Generated
                 Globals.Tags.EngineWaterTemperature.Value = pump.coolantF;
                 // Dividing by 42 converts gallons to barrels. For example, a rate of 420 becomes
                 // 10 barrels.
-                Globals.Tags.DischargeRate.Value = pump.dischargeRate / (float)42;
-                Globals.Tags.PumpTotal.Value = pump.dischargeTotal / (float)42;
+                Globals.Tags.DischargeRate.Value = pump.dischargeRate / 42;
+                Globals.Tags.PumpTotal.Value = pump.dischargeTotal / 42;
                 Globals.Tags.DischargePressure.Value = pump.dischargePSI;
                 // For example, 12500 psi is shown as 12.5 on the kpsi tag.
                 Globals.Tags.DischargePressureKpsi.Value = pump.dischargePSI * 0.001;
@@ -1237,8 +1237,8 @@ namespace Peldevio.ApplicationFramework.Generated
 
                 // The metric volume is taken from the barrel value after the division by 42, so
                 // both rate and total are first converted to barrels.
-                Globals.Tags.DischargeRate.Value = UnitConverter.BblToCubicMeters(pump.dischargeRate / (float)42);
-                Globals.Tags.PumpTotal.Value = UnitConverter.BblToCubicMeters(pump.dischargeTotal / (float)42);
+                Globals.Tags.DischargeRate.Value = UnitConverter.BblToCubicMeters(pump.dischargeRate / 42);
+                Globals.Tags.PumpTotal.Value = UnitConverter.BblToCubicMeters(pump.dischargeTotal / 42);
 
                 Globals.Tags.FuelPressure.Value = UnitConverter.PsiToKiloPascals(pump.fuelPSI);
                 Globals.Tags.EngineOilPressure.Value = UnitConverter.PsiToKiloPascals(pump.engOilPSI);
