@@ -50,12 +50,12 @@ namespace Peldevio.ApplicationFramework.Generated
       // //////////////////////////////////////////////////////////////////////////
       internal static void btnZero_Click(object sender, EventArgs e)
       {
-         if(SerialCom.SendQuery(PacketType.AINPACKET,(byte)0x04,(byte)0x0000))
+         if(SerialCom.SendQuery(PacketType.AINPACKET,0x04,0x0000))
          {
          ///If the units are metric, the reading is in MPa: put it into psi to zero out the sensor in psi
-         if(Globals.Tags.Units_Imperial_or_Metric.Value != (VariantValue)0)
+         if(Globals.Tags.Units_Imperial_or_Metric.Value != 0)
          {
-             Globals.Tags.DisPress_Coeff0.Value -= (float)UnitConverter.MegaPascalsToPsi((float)Globals.Tags.DisPress_Feu.Value);
+             Globals.Tags.DisPress_Coeff0.Value -= UnitConverter.MegaPascalsToPsi((float)Globals.Tags.DisPress_Feu.Value);
          }
          else
          /// Now subtract the new offset, DisPress_FEU, to the #0 coeff to zero current
@@ -63,8 +63,7 @@ namespace Peldevio.ApplicationFramework.Generated
          Globals.Tags.DisPress_Coeff0.Value -= Globals.Tags.DisPress_Feu.Value;
          
          ///Tell the device via SerialCom.AddMessage to get the new offset      
-         JallazoMessage tMessage = new JallazoMessage(PacketType.AINPACKET,(byte)0x04,(byte)0x0000,MessageType.Command);
-         SerialCom.AddMessage(tMessage);
+         SerialCom.AddMessage(new JallazoMessage(PacketType.AINPACKET,0x04,0x0000,MessageType.Command));
          }   
       }
       /// <summary>
