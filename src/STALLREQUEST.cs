@@ -90,9 +90,8 @@ namespace Peldevio.ApplicationFramework.Generated
 				// The caller's array is read directly, not copied. It must hold at least four
 				// bytes or ToUInt16 throws, and a null value throws as well. Extra bytes beyond
 				// the fourth are ignored.
-				byte[] _bytebuffer = value;
-				referenceTorque = System.BitConverter.ToUInt16(_bytebuffer, 0);
-				rpmRampRate = System.BitConverter.ToUInt16(_bytebuffer, 2);
+				referenceTorque = System.BitConverter.ToUInt16(value, 0);
+				rpmRampRate = System.BitConverter.ToUInt16(value, 2);
 			}
 		}
 
