@@ -29,7 +29,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Any later instance keeps secondTimer null, and the Closing handler then skips it.
         /// </summary>
         private static bool firstTime = true;
-        private void Pressure_Test_Opened(object sender, System.EventArgs e)
+        private void AutoStallPressureTest_Opened(object sender, System.EventArgs e)
         {
             if (firstTime)
             {
@@ -178,7 +178,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
             else
             {
-                // Same minimum-pressure formula as in Pressure_Test_Opened, and it must stay in
+                // Same minimum-pressure formula as in AutoStallPressureTest_Opened, and it must stay in
                 // step with it.
                 Double minPressure = (2373 * dblGearRatio * dblEfficiency * 70.806) / (dblPlungerDiameter * dblPlungerDiameter * dblPlungerStroke * dblNumberOfPlungers);
 
@@ -205,7 +205,7 @@ namespace Peldevio.ApplicationFramework.Generated
         }
         private void AutoStallPressureTest_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // The timer exists only if Pressure_Test_Opened created it in this same instance.
+            // The timer exists only if AutoStallPressureTest_Opened created it in this same instance.
             if (secondTimer != null)
             {
                 secondTimer.Enabled = false;
@@ -248,7 +248,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Opened and Closing are hooked through Adapter. The timer lifecycle depends on these
             // two handlers being paired.
             this.Adapter.Closing += new System.ComponentModel.CancelEventHandler(AutoStallPressureTest_Closing);
-            this.Adapter.Opened += new System.EventHandler(this.Pressure_Test_Opened);
+            this.Adapter.Opened += new System.EventHandler(this.AutoStallPressureTest_Opened);
             this.m_Button.Click += new System.EventHandler(this.m_Button_Action_Click);
             
             // Language texts are applied last, after InitializeComponent has set
