@@ -50,11 +50,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // earlier edit that was not written back is discarded.
             Globals.Tags.StallReferencePressurePsi.Value = Globals.Tags.OP_OverPressureTripSetpoint.Value;
 
-            Double dblPlungerDiameter = (Double)Globals.Tags.PumpChar_PlungerDiameter.Value;
-            Double dblPlungerStroke = (Double)Globals.Tags.PumpChar_PlungerStroke.Value;
-            Double dblNumberOfPlungers = (Double)Globals.Tags.PumpChar_NumberOf_Plungers.Value;
-            Double dblGearRatio = (Double)Globals.Tags.PumpChar_GearRatio.Value;
-            Double dblEfficiency = (Double)Globals.Tags.StallTestEfficiency.Value;
+            Double dblPlungerDiameter = Globals.Tags.PumpChar_PlungerDiameter.Value;
+            Double dblPlungerStroke = Globals.Tags.PumpChar_PlungerStroke.Value;
+            Double dblNumberOfPlungers = Globals.Tags.PumpChar_NumberOf_Plungers.Value;
+            Double dblGearRatio = Globals.Tags.PumpChar_GearRatio.Value;
+            Double dblEfficiency = Globals.Tags.StallTestEfficiency.Value;
 
             // Any value above zero selects metric. The plunger dimensions are then stored in
             // centimetres and converted to inches to suit the formula constants.
@@ -96,14 +96,14 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // The target comes from StallReferencePressurePsi. That tag is copied from the trip
             // setpoint when the screen opens and is two-way bound to the psi entry field.
-            Double Target = (Double)Globals.Tags.StallReferencePressurePsi.Value;
-            Double dblPlungerDiameter = (Double)Globals.Tags.PumpChar_PlungerDiameter.Value;
-            Double dblPlungerStroke = (Double)Globals.Tags.PumpChar_PlungerStroke.Value;
-            Double dblNumberOfPlungers = (Double)Globals.Tags.PumpChar_NumberOf_Plungers.Value;
-            Double dblGearRatio = (Double)Globals.Tags.PumpChar_GearRatio.Value;
+            Double Target = Globals.Tags.StallReferencePressurePsi.Value;
+            Double dblPlungerDiameter = Globals.Tags.PumpChar_PlungerDiameter.Value;
+            Double dblPlungerStroke = Globals.Tags.PumpChar_PlungerStroke.Value;
+            Double dblNumberOfPlungers = Globals.Tags.PumpChar_NumberOf_Plungers.Value;
+            Double dblGearRatio = Globals.Tags.PumpChar_GearRatio.Value;
             // Efficiency here comes from StallTestEfficiency, not PumpChar_Efficiency. The stall
             // torque therefore uses its own efficiency setting.
-            Double dblEfficiency = (Double)Globals.Tags.StallTestEfficiency.Value;
+            Double dblEfficiency = Globals.Tags.StallTestEfficiency.Value;
 
             if ((Double)Globals.Tags.Units_Imperial_or_Metric.Value > 0)
             {
