@@ -422,17 +422,17 @@ namespace Peldevio.ApplicationFramework.Generated
 			// controls. DataSourceUpdateMode.Never makes this one-way, so the buttons only read
 			// Tags.FontSizeBackgroundTitle and the designer size of 11 is replaced once the tag
 			// delivers a value.
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding m_DN0 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.FontSizeBackgroundTitle"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
-			this.m_TraditionalButton.DataBindings.Add(m_DN0);
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding0 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.FontSizeBackgroundTitle"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			this.m_TraditionalButton.DataBindings.Add(dynamicBinding0);
 			// Kept in m_DynamicBindings as well as on the control so the form can reach every
 			// binding it created.
-			this.m_DynamicBindings.Add(m_DN0);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding m_DN1 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.FontSizeBackgroundTitle"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
-			this.m_CancelButton.DataBindings.Add(m_DN1);
-			this.m_DynamicBindings.Add(m_DN1);
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding m_DN2 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.FontSizeBackgroundTitle"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
-			this.m_CatButton.DataBindings.Add(m_DN2);
-			this.m_DynamicBindings.Add(m_DN2);
+			this.m_DynamicBindings.Add(dynamicBinding0);
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding1 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.FontSizeBackgroundTitle"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			this.m_CancelButton.DataBindings.Add(dynamicBinding1);
+			this.m_DynamicBindings.Add(dynamicBinding1);
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding2 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("FontSizePixels", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.FontSizeBackgroundTitle"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.RawConverterCF.Default);
+			this.m_CatButton.DataBindings.Add(dynamicBinding2);
+			this.m_DynamicBindings.Add(dynamicBinding2);
 		}
 	}
 }
