@@ -29,7 +29,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Any later instance keeps secondTimer null, and the Closing handler then skips it.
         /// </summary>
         private static bool firstTime = true;
-        private void Pressure_Test_Opened(object sender, System.EventArgs e)
+        private void AutoStallPressureTest_Opened(object sender, System.EventArgs e)
         {
             if (firstTime)
             {
@@ -50,11 +50,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // earlier edit that was not written back is discarded.
             Globals.Tags.StallReferencePressurePsi.Value = Globals.Tags.OP_OverPressureTripSetpoint.Value;
 
-            Double dblPlungerDiameter = (Double)Globals.Tags.PumpChar_PlungerDiameter.Value;
-            Double dblPlungerStroke = (Double)Globals.Tags.PumpChar_PlungerStroke.Value;
-            Double dblNumberOfPlungers = (Double)Globals.Tags.PumpChar_NumberOf_Plungers.Value;
-            Double dblGearRatio = (Double)Globals.Tags.PumpChar_GearRatio.Value;
-            Double dblEfficiency = (Double)Globals.Tags.StallTestEfficiency.Value;
+            Double dblPlungerDiameter = Globals.Tags.PumpChar_PlungerDiameter.Value;
+            Double dblPlungerStroke = Globals.Tags.PumpChar_PlungerStroke.Value;
+            Double dblNumberOfPlungers = Globals.Tags.PumpChar_NumberOf_Plungers.Value;
+            Double dblGearRatio = Globals.Tags.PumpChar_GearRatio.Value;
+            Double dblEfficiency = Globals.Tags.StallTestEfficiency.Value;
 
             // Any value above zero selects metric. The plunger dimensions are then stored in
             // centimetres and converted to inches to suit the formula constants.
@@ -96,14 +96,14 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // The target comes from StallReferencePressurePsi. That tag is copied from the trip
             // setpoint when the screen opens and is two-way bound to the psi entry field.
-            Double Target = (Double)Globals.Tags.StallReferencePressurePsi.Value;
-            Double dblPlungerDiameter = (Double)Globals.Tags.PumpChar_PlungerDiameter.Value;
-            Double dblPlungerStroke = (Double)Globals.Tags.PumpChar_PlungerStroke.Value;
-            Double dblNumberOfPlungers = (Double)Globals.Tags.PumpChar_NumberOf_Plungers.Value;
-            Double dblGearRatio = (Double)Globals.Tags.PumpChar_GearRatio.Value;
+            Double Target = Globals.Tags.StallReferencePressurePsi.Value;
+            Double dblPlungerDiameter = Globals.Tags.PumpChar_PlungerDiameter.Value;
+            Double dblPlungerStroke = Globals.Tags.PumpChar_PlungerStroke.Value;
+            Double dblNumberOfPlungers = Globals.Tags.PumpChar_NumberOf_Plungers.Value;
+            Double dblGearRatio = Globals.Tags.PumpChar_GearRatio.Value;
             // Efficiency here comes from StallTestEfficiency, not PumpChar_Efficiency. The stall
             // torque therefore uses its own efficiency setting.
-            Double dblEfficiency = (Double)Globals.Tags.StallTestEfficiency.Value;
+            Double dblEfficiency = Globals.Tags.StallTestEfficiency.Value;
 
             if ((Double)Globals.Tags.Units_Imperial_or_Metric.Value > 0)
             {
@@ -178,7 +178,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
             else
             {
-                // Same minimum-pressure formula as in Pressure_Test_Opened, and it must stay in
+                // Same minimum-pressure formula as in AutoStallPressureTest_Opened, and it must stay in
                 // step with it.
                 Double minPressure = (2373 * dblGearRatio * dblEfficiency * 70.806) / (dblPlungerDiameter * dblPlungerDiameter * dblPlungerStroke * dblNumberOfPlungers);
 
@@ -205,7 +205,7 @@ namespace Peldevio.ApplicationFramework.Generated
         }
         private void AutoStallPressureTest_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // The timer exists only if Pressure_Test_Opened created it in this same instance.
+            // The timer exists only if AutoStallPressureTest_Opened created it in this same instance.
             if (secondTimer != null)
             {
                 secondTimer.Enabled = false;
@@ -248,7 +248,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // Opened and Closing are hooked through Adapter. The timer lifecycle depends on these
             // two handlers being paired.
             this.Adapter.Closing += new System.ComponentModel.CancelEventHandler(AutoStallPressureTest_Closing);
-            this.Adapter.Opened += new System.EventHandler(this.Pressure_Test_Opened);
+            this.Adapter.Opened += new System.EventHandler(this.AutoStallPressureTest_Opened);
             this.m_Button.Click += new System.EventHandler(this.m_Button_Action_Click);
             
             // Language texts are applied last, after InitializeComponent has set
