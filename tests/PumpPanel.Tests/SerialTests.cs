@@ -161,7 +161,7 @@ namespace PumpPanel.Tests
             screen.Show(); // the pump's trip set point and plungers come back in MPa and cm
             AnalogNumeric pressure = (AnalogNumeric)screen.HitTest(new Point(247, 429));
             Assert.Equal("68.95 MPa", pressure.FormattedValue);
-            Assert.False(screen.DrawingPrimitives.Concat(screen.Controls).Last(element => element.Name == "m_CircularMeter").Visible); // the psi meter
+            Assert.False(Element(screen, "m_CircularMeter").Visible); // the psi meter
 
             Click(screen, 247, 245); // START: 10000 psi * 4² * 8 * 3 / (6 * 0.9 * 70.806) = 10043
             Assert.Equal(new byte[] { (byte)PacketType.STALLTESTPACKET, 0, 0, (byte)MessageType.Command, 4, 0x3B, 0x27, 50, 0 }, port.Read(9));
@@ -231,9 +231,14 @@ namespace PumpPanel.Tests
             Assert.Equal(5, port.Read(5).Length); // sent, and not answered within the time
         }
 
+        static BaseObject Element(Form screen, string name)
+        {
+            return screen.DrawingPrimitives.Concat(screen.Controls).First(element => element.Name == name);
+        }
+
         static string TextOf(Form screen, string name)
         {
-            return screen.DrawingPrimitives.Concat(screen.Controls).First(element => element.Name == name).Text;
+            return Element(screen, name).Text;
         }
     }
 }
