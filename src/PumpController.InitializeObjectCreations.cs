@@ -38,7 +38,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // near the end of this method also names 40014 and passes 1f there, so two tags share
             // this address and differ only in that argument. Moving the address of one leaves the
             // other on 40014.
-            this.DataItem8 = new Peldevio.ApplicationFramework.Tools.OpcClient.DataItem("DataItem8", "40014", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDT_FLOAT, 1, 0f, 0.01, 0, false);
+            this.DataItem8 = new Peldevio.ApplicationFramework.Tools.OpcClient.DataItem("DataItem8", "40014", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDT_FLOAT, 1, 0f, 0.01f, 0, false);
             this.DataItem13 = new Peldevio.ApplicationFramework.Tools.OpcClient.DataItem("DataItem13", "40018", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDT_FLOAT, 1, 0f, 1f, 0, false);
             this.DataItem14 = new Peldevio.ApplicationFramework.Tools.OpcClient.DataItem("DataItem14", "40020", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BEDT_FLOAT, 1, 0f, 1f, 0, false);
             // DataItem9 at 41001 comes after DataItem10 at 41000, so the two numbers are reversed

@@ -16,7 +16,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
     /// <summary>One register of a controller.</summary>
     public class DataItem : ISupportInitialize
     {
-        public DataItem(string name, string address, BEDATATYPE dataType, int length, float offset, double gain, int option, bool flag)
+        public DataItem(string name, string address, BEDATATYPE dataType, int length, float offset, float gain, int option, bool flag)
         {
             Name = name;
             Address = address;
@@ -31,7 +31,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public BEDATATYPE DataType { get; private set; }
         public int Length { get; private set; }
         public float Offset { get; private set; }
-        public double Gain { get; private set; }
+        public float Gain { get; private set; }
 
         public void BeginInit() { }
         public void EndInit() { }
